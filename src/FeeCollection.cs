@@ -1,0 +1,81 @@
+using System;
+using System.Data;
+using System.Data.SqlTypes;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.CDR
+{
+    /// <summary>
+    /// Manual extensions go in the region below; the base class holds the field accessors.
+    /// </summary>
+    [Serializable()]
+	public class FeeCollection : Welririx.CDR.FeeCollectionBase, IFeeCollection
+    {
+        #region Properties
+
+        #endregion Properties
+        #region Methods
+
+        public FeeCollection() : base()
+		{
+		}
+
+        
+        public FeeCollection(SerializationInfo info, StreamingContext context) : 
+                base(info, context)
+        {
+        }
+       #endregion Methods
+        #region Manually Written Code
+
+        /// <summary>
+        /// Returns only the Result of the query; the selected APFEEKEY rows in ds are not loaded
+        /// into this collection. Codes come from the inline comments, e.g. 7 is building, 4 is code
+        /// enforcement.
+        /// </summary>
+        public virtual Result LoadByFeeType(int TypeKey, int nProductFamily)
+        {
+            Result res = Result.NoDataFound;
+            string strTable = "";
+
+            // Any product family not listed leaves strTable empty, so the FROM clause ends with ",
+            // X" and the query fails.
+            switch (nProductFamily)
+            {
+                case 2: strTable = "CDR_Use.USEAPPL";                break; // CDRPRODFAMILY_USE
+                case 8: strTable = "CDR_Project.PROJAPPL";           break; // CDRPRODFAMILY_PROJECT
+                case 7: strTable = "CDR_Building.BLDGAPPL";          break; // CDRPRODFAMILY_BUILDING
+                case 6: strTable = "CDR_BusinessLicense.LICAPPL";    break; // CDRPRODFAMILY_BUSINESSLICENCE
+                case 5: strTable = "CDR_TradeLicense.TRADELICENSE"; break; // CDRPRODFAMILY_TRADELICENCE
+                case 3: strTable = "CDR_Planning.PLANAPPL";          break; // CDRPRODFAMILY_PLANNING
+                case 4: strTable = "CDR_CodeEnforcement.CASEINFO";   break; // CDRPRODFAMILY_CODEENFORCEMENT
+            }
+            
+            string strSQL;
+
+            strSQL = "SELECT APFEEKEY";
+            strSQL += " FROM CDR.APFEE F";
+            strSQL += ", " + strTable + " X";            
+            // The integer keys are concatenated into the SQL text rather than passed as
+            // parameters.
+            strSQL += " WHERE F.APFEETYPEKEY = " + TypeKey.ToString();
+            strSQL += " AND F.CDRPRODFAMILY = " + nProductFamily.ToString();
+            // Only fees whose owning application row has STAT 'O' are returned.
+            strSQL += " AND F.APKEY = X.APKEY AND X.STAT = 'O'";
+            
+
+            System.Data.DataSet ds = null;
+            res = Welririx.Core.DataServices.ExecSQL(this.UserInfo.UsersDefaultProvider, strSQL, (Welririx.Core.Data.DBParameterCollection)null, out ds);
+            
+            return res;
+        }
+
+        #endregion Manually Written Code
+
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Util;
+using Welririx.Core.Data;
+using Welririx.Core.Authentication;
+using Welririx.Core.Security;
+using Welririx.Core.ClientServices;
+using Welririx.Core.Business;
+using Welririx.Core.Attributes;
+
+namespace Welririx.CDR
+{
+	/// <summary>
+	///  ValuationUseGroupCollection.cs
+	/// </summary>
+	[Serializable]
+	public class ValuationUseGroupCollection : ValuationUseGroupCollectionBase, IValuationUseGroupCollection
+	{
+		/// <summary>
+		/// Default construction runs the base setup, which sets the APUSEGROUP table, its CODE key
+		/// column and every field's default value.
+		/// </summary>
+		public ValuationUseGroupCollection() : base()
+		{}
+		
+		/// <summary>
+		/// Deserialization constructor; the base re-adds the CODE key and resets defaults after
+		/// restoring state.
+		/// </summary>
+		public ValuationUseGroupCollection( SerializationInfo info, StreamingContext context ): base (info, context)
+		{
+		}
+	}
+}
