@@ -4,12 +4,7 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Sql;
 using Welririx.Core.Business;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.DataTranslation;
-using RateTable = Welririx.CDR.Rates.RateTable;
-using Welririx.Core.ComponentCode;
 
 namespace Welririx.CDR
 {

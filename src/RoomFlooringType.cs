@@ -1,12 +1,9 @@
 using System;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Util;
-using Welririx.Core.Localization;
 
 namespace Welririx.CDR
 {

@@ -2,12 +2,9 @@ using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Util;
-using Welririx.Core.Localization;
 
 namespace Welririx.CDR
 {

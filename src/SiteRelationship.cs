@@ -2,33 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.CDR;
-using Welririx.CdrBatchManager.ProcessMonitor;
-using Welririx.CdrBatchProcesses.TaskExecutableServerSide;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Constants;
-using Welririx.Core.DataObjects;
-using Welririx.Core.Filter;
-using Welririx.Core.Online;
-using Welririx.Core.Schema;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Constants;
-using Welririx.Core.Session;
-using Welririx.Core.UserProperties;
-using Welririx.Core.UserProperties.Types;
-using Welririx.Core.Value;
-using Welririx.Core.Work;
-using Welririx.Localization;
-using Welririx.MailNotificationQueue;
-using Welririx.SessionUp;
-using Welririx.Utilities;
-using Welririx.ViewNames;
-using Welririx.Configuration.Constants;
-using Welririx.Core.Validation;
-using Welririx.SLA;
-using Welririx.Core.BatchManager.Generation;
-using Welririx.DateDeferral;
 
 namespace Welririx.CDR
 {

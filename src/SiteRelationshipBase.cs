@@ -6,14 +6,8 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.DataObjects;
-using Welririx.Core.Schema;
 using Welririx.Core.Attributes;
-using Welririx.Localization;
-using Welririx.Utilities;
-using Welririx.Property;
 namespace Welririx.CDR
 {
     [GeneratedCode("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]
@@ -561,7 +555,7 @@ namespace Welririx.CDR
 
         [Serializable()]
         [GeneratedCode("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]
-        public class SiteRelationshipBaseData : ComponentCodeData<SiteRelationshipBaseData>
+        public class SiteRelationshipBaseData : ComponentCodeData<SiteRelationshipBaseData>, IComponentCodeData
         {
             /// <summary>
             /// Constructor

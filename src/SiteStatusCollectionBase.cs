@@ -8,13 +8,12 @@ using Welririx.Core.Data.Paging;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Xml.Serialization;
 
 namespace Welririx.CDR
 {
 	[GeneratedCode("Sample Tools - Code Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class SiteStatusCollectionBase : ComponentCodeCollection, ISiteStatusCollectionBase, IComponentCodeCollection, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, IListSource
+	public class SiteStatusCollectionBase : ComponentCodeCollection, ISiteStatusCollectionBase
 	{
 		private SiteStatusBase.SiteStatusBaseData _siteStatusBaseData = new SiteStatusBase.SiteStatusBaseData();
 

@@ -1,0 +1,21 @@
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public interface IDepartmentBase : IComponentCode
+	{
+	}
+
+	public interface IDepartment : IDepartmentBase
+	{
+	}
+
+	public interface IDepartmentCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public interface IDepartmentCollection : IDepartmentCollectionBase
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public interface IFoundationBase : IComponentCode
+	{
+	}
+
+	public interface IFoundation : IFoundationBase
+	{
+	}
+
+	public interface IFoundationCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public interface IFoundationCollection : IFoundationCollectionBase
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public interface IRelationCapacityBase : IComponentCode
+	{
+	}
+
+	public interface IRelationCapacity : IRelationCapacityBase
+	{
+	}
+
+	public interface IRelationCapacityCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public interface IRelationCapacityCollection : IRelationCapacityCollectionBase
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public interface IRoomFlooringTypeBase : IComponentCode
+	{
+	}
+
+	public interface IRoomFlooringType : IRoomFlooringTypeBase
+	{
+	}
+
+	public interface IRoomFlooringTypeCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public interface IRoomFlooringTypeCollection : IRoomFlooringTypeCollectionBase
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public interface ISiteRelationshipBase : IComponentCode
+	{
+	}
+
+	public interface ISiteRelationship : ISiteRelationshipBase
+	{
+	}
+
+	public interface ISiteRelationshipCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public interface ISiteRelationshipCollection : ISiteRelationshipCollectionBase
+	{
+	}
+}

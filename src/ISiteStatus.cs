@@ -1,0 +1,21 @@
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public interface ISiteStatusBase : IComponentCode
+	{
+	}
+
+	public interface ISiteStatus : ISiteStatusBase
+	{
+	}
+
+	public interface ISiteStatusCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public interface ISiteStatusCollection : ISiteStatusCollectionBase
+	{
+	}
+}

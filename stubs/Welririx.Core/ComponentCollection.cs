@@ -1,0 +1,90 @@
+// Stand-in for the framework's ComponentCollection (Welririx.Core.Business): loads the rows of its
+// item's table that match the filter properties set on it, as components created by ChildMoniker.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using Npgsql;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+
+namespace Welririx.Core.Business
+{
+	[Serializable]
+	public abstract class ComponentCollection : Component, IComponentCollection, ICollection, IEnumerable, System.ComponentModel.IListSource, IPager
+	{
+		private readonly List<IComponent> _items = new List<IComponent>();
+
+		protected ComponentCollection() { }
+		protected ComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		protected virtual string ChildMoniker { get { return null; } }
+
+		public int Count { get { return _items.Count; } }
+		public IComponent this[int index] { get { return _items[index]; } }
+
+		/// <summary>Loads the items whose columns equal the filter properties set on the collection.</summary>
+		public override Result Load()
+		{
+			if (UserInfo == null) return new Result(2000, ResultSeverity.Error, "The component has no user session.");
+			SchemaTable table = Schema;
+			try
+			{
+				using (NpgsqlCommand cmd = GetProvider().CreateCommand(null))
+				{
+					StringBuilder sql = new StringBuilder("SELECT * FROM ").Append(table.FullName);
+					int n = 0;
+					foreach (SchemaColumn col in table.Columns.Values)
+					{
+						if (!IsDirty(col.Name) || IsNull(col.Name) || GetStoredValue(col.Name) == null) continue;
+						sql.Append(n == 0 ? " WHERE " : " AND ").Append(col.Name).Append(" = @f").Append(n);
+						cmd.Parameters.AddWithValue("f" + n, ToDb(GetStoredValue(col.Name), col));
+						n++;
+					}
+					if (table.PrimaryKeyColl.Count > 0) sql.Append(" ORDER BY ").Append(string.Join(", ", table.PrimaryKeyColl));
+					cmd.CommandText = sql.ToString();
+					return LoadItems(cmd);
+				}
+			}
+			catch (Exception ex)
+			{
+				return new Result(2034, ResultSeverity.Error, ex);
+			}
+		}
+
+		/// <summary>Runs the select and makes one ChildMoniker component of each row.</summary>
+		protected Result LoadItems(NpgsqlCommand cmd)
+		{
+			_items.Clear();
+			using (NpgsqlDataReader reader = cmd.ExecuteReader())
+			{
+				while (reader.Read())
+				{
+					IComponent item = ServerApplication.NewComponent(ChildMoniker, this, UserInfo);
+					((Component)item).Populate(reader);
+					_items.Add(item);
+				}
+			}
+			IsLoaded = true;
+			return _items.Count == 0 ? Result.NoDataFound : Result.Success;
+		}
+
+		public virtual Result Add(IComponent item) { _items.Add(item); return Result.Success; }
+		public void Reset() { _items.Clear(); IsLoaded = false; }
+		public void DisableAutoPage() { }
+
+		public IEnumerator GetEnumerator()
+		{
+			if (!IsLoaded && _items.Count == 0 && UserInfo != null) Load();
+			return _items.ToList().GetEnumerator();
+		}
+
+		public void CopyTo(Array array, int index) { ((ICollection)_items).CopyTo(array, index); }
+		public bool IsSynchronized { get { return false; } }
+		public object SyncRoot { get { return _items; } }
+		bool System.ComponentModel.IListSource.ContainsListCollection { get { return false; } }
+		IList System.ComponentModel.IListSource.GetList() { return _items; }
+	}
+}

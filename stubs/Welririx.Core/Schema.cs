@@ -1,0 +1,80 @@
+// Stand-in for the framework's schema classes (Welririx.Core.Data): the table and column
+// descriptions that the generated components build, read by Component to persist them.
+using System;
+using System.Collections.Generic;
+
+namespace Welririx.Core.Data
+{
+	[Flags]
+	public enum TableType : ushort
+	{
+		None = 0, Component = 1, ApplicationTable = 2, Local = 4, Required = 8, Code = 16, CODE = 16, Codes = 16,
+		Reference = 32, Log = 64, Master = 128, BusinessTableType = 256, UpgradeableFromOldVersion = 512,
+		GeneratedComponentCode = 1024, Proper = 2048, UserTable = 4096, Table = 8192
+	}
+
+	public class SchemaColumn
+	{
+		public string Name;
+		public string CommonID;
+		public string DataType;
+		public SchemaTable ParentObject;
+		public int Length;
+		public int Precision;
+		public int Scale;
+		public int UseSearchOrder;
+		public int ShowSearchOrder;
+		public string DefaultValue;
+		public bool HasCheckConstraint;
+		public bool IsRequired;
+		public string Key;
+		public string RefTable;
+		public string FKey;
+		public string FKeyAsCommonID;
+		public string FKeyColName;
+	}
+
+	public class SchemaTable
+	{
+		public string Name;
+		public string Owner;
+		public string CommonID;
+		public string ProductFamily;
+		public bool HasNullRec;
+		public string Moniker;
+		public TableType TableType;
+		public Dictionary<string, SchemaColumn> Columns = new Dictionary<string, SchemaColumn>(StringComparer.OrdinalIgnoreCase);
+		public List<string> PrimaryKeyColl = new List<string>();
+
+		/// <summary>The schema-qualified name used in SQL.</summary>
+		public string FullName { get { return string.IsNullOrEmpty(Owner) ? Name : Owner + "." + Name; } }
+
+		public SchemaColumn ColumnByCommonID(string commonId)
+		{
+			foreach (SchemaColumn c in Columns.Values)
+				if (string.Equals(c.CommonID, commonId, StringComparison.OrdinalIgnoreCase)) return c;
+			return null;
+		}
+	}
+
+	public class DBRef
+	{
+		public string Table;
+		public string Column;
+		public DBRef(string table, string column) { Table = table; Column = column; }
+	}
+
+	public class CRelation
+	{
+		public string Name { get; set; }
+		public string FromProdFamAndTable { get; set; }
+		public string FromKey { get; set; }
+		public string ToProdFamAndTable { get; set; }
+		public string ToKey { get; set; }
+		public string CommonID { get; set; }
+	}
+
+	public class RelationPool : Dictionary<string, CRelation>
+	{
+	}
+}

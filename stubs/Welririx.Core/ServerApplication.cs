@@ -1,0 +1,72 @@
+// Stand-in for the product's application server (Welririx.Core.ServerApplication): creates
+// components by moniker for a user session, and gives the date and the framework's strings.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using Welririx.Core.AccessControl;
+using Welririx.Core.Business;
+
+namespace Welririx.Core
+{
+	public static class ServerApplication
+	{
+		private static readonly ConcurrentDictionary<string, Type> _types = new ConcurrentDictionary<string, Type>();
+
+		public static LocalStrings Strings { get; } = new LocalStrings();
+
+		public static DateTime GetDateNow() { return DateTime.Now; }
+
+		/// <summary>The class named by the moniker, or the one class that implements the interface it names.</summary>
+		public static Type FindType(string moniker)
+		{
+			return _types.GetOrAdd(moniker, m =>
+			{
+				List<Type> all = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+					.SelectMany(a => { try { return a.GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+					.ToList();
+				Type type = all.FirstOrDefault(t => t.FullName == m);
+				if (type != null && (type.IsInterface || type.IsAbstract))
+					type = all.FirstOrDefault(t => !t.IsAbstract && !t.IsInterface && type.IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null);
+				return type;
+			});
+		}
+
+		public static IComponent NewComponent(string moniker, IComponent parent, IAccessUser user)
+		{
+			Type type = FindType(moniker);
+			if (type == null) return null;
+			IComponent c = (IComponent)Activator.CreateInstance(type);
+			c.UserInfo = user;
+			c.Parent = parent;
+			return c;
+		}
+
+		public static IComponent NewComponent(string moniker, IAccessUser user) { return NewComponent(moniker, null, user); }
+
+		public static T NewComponent<T>(IAccessUser user) where T : class { return NewComponent(typeof(T).FullName, null, user) as T; }
+	}
+
+	/// <summary>The framework's own message strings, in plain words.</summary>
+	public class LocalStrings
+	{
+		private readonly ConcurrentDictionary<string, string> _strings = new ConcurrentDictionary<string, string>(new Dictionary<string, string>
+		{
+			{ "Component_ErrorInvalidValue", "The value '{2}' given for {0} is not of type {1}." },
+			{ "Component_ErrorRequired", "{0} is required for {1}." },
+			{ "Component_ErrorInvalidRecord", "{0} does not refer to an existing record." },
+			{ "Component_ErrorNotEffective", "{0} is not effective." },
+		}, StringComparer.OrdinalIgnoreCase);
+
+		public void Register(string key, string text) { _strings[key] = text; }
+
+		public string LoadLocalString(string key, params string[] args)
+		{
+			string text;
+			if (!_strings.TryGetValue(key, out text)) text = key;
+			return args == null || args.Length == 0 ? text : string.Format(text, args.Cast<object>().ToArray());
+		}
+
+		public string LoadLocalString(string key, object context) { return LoadLocalString(key); }
+	}
+}
