@@ -8,19 +8,10 @@ using Welririx.Billing;
 using Welririx.CDR.CodeEnforcement;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Search;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Logging;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
 using Welririx.CDR.Project;
 using Welririx.Resources;
-using Welririx.Security;
-using Welririx.CDR.Reporting;
-using Welririx.Core.Data.Constraints;
-using Welririx.Imaging;
-using Welririx.CSMs;
-using Welririx.CDR.DataExchange;
 #endregion
 
 namespace Welririx.CDR

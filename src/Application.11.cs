@@ -2,11 +2,9 @@ using Welririx.Billing;
 using Welririx.CDR.Building;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.BatchManager;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -177,9 +175,6 @@ namespace Welririx.CDR
             DataSetPager pager = null;
             SchemaLoader sL = ServerApplication.GetSchemaLoader(this.UserInfo.UsersDefaultProvider);
             CDBSchema schema = null;
-            // The data source is initialised while schema is still null; the switch below fills
-            // schema later.
-            ds.Init(schema, this.UserInfo.UsersDefaultProvider);
 
             switch (Product)
             {
@@ -245,6 +240,9 @@ namespace Welririx.CDR
                 default:
                     break;
             }
+
+            // The data source is initialised once the switch has built the family's schema.
+            ds.Init(schema, this.UserInfo.UsersDefaultProvider);
 
             // The select runs even when Product matched no case, so the filter and sort
             // collections are empty and the prefix is "" in that case.

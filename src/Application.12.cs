@@ -9,10 +9,7 @@ using Welririx.Core.Data;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Data.Paging;
 using Welririx.Billing;
-using Welririx.Batch;
 using Welririx.Resources;
-using Welririx.GIS.Office;
-using Welririx.CIS;
 
 namespace Welririx.CDR
 {
@@ -279,7 +276,7 @@ namespace Welririx.CDR
 
             ICommonApplicant respHolder = null;
             //get the applicant and setup the accountparams based on the respone holders location and account type
-            ret = application.GetRespAccountHolder(out respHolder);
+            ret = application.GetRespAccountHolder(ref respHolder);
             if (ret.IsSuccess && respHolder != null)
             {
                 ret = application.SetAccountParams(out GetAccountParameters, respHolder);
@@ -563,7 +560,7 @@ namespace Welririx.CDR
 
             ComponentList payments = new ComponentList(UserInfo);
 
-            foreach (IFeePayment fpayment in PaymentsList)
+            foreach (IPayment fpayment in PaymentsList)
             {
                 payments.Add(fpayment, fpayment.PaymentKey.ToString());
             }
@@ -679,7 +676,7 @@ namespace Welririx.CDR
 
             ComponentList payments = new ComponentList(UserInfo);
 
-            foreach (IFeePayment fpayment in PaymentsList)
+            foreach (IPayment fpayment in PaymentsList)
             {
                 payments.Add(fpayment, fpayment.PaymentKey.ToString());
             }

@@ -7,16 +7,9 @@ namespace Welririx.CDR
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Localization;
-	using Welririx.Core.Messaging;
-	using Welririx.Core.Reporting;
 	using Welririx.Core.AccessControl;
 	using Welririx.Resources;
-	using Welririx.Resources.Calculation;
-	using Welririx.Resources.Calculation.Construction;
 	using Welririx.Billing;
-	using Welririx.CalculationBatchGeneration;
-	using Welririx.Core.DataTransfer;
 
 
 public partial class Application : ApplicationBase

@@ -4,8 +4,6 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Search;
-using Welririx.Core.BatchManager.Generation;
 
 namespace Welririx.CDR
 {

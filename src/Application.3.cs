@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 
 using Welririx.CDR;
-using Welririx.CDR.ApplicationWorkflow;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

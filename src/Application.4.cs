@@ -8,11 +8,8 @@ using Welririx.Core.ConfigurationNew;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Resources;
-using Welririx.CDR.Process;
 using Welririx.Billing;
-using Welririx.CDR.Exceptions;
 
 namespace Welririx.CDR
 {

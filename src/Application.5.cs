@@ -1,24 +1,11 @@
 using System;
 using System.Data;
 using Welririx.Core;
-using Welririx.Ebill;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Messaging;
-using Welririx.CustomTypes;
 using Welririx.Resources;
-using Welririx.CDR.ActiveReports;
-using Welririx.CDR.ApplicationManager;
-using Welririx.CDR.BusinessCode;
 using Welririx.CDR.BusinessLicense;
-using Welririx.CDR.BatchProcesses;
-using Welririx.CDR.BusinessProcess.License;
-using Welririx.CDR.Message;
-using Welririx.Core.Exceptions;
-using TRACKITBATCHPROCLib;
-using Welririx.Attachments;
 using Welririx.Core.ConfigurationNew;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
-using Welririx.Core.Enums;
 
 namespace Welririx.CDR
 {

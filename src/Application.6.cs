@@ -9,7 +9,6 @@ using Welririx.CDR.Planning;
 using Welririx.CDR.Project;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.DSC;
 
 namespace Welririx.CDR
 {

@@ -4,20 +4,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Welririx.Core;
-using Welririx.Etrak;
 using Welririx.CDR.BusinessLicense;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Core = Welririx.Core;
-using Organization = Welririx.Resources.Organization;
-using AcctTran = Welririx.Billing.AccountTransaction;
-using DepTran = Welririx.Billing.DepositTransaction;
 using Welririx.Billing;
-using Welririx.Audit.Events;
 using Welririx.Cashiering;
 using Welririx.Resources;
-using Welririx.Security;
-using Welririx.Core.DataServices;
 
 namespace Welririx.CDR
 {
@@ -26,25 +19,9 @@ namespace Welririx.CDR
     /// <summary>
     /// Defines the lowest level Application Welririx.CDR.Application business component class
     /// </summary>
-    [Serializable()]
     public partial class Application : ApplicationBase
     {
          #region Business_Methods
-
-        /// <summary>
-        /// Bill type key used to restrict the overpayment total to payments of this bill type.
-        /// </summary>
-        private int iBillTypeKey;
-
-        /// <summary>
-        /// Gets or Sets the Bill Type Key defining the Bill Type to be associated for the For an Application.
-        /// </summary>
-        /// <returns>The Application Bill Type Key.</returns>
-        public int BillTypeKey
-        {
-            get { return iBillTypeKey; }
-            set { iBillTypeKey = value; }
-        }
 
 
         /// <summary>
@@ -117,7 +94,7 @@ namespace Welririx.CDR
                     }
                     // Results are added with +=, so one failed lookup marks the whole call as
                     // failed without stopping the loop.
-                    myResult += GetFeeTypeRelated(out fee, out sMsg, CDRProductFamily, f.FeeType);
+                    myResult += GetFeeTypeRelated(out fee, out sMsg, CDRProductFamily, f.FeeType, 0);
                     if (fee == ApplicationFeeType.PROCESS || fee == ApplicationFeeType.CASE)//BL -Customize Add CASE Fee, we flagged it to process fee
                     {
                         aryIncludedFee.Add(f.ApplicationFeeKey);
@@ -159,7 +136,7 @@ namespace Welririx.CDR
                     {
                         continue;
                     }
-                    myResult += GetFeeTypeRelated(out fee, out sMsg, CDRProductFamily, f.FeeType);
+                    myResult += GetFeeTypeRelated(out fee, out sMsg, CDRProductFamily, f.FeeType, 0);
                     if (fee == ApplicationFeeType.CASE)
                     {
                         aryIncludedFee.Add(f.ApplicationFeeKey);
@@ -197,7 +174,7 @@ namespace Welririx.CDR
                     // depends on that element being the same integer value.
                     if (f.ApplicationFeeKey.Equals(dwKeys.GetValue(1)))
                     {
-                        myResult += GetFeeTypeRelated(out fee, out sMsg, CDRProductFamily, f.FeeType);
+                        myResult += GetFeeTypeRelated(out fee, out sMsg, CDRProductFamily, f.FeeType, 0);
                         if (fee == ApplicationFeeType.PROCESS || fee == ApplicationFeeType.CASE)
                         {
                             aryIncludedFee.Add(f.ApplicationFeeKey);

@@ -3,25 +3,11 @@ namespace Welririx.CDR {
 	using System.Collections;
 	using Welririx.Core;
 	using Welririx.Core.Data;
-  using Welririx.Core.BatchManager;
 	using Welririx.Core.Business;
-	using Welririx.Core.Web;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Search;
-	using Welririx.Core.Search.Validation;
 	using Welririx.Core.ConfigurationNew.Derived.CDR;
-	using Welririx.Core.ConfigurationNew.Derived.Workflow;
-	using Welririx.Core.Workflow;
-	using Welririx.UserInterfaceEngine;
 	using Welririx.Resources;
-	using Welririx.Core.Resources.SRMS;
-	using Welririx.Core.Resources.FeeConfiguration;
-	using Welririx.Core.BatchManager.Generation;
-	using Welririx.Core.Configuration;
-  using Welririx.Core.Resources.DOC;
 
-  using Welririx.CDR.CdrBatchProcesses;
-	using Welririx.Core.BatchManager.Processing;
 
 	/// <summary>
 	/// Application

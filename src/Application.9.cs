@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using Welririx.Core;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
 using Welririx.Core.ConfigurationNew;
-using Welririx.Core.Persistence;
 using Welririx.Core.Business;
 
 using Welririx.Resources;

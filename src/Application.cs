@@ -12,20 +12,14 @@ namespace Welririx.CDR
 	using Welririx.Billing;
 	using Welririx.CDR.BusinessLicense;
 	using Welririx.CDR.CodeEnforcement;
-	using Welririx.CDR.Inspections;
 	using Welririx.CDR.Planning;
 	using Welririx.CDR.Project;
 	using Welririx.CDR.TradeLicense;
 	using Welririx.CDR.Use;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Configuration;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Exception;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.ErrorHandling;
-	using Welririx.Core.Evaluation;
-	using Welririx.Core.Reporting;
 
 
 	[Serializable]

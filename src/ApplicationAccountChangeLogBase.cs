@@ -2,7 +2,6 @@
 
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Xml.Serialization;
@@ -11,9 +10,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Utility;
-using Welririx.Logging;
-using Welririx.Core.Hob;
 
 #endregion // Using directives
 

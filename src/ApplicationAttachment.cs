@@ -1,11 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Search;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Blob;
-using Welririx.Core.BatchManager;
 
 namespace Welririx.CDR
 {

@@ -1,10 +1,8 @@
 using System;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Attachments;
 
 namespace Welririx.CDR

@@ -1,10 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Search;
-using Welririx.Core.Blob;
 
 namespace Welririx.CDR
 {

@@ -4,7 +4,6 @@ using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Search;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
 

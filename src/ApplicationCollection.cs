@@ -7,7 +7,6 @@ using Welririx.Core.Business;
 
 using Welririx.Core.Data;
 
-using Welririx.Security;
 
 
 

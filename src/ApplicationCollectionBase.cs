@@ -7,19 +7,12 @@ namespace Welririx.CDR
 	using System.Collections;
 	using System.Xml.Serialization;
 	using System.Resources;
-	using System.ComponentModel;
 
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Reporting;
-	using Welririx.Core.Localization;
-	using Welririx.Core.Messaging;
 	using Welririx.Core.AccessControl;
-	using Welririx.Core.DataTransfer;
-	using Welririx.Core.Administration;
-	using Welririx.Core.SplunkLogging;
 
 
 

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Reports;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR{

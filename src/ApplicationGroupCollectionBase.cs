@@ -1,11 +1,9 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Reports;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR{

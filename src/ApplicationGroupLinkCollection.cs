@@ -6,7 +6,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.CDR;
-using Welririx.CDR.Utilities;
 
 namespace Welririx.CDR
 {

@@ -5,13 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Reference;
-using Welririx.Core.Security;
-using Welririx.Core.Classification.Reference;
-using Welririx.Core.Utilities;
 using Welririx.CDR;
-using Welririx.CDR.Utilities;
-using Welririx.Core.BatchManager.Generation;
 
 namespace Welririx.CDR
 {

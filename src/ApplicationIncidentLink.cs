@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.QueryObjects;
 #region User-defined namespace imports
 
 #endregion User-defined namespace imports
@@ -105,7 +104,7 @@ namespace Welririx.CDR {
 			try
 			{
 				IApplicationIncidentLinkCollection oAppIncdntLnks = (IApplicationIncidentLinkCollection)ServerApplication
-														.NewComponent("Welririx.CDR.ApplicationIncidentLink", null, this.UserInfo);
+														.NewComponent("Welririx.CDR.ApplicationIncidentLinkCollection", null, this.UserInfo);
 				if (oAppIncdntLnks != null)
 				{
 					// Both keys must be set before Load, because they act as the filter.

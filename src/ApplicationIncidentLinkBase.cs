@@ -7,8 +7,6 @@ namespace Welririx.CDR
   using Welririx.Core.Business;
   using Welririx.Core.Attributes;
   using Welririx.Core.Data;
-  using Welririx.Core.Text;
-  using Welririx.Core.Translation;
   
   using Welririx.Incident;
   using System.CodeDom.Compiler;

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.QueryObjects;
 #region  User-defined namespace imports
 
 #endregion  User-defined namespace imports

@@ -1,12 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.QueryObjects;
 #region  User-defined namespace imports
 
 #endregion  User-defined namespace imports

@@ -1,10 +1,8 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.NetClient;
 using Welririx.Core.Attributes;
 using System;
-using System.ComponentModel;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -1,7 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.NetClient;
 using Welririx.Core.Attributes;
 using System;
 using System.Xml.Serialization;

@@ -4,11 +4,8 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DAO;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Factory;
-using Welririx.Core.Sql;
 
 
 namespace Welririx.CDR

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DAO;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;

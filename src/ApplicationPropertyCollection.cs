@@ -4,10 +4,7 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DAO;
 using Welririx.Core.Attributes;
-using Welririx.Core.Factory;
-using Welririx.Core.Sql;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 

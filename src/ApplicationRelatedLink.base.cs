@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Data.Common;
 using System.Xml.Serialization;
 using Welririx.Core.Attributes;
-using Welririx.Core.Audit;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core;

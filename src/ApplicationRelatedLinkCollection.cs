@@ -1,17 +1,12 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.Common;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.XmlSerialization;
-using Welririx.Core.BLEND;
 
-using Welririx.CDR.Utilities;
 
 using Welririx.CDR.Building;
 using Welririx.CDR.BusinessLicense;

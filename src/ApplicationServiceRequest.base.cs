@@ -9,14 +9,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Security;
-using Welririx.Security.UserDirectory;
-using Welririx.Utility;
-using Welririx.Utility.Cryptography;
-using Welririx.Utility.CustomException;
-using Welririx.Documents;
 using Welririx.CRM;
-using Welririx.Attachments;
 using Welririx.CDR;
 
 namespace Welririx.CDR 

@@ -6,7 +6,7 @@ namespace Welririx.CDR
 	/// <code>Component</code> for ApplicationServiceRequest.
 	/// </summary>
 	[Serializable]
-	public class ApplicationServiceRequest : ApplicationServiceRequestBase
+	public class ApplicationServiceRequest : ApplicationServiceRequestBase, IApplicationServiceRequest
 	{
 		/// <summary>
 		/// Default constructor.

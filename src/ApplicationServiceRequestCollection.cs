@@ -7,7 +7,7 @@ namespace Welririx.CDR
 	/// <code>LinkComponentCollection</code> for ApplicationServiceRequest.
 	/// </summary>
 	[Serializable]
-	public class ApplicationServiceRequestCollection : ApplicationServiceRequestCollectionBase
+	public class ApplicationServiceRequestCollection : ApplicationServiceRequestCollectionBase, IApplicationServiceRequestCollection
 	{
 		/// <summary>
 		/// Default constructor.

@@ -5,7 +5,6 @@ using System.Security.Permissions;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 

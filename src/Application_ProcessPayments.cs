@@ -4,10 +4,9 @@ using System.Data;
 using System.Diagnostics;
 
 using Welririx;
-using Welririx.LicenseDefinition;
 
+using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
 
 namespace Welririx.CDR

@@ -2,13 +2,9 @@ namespace Welririx.CDR
 {
 	using System;
 	using Component = Welririx.Core.Business.Component;
-	using ComponentData = Welririx.Core.Business.ComponentData;
-	using ComponentErrorHandler = Welririx.Core.Utility.ComponentErrorHandler;
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.SecurityRole;
-	using Welririx.Core.Utility;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 

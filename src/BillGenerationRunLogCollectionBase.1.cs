@@ -5,12 +5,9 @@ namespace Welririx.CDR
 	using Component = Welririx.Core.Business.Component;
 	using IComponentData = Welririx.Core.Business.IComponentData;
 	using ComponentHelper = Welririx.Core.Business.ComponentHelper;
-	using ComponentErrorHandler = Welririx.Core.Utility.ComponentErrorHandler;
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.SecurityRole;
-	using Welririx.Core.Utility;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 

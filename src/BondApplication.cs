@@ -1,16 +1,12 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Core.Serialization;
 
 using Welririx.CDR;
-using Welririx.Logging;
 
 namespace Welririx.CDR {
 /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Runtime.Serialization;
 
@@ -8,8 +7,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
-using Welririx.Logging;
 
 namespace Welririx.CDR {
 /// <summary>

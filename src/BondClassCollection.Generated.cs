@@ -5,9 +5,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Services.Instrumentation;
 
 #endregion
   

@@ -7,11 +7,8 @@ using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
-using Welririx.Core.Compare;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SqlObjects;
 using Welririx.Core.Business;
-using Welririx.Core.SystemData;
 using Welririx.Core.Attributes;
 
 // Any extended methods and functions can be added here

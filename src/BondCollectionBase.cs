@@ -6,13 +6,8 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Compare;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SqlObjects;
-using Welririx.Core.SystemData;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.CollabAction;
 
 namespace Welririx.CDR 
 {

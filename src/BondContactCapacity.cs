@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.Validation;
 
 namespace Welririx.CDR
 {

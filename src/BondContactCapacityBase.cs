@@ -6,8 +6,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.Validation;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR
@@ -660,7 +658,7 @@ namespace Welririx.CDR
 		/// </summary>
 		[Serializable]
 		[System.CodeDom.Compiler.GeneratedCode("Sample Vendor Group - Sample Code Generator Rev 8.4.0.0", "8.4.0.0")]
-		public class BondContactCapacityBaseData : ComponentCodeData<BondContactCapacityBaseData>
+		public class BondContactCapacityBaseData : ComponentCodeData<BondContactCapacityBaseData>, IComponentCodeData
 		{
 			public BondContactCapacityBaseData() : base(8)
 			{ }

@@ -1,13 +1,10 @@
 using System;
 using System.Resources;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using Welririx.Core;
-using Welririx.Core.ProgressIndicator;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Resources;

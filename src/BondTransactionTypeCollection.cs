@@ -1,7 +1,6 @@
 using System;
 using Welririx.CDR;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
 
 
 

@@ -1,9 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core;
 
 

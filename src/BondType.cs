@@ -4,12 +4,10 @@ namespace Welririx.CDR
     using System.CodeDom.Compiler;
     using System.Data;                      // ADO.Net
     using System.Runtime.Serialization;
-    using Welririx.Common;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Utility;
     
     /// <summary>
     /// Code table component for <b>BondType</b>

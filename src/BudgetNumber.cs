@@ -3,14 +3,9 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Welririx.Core.ComponentCode;
 using Welririx.Core;
-using Welririx.Core.EventProcess;
-using Welririx.Util;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
 
 namespace Welririx.CDR
 {

@@ -3,21 +3,11 @@ using System.Runtime;
 
 using Welririx.CDR;
 using Welririx.Core;
-using Welririx.Configuration;
-using Welririx.Properties;
-using Welririx.Security;
 
 using Welririx.Core.Business;
-using Welririx.Core.Business.Factory;
-using Welririx.Core.Business.Validation;
-using Welririx.Core.Business.Events;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Objects;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Specification;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Messaging;
 
 namespace Welririx.CDR
 {

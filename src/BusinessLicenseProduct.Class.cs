@@ -1,7 +1,6 @@
 using Welririx.CDR.BusinessLicense;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Licensing.Caching;
 using System.Collections.Generic;
 
 namespace Welririx.CDR

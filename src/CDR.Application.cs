@@ -6,19 +6,9 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.EntityManager;
-using Welririx.Core.Configuration;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
-using Welririx.Gateway.EntityManager.Config;
-using Welririx.LAMA.Messaging;
-using Welririx.SearchManager;
-using Welririx.Core.Data.Finder;
-using Welririx.Core.Logging;
 
-using Welririx.CDR.CommonAction;
 
 namespace Welririx.CDR
 {

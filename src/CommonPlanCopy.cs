@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Logging;
 
 namespace Welririx.CDR 
 {

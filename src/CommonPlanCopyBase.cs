@@ -3,8 +3,6 @@ namespace Welririx.CDR
 	using System;
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Security;
-	using Welririx.Core.Utility;
 	using Welririx.Core.Business;
 	using Welririx.Resources;
 

@@ -12,7 +12,6 @@ using Welririx.Core.ConfigurationNew.Derived.CDR;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
 using Welririx.Core.AccessControl;
 using Welririx.Resources;
 using Welririx.Resources.RateTable;
@@ -615,7 +614,7 @@ namespace Welririx.CDR
     /// <summary>Gets the minimum balance for a current fee.</summary>
     /// <date>November 2005</date>
     /// <value>An instance of as decimal.</value>
-    [ClientVisibility(VisibilityLevel.Client)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Client)]
     public decimal MinimumBalance
     {
       get
@@ -2081,7 +2080,7 @@ namespace Welririx.CDR
       return this.WaiveFee(this.BudgetNumber, waiveComment);
     }
 
-    private Result WaiveFee(IBudgetNumber destinationBudgetNumber, string transactionComments)
+    private Result WaiveFee(Welririx.Resources.IBudgetNumber destinationBudgetNumber, string transactionComments)
     {
       Result results = Result.Success;
       decimal dblTotalUnPaid = (decimal)0;
@@ -2248,7 +2247,7 @@ namespace Welririx.CDR
     /// <param name="ParentApplication">The object that is calling this calculation process.  Some calculations are dependent on the parent.</param>
     /// <param name="ApplyMinMaxAmountsToTotalAmount">A boolean indicating whether or not to set the total amount to the Min or Max Amounts of the Fee Type Version</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
-    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
     public Result CalculateAllFeeAmounts(ArrayList CalculatedFeeList, int LastSurchargeCalculationOrder, IComponent ParentApplication, bool ApplyMinMaxAmountsToTotalAmount)
     {
       Result objResult = Result.Success;
@@ -2303,7 +2302,7 @@ namespace Welririx.CDR
     /// <param name="ApplyMinMaxAmountsToTotalAmount">A boolean indicating whether or not to set the total amount to the Min or Max Amounts of the Fee Type Version</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
     /// <remarks>This method does not search out SurchargeFees.  It is the responsibility of the calling function to ensure the fee being calculated is not a SurchargeFee.</remarks>
-    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
     public Result CalculateAllFeeAmounts(IComponent ParentApplication, bool ApplyMinMaxAmountsToTotalAmount)
     {
       Result objResult = Result.Success;
@@ -2341,7 +2340,7 @@ namespace Welririx.CDR
     /// <summary>Calculates the total amount of the fee (uses min/max amounts to determine total amount).</summary>
     /// <param name="ApplyMinMaxAmounts">A boolean indicating whether or not to set the total amount to the Min or Max Amounts of the Fee Type Version</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
-    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
     public Result CalculateTotalAmount(bool ApplyMinMaxAmounts)
     {
       Result objResult = Result.Success;
@@ -2381,7 +2380,7 @@ namespace Welririx.CDR
     /// <summary>Calculates the value of a fee.</summary>
     /// <param name="ParentApplication">The object that is calling this calculation process.  Some calculations are dependent on the parent.</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
-    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
     public Result CalculateValue(IComponent ParentApplication)
     {
       Result objResult = Result.Success;
@@ -2570,7 +2569,7 @@ namespace Welririx.CDR
     /// <summary>Calculates a rate table value.</summary>
     /// <param name="ParentApplication">The parent application (Building, Licenses, etc).</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
-    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
     private Result CalculateRateTableValue(IComponent ParentApplication)
     {
       Result objResult = Result.Success;
@@ -2607,7 +2606,7 @@ namespace Welririx.CDR
     /// <summary>Calculates the quantity of a fee.</summary>
     /// <param name="ParentApplication">The object that is calling this calculation process.  Some calculations are dependent on the parent.</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
-    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
 		public Result CalculateQuantity(IComponent ParentApplication)
 		{
 			Result objResult = Result.Success;
@@ -2661,7 +2660,7 @@ namespace Welririx.CDR
     /// <param name="ParentApplication">The object that is calling this calculation process.  Some calculations are dependent on the parent.</param>
     /// <param name="MinimumBalance">The calculated value of the minmum balance.</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
-    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
 		public Result CalculateMinBalance(IComponent ParentApplication, out decimal MinimumBalance)
     {
       Result objResult = Result.Success;
@@ -3905,7 +3904,7 @@ namespace Welririx.CDR
     /// <param name="destinationAccountKey">The destination account key to which the fee object is being transfered.</param>
     /// <param name="transferType">The kind of transfer to perform.</param>
     /// <returns>A result object indicating the success of the add process</returns>
-    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
     public Result ProcessBillingAccountTransfer(int sourceAccountKey, int destinationAccountKey, BillingAccountChangeTransferType transferType)
     {
       Result objResult = Result.Success;

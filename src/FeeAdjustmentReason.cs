@@ -7,9 +7,6 @@ namespace Welririx.CDR
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using System.Runtime.Serialization;
-	using ProductType = Welririx.Core.Business.ProductTypeConstants;
-	using OverrideType = Welririx.Core.WelririxConstants.OverrideTypeConstants;
-	using OperatorType = Welririx.Core.Data.OperatorTypeConstants;
 
 	/// <summary><para>Business component represents a code in the CDR.FeeAdjustmentReason table.</para></summary>
 	[Serializable]

@@ -7,11 +7,6 @@ namespace Welririx.CDR
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using System.Runtime.Serialization;
-	using Welririx.Core.BusinessComponents.Peripherals.Data;
-	using ProductType = Welririx.Core.Business.ProductTypeConstants;
-	using OverrideType = Welririx.Core.WelririxConstants.OverrideTypeConstants;
-	using OperatorType = Welririx.Core.Data.OperatorTypeConstants;
-	using IMultiLingual = Welririx.Core.BusinessComponents.MultiLingual.Data.ILanguage;
 
 	/// <summary><para>Business component represents a code in the CDR.FeeAdjustmentReason table.</para></summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -1,9 +1,7 @@
 using Welririx.Core;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
 #if (!IG_SERIALIZE)
 using System;
 using System.Xml.Serialization;
@@ -299,25 +297,25 @@ public abstract class FeeBase
 			res = GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref componentBudgetNumber, true);
 			if (res[0].Code == 30)
 			{
-				((IBudgetNumberBase)componentBudgetNumber).BudgetNumberKey = _feeBaseData.BGTNOKEY;
+				((Welririx.Resources.IBudgetNumberBase)componentBudgetNumber).BudgetNumberKey = _feeBaseData.BGTNOKEY;
 			}
 			else if (componentBudgetNumber != null)
 			{
-				_feeBaseData.BGTNOKEY = ((IBudgetNumberBase)componentBudgetNumber).BudgetNumberKey;
+				_feeBaseData.BGTNOKEY = ((Welririx.Resources.IBudgetNumberBase)componentBudgetNumber).BudgetNumberKey;
 				InternalOnPropertyChanged("BGTNOKEY", _feeBaseData.BGTNOKEY);
 			}
-			return (IBudgetNumber)componentBudgetNumber;
+			return (Welririx.Resources.IBudgetNumber)componentBudgetNumber;
 		}
 		set
 		{
 			if (CanAutoLoad("BGTNOKEY")) LoadByKey();
 			bool isDirty = false;
-			if ((value == null && _feeBaseData.BGTNOKEY != NullDefault.IntDefault) || (value != null && _feeBaseData.BGTNOKEY != ((IBudgetNumberBase)value).BudgetNumberKey))
+			if ((value == null && _feeBaseData.BGTNOKEY != NullDefault.IntDefault) || (value != null && _feeBaseData.BGTNOKEY != ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey))
 			{
 				_feeBaseData.SetDirty("BGTNOKEY");
 				isDirty = true;
 			}
-			if (value == null || ((IBudgetNumberBase)value).BudgetNumberKey == 0)
+			if (value == null || ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey == 0)
 			{
 				RemoveChild("Welririx.Resources.BudgetNumber", "BudgetNumber");
 				_feeBaseData.BGTNOKEY = 1;
@@ -325,7 +323,7 @@ public abstract class FeeBase
 			else
 			{
 				SetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", (IComponent)value);
-				_feeBaseData.BGTNOKEY = ((IBudgetNumberBase)value).BudgetNumberKey;
+				_feeBaseData.BGTNOKEY = ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey;
 			}
  			_feeBaseData.SetNotNull("BGTNOKEY");
 			if (isDirty) InternalOnPropertyChanged("BGTNOKEY", _feeBaseData.BGTNOKEY);
@@ -1081,25 +1079,25 @@ public abstract class FeeBase
 			res = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber", ref componentBudgetNumber, true);
 			if (res[0].Code == 30)
 			{
-				((IBudgetNumberBase)componentBudgetNumber).BudgetNumberKey = _feeBaseData.SRCBGTNOKEY;
+				((Welririx.Resources.IBudgetNumberBase)componentBudgetNumber).BudgetNumberKey = _feeBaseData.SRCBGTNOKEY;
 			}
 			else if (componentBudgetNumber != null)
 			{
-				_feeBaseData.SRCBGTNOKEY = ((IBudgetNumberBase)componentBudgetNumber).BudgetNumberKey;
+				_feeBaseData.SRCBGTNOKEY = ((Welririx.Resources.IBudgetNumberBase)componentBudgetNumber).BudgetNumberKey;
 				InternalOnPropertyChanged("SRCBGTNOKEY", _feeBaseData.SRCBGTNOKEY);
 			}
-			return (IBudgetNumber)componentBudgetNumber;
+			return (Welririx.Resources.IBudgetNumber)componentBudgetNumber;
 		}
 		set
 		{
 			if (CanAutoLoad("SRCBGTNOKEY")) LoadByKey();
 			bool isDirty = false;
-			if ((value == null && _feeBaseData.SRCBGTNOKEY != NullDefault.IntDefault) || (value != null && _feeBaseData.SRCBGTNOKEY != ((IBudgetNumberBase)value).BudgetNumberKey))
+			if ((value == null && _feeBaseData.SRCBGTNOKEY != NullDefault.IntDefault) || (value != null && _feeBaseData.SRCBGTNOKEY != ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey))
 			{
 				_feeBaseData.SetDirty("SRCBGTNOKEY");
 				isDirty = true;
 			}
-			if (value == null || ((IBudgetNumberBase)value).BudgetNumberKey == 0)
+			if (value == null || ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey == 0)
 			{
 				RemoveChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber");
 				_feeBaseData.SRCBGTNOKEY = 1;
@@ -1107,7 +1105,7 @@ public abstract class FeeBase
 			else
 			{
 				SetChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber", (IComponent)value);
-				_feeBaseData.SRCBGTNOKEY = ((IBudgetNumberBase)value).BudgetNumberKey;
+				_feeBaseData.SRCBGTNOKEY = ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey;
 			}
  			_feeBaseData.SetNotNull("SRCBGTNOKEY");
 			if (isDirty) InternalOnPropertyChanged("SRCBGTNOKEY", _feeBaseData.SRCBGTNOKEY);

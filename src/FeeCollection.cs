@@ -70,7 +70,7 @@ namespace Welririx.CDR
             
 
             System.Data.DataSet ds = null;
-            res = Welririx.Core.DataServices.ExecSQL(this.UserInfo.UsersDefaultProvider, strSQL, (Welririx.Core.Data.DBParameterCollection)null, out ds);
+            res = Welririx.Core.Data.DataServices.ExecSQL(this.UserInfo.UsersDefaultProvider, strSQL, (Welririx.Core.Data.DBParameterCollection)null, out ds);
             
             return res;
         }

@@ -12,11 +12,6 @@ namespace Welririx.CDR
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Security;
-	using Welririx.Core.Reporting;
-	using Welririx.Core.Localization;
-	using Welririx.Core.Messaging;
-	using Welririx.Core.SplunkLogging;
 
 
 	/// <summary>

@@ -5,9 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Xml.Serialization;
-using Welririx.Core.ExternalDataModel;
 using System.Security.Principal;
 using Component = Welririx.Core.Business.Component;
 

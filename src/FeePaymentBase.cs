@@ -4,10 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Processing;
-using Welririx.Core.Processing.Validation;
-using Welririx.Core.Session;
 
 namespace Welririx.CDR
 {

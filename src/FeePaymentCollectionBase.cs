@@ -4,15 +4,9 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.BusinessLogic;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.State;
-using Welririx.Diagnostics;
-using Welririx.Utility.Logging;
-using Welririx.Core.Utility.Xml;
 namespace Welririx.CDR
 {
     ///<summary>	

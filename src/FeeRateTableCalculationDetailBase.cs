@@ -9,12 +9,9 @@ namespace Welririx.CDR
   
   using Welririx.Core;
   using Welririx.Core.Business;
-  using Welririx.Core.Validation;
-  using Welririx.Core.Collections;
   using Welririx.Core.Data;
   
   using Welririx.Core.Attributes;
-  using Welririx.Core.Utils;
 
 
   [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
@@ -179,7 +176,7 @@ namespace Welririx.CDR
           _feeRateTableCalculationDetailBaseData.SetNotNull("CALCULATIONDETAILKEY");
         }
 
-        result = GetChild("Welririx.Resources.RateTable.CalculationDetail", "CalculationDetail", out childComponent, true);
+        result = GetChild("Welririx.Resources.RateTable.CalculationDetail", "CalculationDetail", ref childComponent, true);
         if (result[0].Code == 30)
         {
           ((Welririx.Resources.RateTable.ICalculationDetailBase)((Welririx.Resources.RateTable.ICalculationDetail)childComponent)).CalculationDetailKey = _feeRateTableCalculationDetailBaseData.CALCULATIONDETAILKEY;
@@ -238,7 +235,7 @@ namespace Welririx.CDR
           _feeRateTableCalculationDetailBaseData.SetNotNull("APFEEKEY");
         }
 
-        result = GetChild("Welririx.CDR.Fee", "Fee", out childComponent, true);
+        result = GetChild("Welririx.CDR.Fee", "Fee", ref childComponent, true);
         if (result[0].Code == 30)
         {
           ((IFeeBase)((IFee)childComponent)).ApplicationFeeKey = _feeRateTableCalculationDetailBaseData.APFEEKEY;
@@ -336,7 +333,7 @@ namespace Welririx.CDR
           _feeRateTableCalculationDetailBaseData.SetNotNull("FEETYPEVERSIONKEY");
         }
 
-        result = GetChild("Welririx.CDR.FeeTypeVersion", "FeeTypeVersion", out childComponent, true);
+        result = GetChild("Welririx.CDR.FeeTypeVersion", "FeeTypeVersion", ref childComponent, true);
         if (result[0].Code == 30)
         {
           ((IFeeTypeVersionBase)((IFeeTypeVersion)childComponent)).FeeTypeVersionKey = _feeRateTableCalculationDetailBaseData.FEETYPEVERSIONKEY;

@@ -1,13 +1,9 @@
 using System;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
 using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
-using Welririx.Core.Security;
 using Welririx.Core;
-using Welririx.Core.Localization;
-using Welririx.Core.Log;
 
 
 namespace Welririx.CDR

@@ -2,13 +2,9 @@ namespace Welririx.CDR {
     using System;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Query;
     using Welririx.Core.Data.Paging;
     using System.Runtime.Serialization;
-    using Welririx.Core.Security;
     using Welririx.Core;
-    using Welririx.Core.Localization;
-    using Welririx.Core.Log;
     using Welririx.Core.Attributes;
     
     

@@ -10,7 +10,6 @@ namespace Welririx.CDR
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Threading;
     using Welririx.Resources;
     using System;
     using System.Collections;

@@ -5,7 +5,6 @@ namespace Welririx.CDR
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Resources;
-	using Welririx.Core.Messaging;
 	using Welririx.CDR;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
@@ -69,7 +68,7 @@ namespace Welririx.CDR
 					this._feeTransactionBaseData.ADJREAS = " ";
 					_feeTransactionBaseData.SetNotNull("ADJREAS");
 				}
-				iRet = this.GetChild("Welririx.CDR.FeeAdjustmentReason", "AdjustmentReason", out iTmp, true);
+				iRet = this.GetChild("Welririx.CDR.FeeAdjustmentReason", "AdjustmentReason", ref iTmp, true);
 				if (iRet[0].Code == 30)
 				{
 					((IFeeAdjustmentReason) iTmp).Code = this._feeTransactionBaseData.ADJREAS;
@@ -167,7 +166,7 @@ namespace Welririx.CDR
 					this._feeTransactionBaseData.APKEY = 1;
 					_feeTransactionBaseData.SetNotNull("APKEY");
 				}
-				iRet = this.GetChild("Welririx.CDR.Application", "Application", out iTmp, true);
+				iRet = this.GetChild("Welririx.CDR.Application", "Application", ref iTmp, true);
 				if (iRet[0].Code == 30)
 				{
 					((IApplication) iTmp).ApplicationKey = this._feeTransactionBaseData.APKEY;
@@ -225,7 +224,7 @@ namespace Welririx.CDR
 					this._feeTransactionBaseData.APPAYKEY = 1;
 					_feeTransactionBaseData.SetNotNull("APPAYKEY");
 				}
-				iRet = this.GetChild("Welririx.CDR.FeePayment", "AssociatedPayment", out iTmp, true);
+				iRet = this.GetChild("Welririx.CDR.FeePayment", "AssociatedPayment", ref iTmp, true);
 				if (iRet[0].Code == 30)
 				{
 					((IFeePayment) iTmp).PaymentKey = this._feeTransactionBaseData.APPAYKEY;
@@ -283,7 +282,7 @@ namespace Welririx.CDR
 					this._feeTransactionBaseData.APRFNDTRNNO = 1;
 					_feeTransactionBaseData.SetNotNull("APRFNDTRNNO");
 				}
-				iRet = this.GetChild("Welririx.CDR.RefundTransaction", "AssociatedRefund", out iTmp, true);
+				iRet = this.GetChild("Welririx.CDR.RefundTransaction", "AssociatedRefund", ref iTmp, true);
 				if (iRet[0].Code == 30)
 				{
 					((IRefundTransaction) iTmp).RefundTransactionNumber = this._feeTransactionBaseData.APRFNDTRNNO;
@@ -341,7 +340,7 @@ namespace Welririx.CDR
 					this._feeTransactionBaseData.AUTH = " ";
 					_feeTransactionBaseData.SetNotNull("AUTH");
 				}
-				iRet = this.GetChild("Welririx.CDR.FeeTrnAuthorization", "Authorization", out iTmp, true);
+				iRet = this.GetChild("Welririx.CDR.FeeTrnAuthorization", "Authorization", ref iTmp, true);
 				if (iRet[0].Code == 30)
 				{
 					((IFeeTrnAuthorization) iTmp).Code = this._feeTransactionBaseData.AUTH;
@@ -399,7 +398,7 @@ namespace Welririx.CDR
 					this._feeTransactionBaseData.BGTNOKEY = 1;
 					_feeTransactionBaseData.SetNotNull("BGTNOKEY");
 				}
-				iRet = this.GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", out iTmp, true);
+				iRet = this.GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref iTmp, true);
 				if (iRet[0].Code == 30)
 				{
 					((Welririx.Resources.IBudgetNumber) iTmp).BudgetNumberKey = this._feeTransactionBaseData.BGTNOKEY;
@@ -617,7 +616,7 @@ namespace Welririx.CDR
 					this._feeTransactionBaseData.APFEEKEY = 1;
 					_feeTransactionBaseData.SetNotNull("APFEEKEY");
 				}
-				iRet = this.GetChild("Welririx.CDR.Fee", "Fee", out iTmp, true);
+				iRet = this.GetChild("Welririx.CDR.Fee", "Fee", ref iTmp, true);
 				if (iRet[0].Code == 30)
 				{
 					((IFee) iTmp).ApplicationFeeKey = this._feeTransactionBaseData.APFEEKEY;
@@ -715,7 +714,7 @@ namespace Welririx.CDR
 					this._feeTransactionBaseData.XFRAPKEY = 1;
 					_feeTransactionBaseData.SetNotNull("XFRAPKEY");
 				}
-				iRet = this.GetChild("Welririx.CDR.Application", "OverpaymentTransferApplication", out iTmp, true);
+				iRet = this.GetChild("Welririx.CDR.Application", "OverpaymentTransferApplication", ref iTmp, true);
 				if (iRet[0].Code == 30)
 				{
 					((IApplication) iTmp).ApplicationKey = this._feeTransactionBaseData.XFRAPKEY;
@@ -773,7 +772,7 @@ namespace Welririx.CDR
 					this._feeTransactionBaseData.TRNBY = " ";
 					_feeTransactionBaseData.SetNotNull("TRNBY");
 				}
-				iRet = this.GetChild("Welririx.Resources.Employee", "TransactedBy", out iTmp, true);
+				iRet = this.GetChild("Welririx.Resources.Employee", "TransactedBy", ref iTmp, true);
 				if (iRet[0].Code == 30)
 				{
 					((Welririx.Resources.IEmployee) iTmp).EmployeeID = this._feeTransactionBaseData.TRNBY;

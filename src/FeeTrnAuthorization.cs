@@ -11,14 +11,6 @@ namespace Welririx.CDR
 {
   [System.CodeDom.Compiler.GeneratedCodeAttribute("Example Generator Rev 8.4.0.0", "8.4.0.0")]
   public abstract class FeeTrnAuthorizationBase : Welririx.Core.ComponentCode, IFeeTrnAuthorizationBase
-,Welririx.Core.Business.IComponentCode
-,Welririx.Core.Business.IComponent
-,Welririx.Core.Business.INonValidateComponent
-,Welririx.Core.Business.IReadOnlyComponent
-,System.IDisposable
-,System.Xml.Serialization.IXmlSerializable
-,Welririx.Core.Business.ITransactable
-,Welririx.Core.Business.IStateManager
   {
     protected static Welririx.Core.Data.SchemaTable m_SchemaTable;
     private static object m_SchemaTableSync= new object();
@@ -519,7 +511,7 @@ namespace Welririx.CDR
     }
     [System.Serializable]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Example Generator Rev 8.4.0.0", "8.4.0.0")]
-    public class FeeTrnAuthorizationBaseData : ComponentCodeData<FeeTrnAuthorizationBaseData>, Welririx.Core.ComponentCode.IComponentCodeData, Welririx.Core.Business.IComponentData, Welririx.Core.Business.IOriginator<Welririx.Core.Business.ComponentDataMemento>
+    public class FeeTrnAuthorizationBaseData : ComponentCodeData<FeeTrnAuthorizationBaseData>, Welririx.Core.ComponentCode.IComponentCodeData, Welririx.Core.Business.IComponentData
     {
       public FeeTrnAuthorizationBaseData() : base(8) 
       {
@@ -670,14 +662,6 @@ namespace Welririx.CDR
   
   [System.Serializable]
   public class FeeTrnAuthorization: FeeTrnAuthorizationBase, IFeeTrnAuthorization, IFeeTrnAuthorizationBase
-,Welririx.Core.Business.IComponentCode
-,Welririx.Core.Business.IComponent
-,Welririx.Core.Business.INonValidateComponent
-,Welririx.Core.Business.IReadOnlyComponent
-,System.IDisposable
-,System.Xml.Serialization.IXmlSerializable
-,Welririx.Core.Business.ITransactable
-,Welririx.Core.Business.IStateManager
   {
     
     public FeeTrnAuthorization()

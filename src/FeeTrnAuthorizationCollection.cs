@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.CDR;
-using Welririx.Core.Resources;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR

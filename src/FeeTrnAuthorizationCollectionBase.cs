@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.CDR;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Resources;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR

@@ -400,7 +400,7 @@ namespace Welririx.CDR
 			}	// set
 		}	// Comments
 
-		public virtual IBudgetNumber DestinationBudgetNumber
+		public virtual Welririx.Resources.IBudgetNumber DestinationBudgetNumber
 		{
 			get
 			{
@@ -415,14 +415,14 @@ namespace Welririx.CDR
 				result = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetNumber", ref component, true);
 				if (result[0].Code == 30)
 				{
-					(component as IBudgetNumberBase).BudgetNumberKey = _feeTypeBaseData.DESTBGTNOKEY;
+					(component as Welririx.Resources.IBudgetNumberBase).BudgetNumberKey = _feeTypeBaseData.DESTBGTNOKEY;
 				}
 				else if (component != null)
 				{
-					_feeTypeBaseData.DESTBGTNOKEY = (component as IBudgetNumberBase).BudgetNumberKey;
+					_feeTypeBaseData.DESTBGTNOKEY = (component as Welririx.Resources.IBudgetNumberBase).BudgetNumberKey;
 					InternalOnPropertyChanged("DESTBGTNOKEY", _feeTypeBaseData.DESTBGTNOKEY);
 				}
-				return component as IBudgetNumber;
+				return component as Welririx.Resources.IBudgetNumber;
 			}	// get
 			set
 			{
@@ -991,7 +991,7 @@ namespace Welririx.CDR
 			}	// set
 		}	// PaymentOrder
 
-		public virtual IBudgetNumber SourceBudgetNumber
+		public virtual Welririx.Resources.IBudgetNumber SourceBudgetNumber
 		{
 			get
 			{
@@ -1006,14 +1006,14 @@ namespace Welririx.CDR
 				result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber", ref component, true);
 				if (result[0].Code == 30)
 				{
-					(component as IBudgetNumberBase).BudgetNumberKey = _feeTypeBaseData.SRCBGTNOKEY;
+					(component as Welririx.Resources.IBudgetNumberBase).BudgetNumberKey = _feeTypeBaseData.SRCBGTNOKEY;
 				}
 				else if (component != null)
 				{
-					_feeTypeBaseData.SRCBGTNOKEY = (component as IBudgetNumberBase).BudgetNumberKey;
+					_feeTypeBaseData.SRCBGTNOKEY = (component as Welririx.Resources.IBudgetNumberBase).BudgetNumberKey;
 					InternalOnPropertyChanged("SRCBGTNOKEY", _feeTypeBaseData.SRCBGTNOKEY);
 				}
-				return component as IBudgetNumber;
+				return component as Welririx.Resources.IBudgetNumber;
 			}	// get
 			set
 			{

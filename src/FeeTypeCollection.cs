@@ -3,11 +3,8 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Business;
-using Welririx.Core.SystemParameter;
 
-using Welririx.Log;
 namespace Welririx.CDR
 {
 	/// <summary>

@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Common.Logging ;
-using Welririx.Exceptions;
-using Welririx.Attachments;
 using Welririx.Billing;
 
 namespace Welririx.CDR

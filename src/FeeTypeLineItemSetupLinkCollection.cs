@@ -1,15 +1,10 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Scripting;
 using Welririx.Core.Business;
-using Welririx.Core.Business.FilterObjects;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.CDR;
-using Welririx.Core.Security;
-using Welririx.CDR.DataDictionary;
-using Welririx.Core.WebAccess;
 using CDR = Welririx.CDR;
 
 namespace Welririx.CDR

@@ -1,19 +1,12 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Core.Scripting;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Business.FilterObjects;
-using Welririx.Core.Business.BusinessDates;
 using Welririx.CDR;
-using Welririx.Core.Security;
-using Welririx.Core.Administration;
-using Welririx.CDR.DataDictionary;
-using Welririx.Core.WebAccess;
 using CDR = Welririx.CDR;
 
 namespace Welririx.CDR

@@ -10,20 +10,9 @@ using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Validation;
-using Welririx.ExceptionManagement;
-using Welririx.Util;
-using Welririx.Core.Exceptions.ErrorHandler.ResultManagement;
 
-using Welririx.Resources.Contact;
 using Welririx.Resources.RateTable;
-using Welririx.Resources.ResourceManagement;
 
-using Welririx.CDR.BaseClasses;
-using Welririx.CDR.BaseObjects;
-using Welririx.CDR.Collections;
-using Welririx.CDR.ExceptionManagement;
-using Welririx.CDR.Registration;
 
 
 #endregion
@@ -41,7 +30,7 @@ namespace Welririx.CDR
     /// </para>
     /// </remarks>
 	[Serializable]
-	public class FeeTypeVersion : FeeTypeVersionBase
+	public class FeeTypeVersion : FeeTypeVersionBase, IFeeTypeVersion
 	{
 		/// <summary>
 		/// Each operation uses its own savepoint name, so the Begin, Commit and Rollback calls of

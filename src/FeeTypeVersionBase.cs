@@ -4,7 +4,6 @@ namespace Welririx.CDR
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Utilities.Validation;
     using Welririx.Resources.RateTable;
     using System;
     using System.CodeDom.Compiler;

@@ -2,10 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.BusinessTypes.ComponentHandlers;
 
 namespace Welririx.CDR
 {

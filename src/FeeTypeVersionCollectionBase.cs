@@ -1,25 +1,12 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
-using Welririx.Core.Configuration;
-using Welririx.Core.Security;
-using Welririx.Core.Attachments;
-using Welririx.Core.Attachments.InternalServiceProxy;
-using Welririx.Core.ServerList;
-using Welririx.Core.ServerModules;
 using Welririx.Core;
-using Welririx.Core.Cache;
 using Welririx.Core.Attributes;
-using Welririx.Core.BusinessTypes.ComponentHandlers;
-using Welririx.Abstractions;
-using Welririx.Abstractions.Components;
 
 
 namespace Welririx.CDR

@@ -3,13 +3,9 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Xml.Serialization ;
 using Welririx.Core;
-using Welririx.Core.Collection;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Utility;
-using Welririx.Database;
-using Welririx.Object;
 
 namespace Welririx.CDR
 {
@@ -307,7 +303,7 @@ namespace Welririx.CDR
             }
 
             
-            childResult = base.GetChild("Welririx.Core.EventHandler", "CreditBudgetNumberFormula", out childComp, true);
+            childResult = base.GetChild("Welririx.Core.EventHandler", "CreditBudgetNumberFormula", ref childComp, true);
             if(childResult[0].Code == CoreResultCodes.Component_ErrorNoChildKeys)
             {
                ((IEventHandler)childComp).HandlerKey = _journalSetupBaseData.CRBGTNOFRMLA;
@@ -386,7 +382,7 @@ namespace Welririx.CDR
             }
 
             
-            childResult = base.GetChild("Welririx.Core.EventHandler", "DebitBudgetNumberFormula", out childComp, true);
+            childResult = base.GetChild("Welririx.Core.EventHandler", "DebitBudgetNumberFormula", ref childComp, true);
             if(childResult[0].Code == CoreResultCodes.Component_ErrorNoChildKeys)
             {
                ((IEventHandler)childComp).HandlerKey = _journalSetupBaseData.DEBGTNOFRMLA;

@@ -2,7 +2,6 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Serialization.XmlSerialization;
 using Welririx.Resources;
 
 namespace Welririx.CDR

@@ -4,10 +4,8 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SQLUpdateHelper;
 
 namespace Welririx.CDR
 {

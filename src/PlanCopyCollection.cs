@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

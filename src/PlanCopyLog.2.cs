@@ -1,14 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
-using Welririx.CDR.BusinessRule;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessRule;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
 
 namespace Welririx.CDR
 {
@@ -16,7 +13,7 @@ namespace Welririx.CDR
 	/// <see cref="Welririx.CDR.IPlanCopyLog" />
 	/// </summary>
 	[Serializable]
-	public class PlanCopyLog
+	public partial class PlanCopyLog
 		: PlanCopyLogBase
 		, IPlanCopyLog
 	{

@@ -5,29 +5,15 @@ using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Security.Authentication;
-using Welririx.Core.Exceptions;
 
 namespace Welririx.CDR
 {
 	/// <summary>
 	/// This is the default implementation of the IPlanCopyLog interface.
 	/// </summary>
-	public class PlanCopyLog : PlanCopyLogBase
+	/// <remarks>The other part of this class, with its constructors, is in PlanCopyLog.2.cs.</remarks>
+	public partial class PlanCopyLog : PlanCopyLogBase
 	{
-		public PlanCopyLog()
-		{
-		}
-		
-		/// <summary>
-		/// Needed for serialization; the base constructor also sets up the table key and parent
-		/// link.
-		/// </summary>
-		public PlanCopyLog (System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context): 
-			base (info, context)
-		{
-		}
-
 		#region //used for backwards compatibility of clients
 		/// <summary>
 		/// Kept so existing clients that still read or write these four properties keep working;

@@ -1,13 +1,10 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.CDR.BusinessRule;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessRule;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
 using Welririx.Resources;
 
 namespace Welririx.CDR

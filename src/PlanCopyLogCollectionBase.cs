@@ -1,18 +1,14 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using Welririx.CDR;
-using Welririx.CDR.BusinessRule;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
 using Welririx.Resources;
-using Welririx.Security;
 
 namespace Welririx.CDR
 {

@@ -3,7 +3,6 @@ using Welririx.CDR.Building;
 using Welririx.CDR.Planning; 
 using Welririx.CDR.Project; 
 using Welririx.CDR.Use;
-using Welririx.FDM; 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System;

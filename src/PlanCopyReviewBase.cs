@@ -1,11 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
-using Welririx.Core.Migration;
-using Welririx.Core.ExceptionHandling;
 using Welririx.CDR.Building;
 using Welririx.CDR.Planning;
 using Welririx.CDR.Project;

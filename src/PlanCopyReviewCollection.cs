@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.LineageManager;
 using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using Welririx.Core.Attributes;

@@ -2,10 +2,10 @@ using System;
 using System.Runtime.Serialization;
 using systemXml = System.Xml;
 using System.Xml.Serialization;
+using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
 

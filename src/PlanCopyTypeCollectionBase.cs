@@ -4,8 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Extensions;
-using Welririx.Core.Validation;
 
 namespace Welririx.CDR
 {

@@ -7,7 +7,6 @@ namespace Welririx.CDR
     using Welririx.CDR;
     using System.Collections.Generic;
     using System.Linq.Expressions;
-    using Welririx.Core.Query;
     
     
     /// <summary>

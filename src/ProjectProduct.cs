@@ -9,7 +9,6 @@ namespace Welririx.CDR
     using Welririx.CDR.Project;
     using System.Collections.Generic;
     using System.Linq.Expressions;
-    using Welririx.Core.Query;
     
     
     /// <summary>

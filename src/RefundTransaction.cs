@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Messaging;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;

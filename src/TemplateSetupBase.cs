@@ -4,16 +4,8 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.BusinessProcess;
-using Welririx.Core.BusinessRule;
 using Welririx.Core.Data;
-using Welririx.Core.Classification;
-using Welririx.Core.CodeTable;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
-using Welririx.Extensions;
-using Welririx.Core.Messaging;
 using System.Xml.Serialization;
 
 namespace Welririx.CDR
@@ -65,7 +57,7 @@ namespace Welririx.CDR
 					_templateSetupBaseData.SetNotNull("BLDGIRAUTOASSIGNFAILEDLOGTYPE");
 
 				}
-				oResult = this.GetChild("Welririx.CDR.Building.LogType", "BldgIRAutoAssignFailedLogType", out oComponent, true);
+				oResult = this.GetChild("Welririx.CDR.Building.LogType", "BldgIRAutoAssignFailedLogType", ref oComponent, true);
 		
 				if (oResult[0].Code == 30 /* NotFound*/)
 				{
@@ -127,7 +119,7 @@ namespace Welririx.CDR
 					_templateSetupBaseData.SetNotNull("CASEIRAUTOASSIGNFAILEDLOGTYPE");
 
 				}
-				oResult = this.GetChild("Welririx.CDR.CodeEnforcement.LogType", "CaseIRAutoAssignFailedLogType", out oComponent, true);
+				oResult = this.GetChild("Welririx.CDR.CodeEnforcement.LogType", "CaseIRAutoAssignFailedLogType", ref oComponent, true);
 		
 				if (oResult[0].Code == 30 /* NotFound*/)
 				{
@@ -189,7 +181,7 @@ namespace Welririx.CDR
 					_templateSetupBaseData.SetNotNull("CASHBGTNOKEY");
 
 				}
-				oResult = this.GetChild("Welririx.Resources.BudgetNumber", "CashBudgetNumber", out oComponent, true);
+				oResult = this.GetChild("Welririx.Resources.BudgetNumber", "CashBudgetNumber", ref oComponent, true);
 		
 				if (oResult[0].Code == 30 /* NotFound*/)
 				{
@@ -251,7 +243,7 @@ namespace Welririx.CDR
 					_templateSetupBaseData.SetNotNull("RNDBGTNOKEY");
 
 				}
-				oResult = this.GetChild("Welririx.Resources.BudgetNumber", "CashRoundingBudgetNumber", out oComponent, true);
+				oResult = this.GetChild("Welririx.Resources.BudgetNumber", "CashRoundingBudgetNumber", ref oComponent, true);
 		
 				if (oResult[0].Code == 30 /* NotFound*/)
 				{
@@ -398,7 +390,7 @@ namespace Welririx.CDR
 					_templateSetupBaseData.SetNotNull("LICIRAUTOASSIGNFAILEDLOGTYPE");
 
 				}
-				oResult = this.GetChild("Welririx.CDR.BusinessLicense.LogType", "LicIRAutoAssignFailedLogType", out oComponent, true);
+				oResult = this.GetChild("Welririx.CDR.BusinessLicense.LogType", "LicIRAutoAssignFailedLogType", ref oComponent, true);
 		
 				if (oResult[0].Code == 30 /* NotFound*/)
 				{
@@ -460,7 +452,7 @@ namespace Welririx.CDR
 					_templateSetupBaseData.SetNotNull("OVERBGTNOKEY");
 
 				}
-				oResult = this.GetChild("Welririx.Resources.BudgetNumber", "OverpaymentBudgetNumber", out oComponent, true);
+				oResult = this.GetChild("Welririx.Resources.BudgetNumber", "OverpaymentBudgetNumber", ref oComponent, true);
 		
 				if (oResult[0].Code == 30 /* NotFound*/)
 				{
@@ -522,7 +514,7 @@ namespace Welririx.CDR
 					_templateSetupBaseData.SetNotNull("PLANIRAUTOASSIGNFAILEDLOGTYPE");
 
 				}
-				oResult = this.GetChild("Welririx.CDR.Planning.LogType", "PlanIRAutoAssignFailedLogType", out oComponent, true);
+				oResult = this.GetChild("Welririx.CDR.Planning.LogType", "PlanIRAutoAssignFailedLogType", ref oComponent, true);
 		
 				if (oResult[0].Code == 30 /* NotFound*/)
 				{
@@ -584,7 +576,7 @@ namespace Welririx.CDR
 					_templateSetupBaseData.SetNotNull("PROJIRAUTOASSIGNFAILEDLOGTYPE");
 
 				}
-				oResult = this.GetChild("Welririx.CDR.Project.LogType", "ProjIRAutoAssignFailedLogType", out oComponent, true);
+				oResult = this.GetChild("Welririx.CDR.Project.LogType", "ProjIRAutoAssignFailedLogType", ref oComponent, true);
 		
 				if (oResult[0].Code == 30 /* NotFound*/)
 				{
@@ -690,7 +682,7 @@ namespace Welririx.CDR
 					_templateSetupBaseData.SetNotNull("REVBGTNOKEY");
 
 				}
-				oResult = this.GetChild("Welririx.Resources.BudgetNumber", "RevenueBudgetNumber", out oComponent, true);
+				oResult = this.GetChild("Welririx.Resources.BudgetNumber", "RevenueBudgetNumber", ref oComponent, true);
 		
 				if (oResult[0].Code == 30 /* NotFound*/)
 				{
@@ -846,7 +838,7 @@ namespace Welririx.CDR
 					_templateSetupBaseData.SetNotNull("TRADEIRAUTOASSIGNFAILEDLOGTYPE");
 
 				}
-				oResult = this.GetChild("Welririx.CDR.TradeLicense.LogType", "TradeIRAutoAssignFailedLogType", out oComponent, true);
+				oResult = this.GetChild("Welririx.CDR.TradeLicense.LogType", "TradeIRAutoAssignFailedLogType", ref oComponent, true);
 		
 				if (oResult[0].Code == 30 /* NotFound*/)
 				{
@@ -908,7 +900,7 @@ namespace Welririx.CDR
 					_templateSetupBaseData.SetNotNull("USEIRAUTOASSIGNFAILEDLOGTYPE");
 
 				}
-				oResult = this.GetChild("Welririx.CDR.Use.LogType", "UseIRAutoAssignFailedLogType", out oComponent, true);
+				oResult = this.GetChild("Welririx.CDR.Use.LogType", "UseIRAutoAssignFailedLogType", ref oComponent, true);
 		
 				if (oResult[0].Code == 30 /* NotFound*/)
 				{

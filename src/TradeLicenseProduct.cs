@@ -1,13 +1,8 @@
 using System.Collections.Generic;
-using Welririx.CDR.ExtensibilityFramework;
-using Welririx.CDR.Renewal;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.EventHandling;
-using Welririx.Security.Encryption.Client;
-using Welririx.Core.SystemParameters;
 namespace Welririx.CDR
 {
     /// <summary>

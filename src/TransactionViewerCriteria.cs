@@ -1,5 +1,4 @@
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core;
 
 namespace Welririx.CDR

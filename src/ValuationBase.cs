@@ -5,12 +5,9 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utilities;
-using Welririx.Core.Extensions;
 using System.Threading;
 // *** Imports for "InDataObjectType_FIS_Schema_TOP"
 

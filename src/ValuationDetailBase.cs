@@ -8,7 +8,6 @@ namespace Welririx.CDR {
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Exceptions;
 
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class ValuationDetailBase : Welririx.Core.Business.Component, IValuationDetailBase, Welririx.Core.Business.ITransactable, Welririx.Core.Business.IStateManager {

@@ -1,13 +1,9 @@
 using System;
-using Welririx.CDR.Interface;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.UserManager;
 using Welririx.Core.Business;
-using Welririx.Core.BatchManager;
-using Welririx.Core.Activities;
 
 namespace Welririx.CDR
 {

@@ -2,12 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Utils;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Environment;
-using Welririx.Core.Caching;
 
 namespace Welririx.CDR {
 	/// <summary>

@@ -1,13 +1,9 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.CDR.Interface;
 using Welririx.Core;
-using Welririx.Core.BatchManager;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.UserManager;
-using Welririx.Core.Messages.UserParameter;
 
 
 namespace Welririx.CDR

@@ -1,15 +1,12 @@
 using System;
 using System.CodeDom.Compiler;
-using Welririx.CDR.Interface;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.UserManager;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Activities;
 
 namespace Welririx.CDR
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.Serialization;
-using Database = Welririx.Core.Data.Database;
 using Welririx.Core;
 using Welririx.Core.Data;
 
 using Welririx.Core.Business;
-using Welririx.Core.Attachments;
-using Welririx.Core.Configuration;
 
 
 namespace Welririx.CDR

@@ -3,12 +3,10 @@ namespace Welririx.CDR {
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Welririx.Core;
-    using Welririx.Core.XPath;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
     using System.Linq;
-    using Welririx.Core.BatchManager.Generation;
     
     
     /// <summary>

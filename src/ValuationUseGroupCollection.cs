@@ -2,11 +2,7 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Util;
 using Welririx.Core.Data;
-using Welririx.Core.Authentication;
-using Welririx.Core.Security;
-using Welririx.Core.ClientServices;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 

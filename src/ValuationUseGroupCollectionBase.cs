@@ -1,9 +1,7 @@
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Authentication;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
 using System;
 using System.CodeDom.Compiler;
 

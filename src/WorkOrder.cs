@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using System.Diagnostics;
-using Welririx.CDR.ExtensibilityFramework;
-using Welririx.CDR.Renewal;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.EventHandling;
-using Welririx.Security.Encryption.Client;
-using Welririx.Core.SystemParameters;
 using Welririx.WorkManagement;
 namespace Welririx.CDR
 {

@@ -7,7 +7,10 @@ using Xunit;
 
 namespace Welririx.CDR.Tests
 {
-	/// <summary>Creates a fresh test database from db/schema.sql once per run.</summary>
+	/// <summary>
+	/// Creates a fresh test database from db/schema.sql once per run, named by WELRIRIX_TEST_DB
+	/// (default welririx_test) on the server that WELRIRIX_DB names.
+	/// </summary>
 	public class Database
 	{
 		public string ConnectionString { get; }
@@ -15,14 +18,15 @@ namespace Welririx.CDR.Tests
 		public Database()
 		{
 			NpgsqlConnectionStringBuilder b = new NpgsqlConnectionStringBuilder(Environment.GetEnvironmentVariable(DataProvider.Setting) ?? DataProvider.DefaultConnectionString);
-			b.Database = "welririx_test";
+			string name = Environment.GetEnvironmentVariable("WELRIRIX_TEST_DB") ?? "welririx_test";
+			b.Database = name;
 			ConnectionString = b.ConnectionString;
 			b.Database = "postgres";
 			using (NpgsqlConnection admin = new NpgsqlConnection(b.ConnectionString))
 			{
 				admin.Open();
-				Exec(admin, "DROP DATABASE IF EXISTS welririx_test WITH (FORCE)");
-				Exec(admin, "CREATE DATABASE welririx_test");
+				Exec(admin, "DROP DATABASE IF EXISTS " + name + " WITH (FORCE)");
+				Exec(admin, "CREATE DATABASE " + name);
 			}
 			string dir = AppContext.BaseDirectory;
 			while (!File.Exists(Path.Combine(dir, "db", "schema.sql"))) dir = Path.GetDirectoryName(dir);

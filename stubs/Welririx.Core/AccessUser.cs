@@ -5,7 +5,7 @@ using Welririx.Core.Data;
 
 namespace Welririx.Core.AccessControl
 {
-	public interface IAccessUser
+	public partial interface IAccessUser
 	{
 		string UserID { get; }
 		DataProvider UsersDefaultProvider { get; }
@@ -13,7 +13,7 @@ namespace Welririx.Core.AccessControl
 		bool HasPurchasedServerLicense(string license);
 	}
 
-	public class AccessUser : IAccessUser, IDisposable
+	public partial class AccessUser : IAccessUser, IDisposable
 	{
 		private readonly DataProvider _provider;
 
@@ -22,6 +22,7 @@ namespace Welririx.Core.AccessControl
 		{
 			UserID = userId;
 			_provider = new DataProvider(connectionString);
+			ServerApplication.CurrentUser = this;
 		}
 
 		public string UserID { get; private set; }

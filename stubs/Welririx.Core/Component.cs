@@ -13,10 +13,13 @@ using Npgsql;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Data;
 
+namespace Welririx.Core.Data
+{
+	public enum ComponentProcessStatus { Enabled = 0, Add = 1, Create = 1, Update = 2, Delete = 3, Disabled = 4, Insert = 1, InsertingStatus = 1, LoadInProgress = 5, System = 6, AddInProgress = 1, New = 1, ADD = 1, AfterDelete = 7, Adding = 1, Creating = 1 }
+}
+
 namespace Welririx.Core.Business
 {
-	public enum ComponentProcessStatus { Enabled = 0, Add = 1, Create = 1, Update = 2, Delete = 3, Disabled = 4 }
-
 	public static class NullDefault
 	{
 		public const string StringDefault = "";
@@ -42,13 +45,16 @@ namespace Welririx.Core.Business
 	public interface IReadOnlyComponent
 	{
 		bool IsLoaded { get; }
+		DataProvider GetProvider();
+		Result Load();
+		Result Clear();
 	}
 
 	public interface INonValidateComponent { }
 	public interface ITransactable { }
 	public interface IStateManager { }
 
-	public interface IComponent : IReadOnlyComponent
+	public partial interface IComponent : IReadOnlyComponent
 	{
 		IAccessUser UserInfo { get; set; }
 		IComponent Parent { get; set; }
@@ -58,6 +64,7 @@ namespace Welririx.Core.Business
 		Result LoadByKey();
 		Result LoadByID();
 		Result Load();
+		Result Load(DBOperativeCollection where);
 		Result Clear();
 		bool IsNullRec { get; }
 		bool IsEffective { get; }
@@ -70,10 +77,11 @@ namespace Welririx.Core.Business
 		Result SetProperty(string path, object value);
 	}
 
-	public interface IComponentCollection : IComponent, IEnumerable
+	public partial interface IComponentCollection : IComponent, IEnumerable
 	{
 		int Count { get; }
 		void Reset();
+		bool ProcessCollectionsRecursively { get; set; }
 	}
 
 	/// <summary>
@@ -81,7 +89,7 @@ namespace Welririx.Core.Business
 	/// dirty and null marks the generated setters keep.
 	/// </summary>
 	[Serializable]
-	public abstract class ComponentData<T> : IComponentData where T : ComponentData<T>
+	public abstract partial class ComponentData<T> : IComponentData where T : ComponentData<T>
 	{
 		private readonly HashSet<string> _dirty = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 		private readonly HashSet<string> _null = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
@@ -103,7 +111,7 @@ namespace Welririx.Core.Business
 	}
 
 	[Serializable]
-	public abstract class Component : IComponent, INonValidateComponent, ITransactable, IStateManager, IDisposable
+	public abstract partial class Component : IComponent, INonValidateComponent, ITransactable, IStateManager, IDisposable
 	{
 		protected string m_sTableName;
 		protected List<DBRef> KeyColumns = new List<DBRef>();
@@ -257,6 +265,13 @@ namespace Welririx.Core.Business
 			return ConvertTo(dbValue, type);
 		}
 
+		/// <summary>A character-coded enum value (a printable character) as its character, any other as its number.</summary>
+		internal static string EnumText(Enum e)
+		{
+			long n = Convert.ToInt64(e);
+			return n >= 32 && n < 127 ? ((char)n).ToString() : n.ToString();
+		}
+
 		internal static object ToDb(object value, SchemaColumn column)
 		{
 			if (IsEmptyValue(value)) return DBNull.Value;
@@ -265,7 +280,7 @@ namespace Welririx.Core.Business
 			{
 				case "V": case "L": case "N":
 					if (value is bool bv) return bv ? "Y" : "N";
-					if (value is Enum e && Enum.GetUnderlyingType(e.GetType()) == typeof(char)) return ((char)Convert.ToUInt16(e)).ToString();
+					if (value is Enum e) return EnumText(e);
 					if (value is char c) return c.ToString();
 					return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
 				case "I": return Convert.ToInt32(value is Enum ? Convert.ToInt64(value) : value);
@@ -349,6 +364,61 @@ namespace Welririx.Core.Business
 
 		public virtual Result Load() { return LoadByKey(); }
 
+		/// <summary>Loads the first row of this component's table that the conditions select.</summary>
+		public virtual Result Load(DBOperativeCollection where)
+		{
+			if (UserInfo == null) return new Result(2000, ResultSeverity.Error, "The component has no user session.");
+			try
+			{
+				using (NpgsqlCommand cmd = GetProvider().CreateCommand(null))
+				{
+					cmd.CommandText = SelectRows(new SqlQuery(cmd), where) + " LIMIT 1";
+					using (NpgsqlDataReader reader = cmd.ExecuteReader())
+					{
+						if (!reader.Read()) return Result.NoDataFound;
+						Populate(reader);
+					}
+				}
+				return Result.Success;
+			}
+			catch (Exception ex)
+			{
+				return new Result(2034, ResultSeverity.Error, ex);
+			}
+		}
+
+		/// <summary>SELECT of this component's own columns under the conditions.</summary>
+		protected internal string SelectRows(SqlQuery q, DBOperativeCollection where)
+		{
+			SchemaTable table = Schema;
+			string alias = q.Root(table);
+			string cond = where == null ? "" : q.Condition(where);
+			return "SELECT " + (q.RootCount > 1 ? "DISTINCT " : "") + alias + ".* FROM " + q.From + (cond.Length > 0 ? " WHERE " + cond : "");
+		}
+
+		/// <summary>The SchemaTable of a component class, from its static GetSchemaTable or an instance.</summary>
+		internal static SchemaTable SchemaOf(Type type)
+		{
+			MethodInfo m = type.GetMethod("GetSchemaTable", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, null, new[] { typeof(SchemaTable).MakeByRefType() }, null);
+			try
+			{
+				if (m != null)
+				{
+					object[] args = { null };
+					m.Invoke(null, args);
+					return (SchemaTable)args[0];
+				}
+				if (type.GetConstructor(Type.EmptyTypes) == null) return null;
+				SchemaTable table;
+				((Component)Activator.CreateInstance(type)).GetTheSchemaTable(out table);
+				return table;
+			}
+			catch (Exception)
+			{
+				return null;
+			}
+		}
+
 		private Result LoadWhere(SchemaTable table, List<string> columns)
 		{
 			if (UserInfo == null) return new Result(2000, ResultSeverity.Error, "The component has no user session.");
@@ -407,7 +477,7 @@ namespace Welririx.Core.Business
 		#endregion
 
 		#region Saving
-		protected Result AddInternal()
+		protected virtual Result AddInternal()
 		{
 			if (UserInfo == null) return new Result(2000, ResultSeverity.Error, "The component has no user session.");
 			SchemaTable table = Schema;
@@ -417,7 +487,7 @@ namespace Welririx.Core.Business
 				foreach (string key in table.PrimaryKeyColl)
 				{
 					SchemaColumn col = table.Columns[key];
-					if (!string.IsNullOrEmpty(col.RefTable) && IsEmptyValue(GetStoredValue(key)))
+					if (!string.IsNullOrEmpty(col.RefTable))
 					{
 						using (NpgsqlCommand cmd = GetProvider().CreateCommand("SELECT nextval('" + table.Owner + "." + col.RefTable + "')"))
 							SetStoredValue(key, Convert.ToInt32(cmd.ExecuteScalar()));
@@ -462,7 +532,7 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		protected Result UpdateInternal()
+		protected virtual Result UpdateInternal()
 		{
 			if (UserInfo == null) return new Result(2000, ResultSeverity.Error, "The component has no user session.");
 			SchemaTable table = Schema;

@@ -15,7 +15,7 @@ namespace Welririx.Core
 	public interface IComponentCodeCollection : IComponentCollection { }
 
 	[Serializable]
-	public abstract class ComponentCode : Component, IComponentCode
+	public abstract partial class ComponentCode : Component, IComponentCode
 	{
 		public interface IComponentCodeData
 		{
@@ -164,7 +164,7 @@ namespace Welririx.Core
 	}
 
 	[Serializable]
-	public abstract class ComponentCodeCollection : ComponentCollection, IComponentCodeCollection
+	public abstract partial class ComponentCodeCollection : ComponentCollection, IComponentCodeCollection
 	{
 		protected ComponentCodeCollection() { }
 		protected ComponentCodeCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }

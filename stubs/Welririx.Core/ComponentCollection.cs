@@ -13,7 +13,7 @@ using Welririx.Core.Data.Paging;
 namespace Welririx.Core.Business
 {
 	[Serializable]
-	public abstract class ComponentCollection : Component, IComponentCollection, ICollection, IEnumerable, System.ComponentModel.IListSource, IPager
+	public abstract partial class ComponentCollection : Component, IComponentCollection, ICollection, IEnumerable, System.ComponentModel.IListSource, IPager
 	{
 		private readonly List<IComponent> _items = new List<IComponent>();
 
@@ -21,6 +21,7 @@ namespace Welririx.Core.Business
 		protected ComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		protected virtual string ChildMoniker { get { return null; } }
+		internal string ChildMonikerName { get { return ChildMoniker; } }
 
 		public int Count { get { return _items.Count; } }
 		public IComponent this[int index] { get { return _items[index]; } }
@@ -45,6 +46,24 @@ namespace Welririx.Core.Business
 					}
 					if (table.PrimaryKeyColl.Count > 0) sql.Append(" ORDER BY ").Append(string.Join(", ", table.PrimaryKeyColl));
 					cmd.CommandText = sql.ToString();
+					return LoadItems(cmd);
+				}
+			}
+			catch (Exception ex)
+			{
+				return new Result(2034, ResultSeverity.Error, ex);
+			}
+		}
+
+		/// <summary>Loads the rows of the item table that the conditions select.</summary>
+		public override Result Load(DBOperativeCollection where)
+		{
+			if (UserInfo == null) return new Result(2000, ResultSeverity.Error, "The component has no user session.");
+			try
+			{
+				using (NpgsqlCommand cmd = GetProvider().CreateCommand(null))
+				{
+					cmd.CommandText = SelectRows(new SqlQuery(cmd), where);
 					return LoadItems(cmd);
 				}
 			}

@@ -9,7 +9,7 @@ namespace Welririx.Core.Data
 {
 	public enum PlatformVendor { Microsoft, Oracle }
 
-	public class DataProvider : IDisposable
+	public partial class DataProvider : IDisposable
 	{
 		/// <summary>The setting that points the code at its database.</summary>
 		public const string Setting = "WELRIRIX_DB";

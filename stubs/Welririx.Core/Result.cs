@@ -12,7 +12,8 @@ namespace Welririx.Core
 	{
 		None = 0, Success = 0, Information = 1, Notification = 2, Confirmation = 3, Warning = 4, Warn = 4,
 		Error = 10, FailureCorrectable = 10, Failure = 10, AccessDenied = 11, Exception = 12, Severe = 13, Serious = 13,
-		Critical = 14, Critical_Error = 14, Fatal = 15, FATAL = 15, FatalError = 15
+		Critical = 14, Critical_Error = 14, Fatal = 15, FATAL = 15, FatalError = 15,
+		Error200 = 10, Error400 = 10
 	}
 
 	/// <summary>Result codes the framework gives.</summary>
@@ -31,13 +32,14 @@ namespace Welririx.Core
 	}
 
 	[Serializable]
-	public class Result : IEnumerable<ResultItem>
+	public partial class Result : IEnumerable<ResultItem>
 	{
 		/// <summary>Code of the result a child getter returns: the child was created or re-keyed.</summary>
 		public const long NoChildComponent = 30;
-		public const long NOTFOUND = 10;
+		public const long NOTFOUND = NoChildComponent;
+		private const long NoDataFoundCode = 10;
 		public static readonly Result Success = new Result(0, ResultSeverity.Success, "Success", true);
-		public static readonly Result NoDataFound = new Result(NOTFOUND, ResultSeverity.Notification, "No data found", true);
+		public static readonly Result NoDataFound = new Result(NoDataFoundCode, ResultSeverity.Notification, "No data found", true);
 
 		private readonly List<ResultItem> _items = new List<ResultItem>();
 		private readonly bool _shared;
@@ -75,7 +77,7 @@ namespace Welririx.Core
 		public Exception Exception { get { return Main.Exception; } }
 		public bool IsSuccess { get { return Severity < ResultSeverity.Error; } }
 		public bool HasFailed { get { return !IsSuccess; } }
-		public bool IsNoDataFound { get { return IsSuccess && _items.Any(i => i.Code == NOTFOUND); } }
+		public bool IsNoDataFound { get { return IsSuccess && _items.Any(i => i.Code == NoDataFoundCode); } }
 
 		/// <summary>Adds the items of other; a shared instance is never changed, a new result comes back instead.</summary>
 		public Result Add(Result other)

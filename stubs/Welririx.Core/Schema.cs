@@ -10,10 +10,14 @@ namespace Welririx.Core.Data
 	{
 		None = 0, Component = 1, ApplicationTable = 2, Local = 4, Required = 8, Code = 16, CODE = 16, Codes = 16,
 		Reference = 32, Log = 64, Master = 128, BusinessTableType = 256, UpgradeableFromOldVersion = 512,
-		GeneratedComponentCode = 1024, Proper = 2048, UserTable = 4096, Table = 8192
+		GeneratedComponentCode = 1024, Proper = 2048, UserTable = 4096, Table = 8192,
+		CodeTableStandardCheck = 16, CodeValueTable = 16, SingleValueTable = 16, CanControlEffdates = 16, BaseTable = 8192, TransactionChild = 1, WhseCntlTable = 128,
+		BusinessComponent = 1, Base = 8192, ApplicationData = 2, DataTable = 8192, Data = 8192, Link = 16384, tableLINK = 16384,
+		Regular = 1, BUSINESSCOMPONENT = 1, Transaction = 1, JoinTable = 16384, UnderlayerOriginal = 8192, NonVersionTab = 1, Standard = 1,
+		Generic = 1, CDRBased = 1
 	}
 
-	public class SchemaColumn
+	public partial class SchemaColumn
 	{
 		public string Name;
 		public string CommonID;
@@ -34,7 +38,7 @@ namespace Welririx.Core.Data
 		public string FKeyColName;
 	}
 
-	public class SchemaTable
+	public partial class SchemaTable
 	{
 		public string Name;
 		public string Owner;

@@ -9,7 +9,7 @@ using Welririx.Core.Business;
 
 namespace Welririx.Core
 {
-	public static class ServerApplication
+	public static partial class ServerApplication
 	{
 		private static readonly ConcurrentDictionary<string, Type> _types = new ConcurrentDictionary<string, Type>();
 
@@ -36,6 +36,7 @@ namespace Welririx.Core
 		{
 			Type type = FindType(moniker);
 			if (type == null) return null;
+			if (user != null) CurrentUser = user;
 			IComponent c = (IComponent)Activator.CreateInstance(type);
 			c.UserInfo = user;
 			c.Parent = parent;
@@ -68,5 +69,12 @@ namespace Welririx.Core
 		}
 
 		public string LoadLocalString(string key, object context) { return LoadLocalString(key); }
+
+		/// <summary>The string under the key (the key itself when none is registered), formatted with the arguments.</summary>
+		public string LoadLocalString(string key, object context, params object[] args)
+		{
+			string text = LoadLocalString(key);
+			return args == null || args.Length == 0 ? text : string.Format(text, args);
+		}
 	}
 }

@@ -1,0 +1,22 @@
+// Interfaces of the BondClass code table (CDR.BONDCLASS), with the members called through them.
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public partial interface IBondClassBase : IComponentCode
+	{
+	}
+
+	public partial interface IBondClass : IBondClassBase
+	{
+	}
+
+	public partial interface IBondClassCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public partial interface IBondClassCollection : IBondClassCollectionBase
+	{
+	}
+}

@@ -1,0 +1,22 @@
+// Interfaces of the BondContactCapacity code table (CDR.BONDCNTCCAPACITY), with the members called through them.
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public partial interface IBondContactCapacityBase : IComponentCode
+	{
+	}
+
+	public partial interface IBondContactCapacity : IBondContactCapacityBase
+	{
+	}
+
+	public partial interface IBondContactCapacityCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public partial interface IBondContactCapacityCollection : IBondContactCapacityCollectionBase
+	{
+	}
+}

@@ -1,0 +1,22 @@
+// Interfaces of the BondTransactionType code table (CDR.BONDTRNTYPE), with the members called through them.
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public partial interface IBondTransactionTypeBase : IComponentCode
+	{
+	}
+
+	public partial interface IBondTransactionType : IBondTransactionTypeBase
+	{
+	}
+
+	public partial interface IBondTransactionTypeCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public partial interface IBondTransactionTypeCollection : IBondTransactionTypeCollectionBase
+	{
+	}
+}

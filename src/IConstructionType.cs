@@ -1,0 +1,13 @@
+// Interfaces of the ConstructionType code table (CDR.APCONSTRUCTIONTYPE), with the members called through them.
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public partial interface IConstructionTypeBase : IComponentCode
+	{
+	}
+
+	public partial interface IConstructionType : IConstructionTypeBase
+	{
+	}
+}

@@ -1,0 +1,22 @@
+// Interfaces of the FeeAdjustmentReason code table (CDR.APFEEADJREAS), with the members called through them.
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public partial interface IFeeAdjustmentReasonBase : IComponentCode
+	{
+	}
+
+	public partial interface IFeeAdjustmentReason : IFeeAdjustmentReasonBase
+	{
+	}
+
+	public partial interface IFeeAdjustmentReasonCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public partial interface IFeeAdjustmentReasonCollection : IFeeAdjustmentReasonCollectionBase
+	{
+	}
+}

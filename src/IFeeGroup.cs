@@ -1,0 +1,22 @@
+// Interfaces of the FeeGroup code table (CDR.FEEGROUP), with the members called through them.
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public partial interface IFeeGroupBase : IComponentCode
+	{
+	}
+
+	public partial interface IFeeGroup : IFeeGroupBase
+	{
+	}
+
+	public partial interface IFeeGroupCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public partial interface IFeeGroupCollection : IFeeGroupCollectionBase
+	{
+	}
+}

@@ -1,0 +1,22 @@
+// Interfaces of the FeeTrnAuthorization code table (CDR.APTRNAUTH), with the members called through them.
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public partial interface IFeeTrnAuthorizationBase : IComponentCode
+	{
+	}
+
+	public partial interface IFeeTrnAuthorization : IFeeTrnAuthorizationBase
+	{
+	}
+
+	public partial interface IFeeTrnAuthorizationCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public partial interface IFeeTrnAuthorizationCollection : IFeeTrnAuthorizationCollectionBase
+	{
+	}
+}

@@ -1,0 +1,10 @@
+// What the product families' fee types share and Fee reads through a cast (Fee.IsAtCostFee, MinimumBalance, FeeGroupCode): each family's FeeType implements it.
+namespace Welririx.CDR
+{
+	public partial interface IFeeTypeCommon
+	{
+		ApplicationFeeType FeeClass { get; }
+		decimal MinimumBalance { get; }
+		IFeeGroup FeeGroup { get; }
+	}
+}

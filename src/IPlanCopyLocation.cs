@@ -1,0 +1,14 @@
+// Interfaces of the PlanCopyLocation code table (CDR.PLANCOPYLOCATION), with the members called through them.
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public partial interface IPlanCopyLocationBase : IComponentCode
+	{
+		bool IsSinglePlan { get; set; }
+	}
+
+	public partial interface IPlanCopyLocation : IPlanCopyLocationBase
+	{
+	}
+}

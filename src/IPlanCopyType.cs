@@ -1,0 +1,22 @@
+// Interfaces of the PlanCopyType code table (CDR.PLANCOPYTYPE), with the members called through them.
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public partial interface IPlanCopyTypeBase : IComponentCode
+	{
+	}
+
+	public partial interface IPlanCopyType : IPlanCopyTypeBase
+	{
+	}
+
+	public partial interface IPlanCopyTypeCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public partial interface IPlanCopyTypeCollection : IPlanCopyTypeCollectionBase
+	{
+	}
+}

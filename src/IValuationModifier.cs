@@ -1,0 +1,22 @@
+// Interfaces of the ValuationModifier code table (CDR.APSUMOD), with the members called through them.
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public partial interface IValuationModifierBase : IComponentCode
+	{
+	}
+
+	public partial interface IValuationModifier : IValuationModifierBase
+	{
+	}
+
+	public partial interface IValuationModifierCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public partial interface IValuationModifierCollection : IValuationModifierCollectionBase
+	{
+	}
+}

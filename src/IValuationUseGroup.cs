@@ -1,0 +1,22 @@
+// Interfaces of the ValuationUseGroup code table (CDR.APUSEGROUP), with the members called through them.
+using Welririx.Core;
+
+namespace Welririx.CDR
+{
+	public partial interface IValuationUseGroupBase : IComponentCode
+	{
+	}
+
+	public partial interface IValuationUseGroup : IValuationUseGroupBase
+	{
+	}
+
+	public partial interface IValuationUseGroupCollectionBase : IComponentCodeCollection
+	{
+		string Code { get; set; }
+	}
+
+	public partial interface IValuationUseGroupCollection : IValuationUseGroupCollectionBase
+	{
+	}
+}

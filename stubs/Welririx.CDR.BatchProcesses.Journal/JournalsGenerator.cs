@@ -1,0 +1,25 @@
+// Stands in for the CDR journal generator (Welririx.CDR.BatchProcesses.Journal.JournalsGenerator), run by FeeTransaction.Run; compile-level for now: Generate posts no journals and reports success.
+using Welririx.Core;
+
+namespace Welririx.CDR.BatchProcesses.Journal
+{
+	public class JournalsGenerator
+	{
+		public JournalsGenerator(int batchSize, short threadCount)
+		{
+			BatchSize = batchSize;
+			ThreadCount = threadCount;
+		}
+
+		public int BatchSize { get; private set; }
+		public short ThreadCount { get; private set; }
+
+		/// <summary>The outcome of the last Generate call.</summary>
+		public Result LastInvocationResult { get; private set; } = Result.Success;
+
+		public void Generate()
+		{
+			LastInvocationResult = Result.Success;
+		}
+	}
+}
