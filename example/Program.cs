@@ -22,4 +22,18 @@ using (AccessUser user = new AccessUser("EXAMPLE"))
 	all.Load();
 	foreach (ISiteStatus s in all)
 		Console.WriteLine("In the collection: '" + s.Code + "' " + s.GetDataValue("DESCRIPT"));
+
+	// An application with its Building record; its number and bill type come from that record.
+	Welririx.CDR.Building.IApplicationType type = (Welririx.CDR.Building.IApplicationType)ServerApplication.NewComponent("Welririx.CDR.Building.ApplicationType", user);
+	type.ApplicationType = "RES";
+	type.BillTypeKey = 12;
+	type.Add();
+	Welririx.CDR.Building.IBuildingApplication building = (Welririx.CDR.Building.IBuildingApplication)ServerApplication.NewComponent("Welririx.CDR.Building.BuildingApplication", user);
+	building.ApplicationNumber = "BLD-0001";
+	building.ApplicationType = type;
+	building.Add();
+	IApplication application = (IApplication)ServerApplication.NewComponent("Welririx.CDR.Application", user);
+	application.CDRProductFamily = CDRProductFamily.Building;
+	application.CDRProductFamilyApplicationKey = building.BuildingApplicationKey;
+	Console.WriteLine("Added application: " + (application.Add().IsSuccess ? "ok" : "failed") + ", number " + application.ApplicationNumber + ", bill type " + application.BillTypeKey);
 }

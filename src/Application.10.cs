@@ -78,7 +78,7 @@ namespace Welririx.CDR
             // The status, waived and hidden conditions are each wrapped in their own nest so that
             // the two alternatives inside each one are kept together as a group before being
             // combined with the other conditions.
-            objWhereNest.Add(new IDOpNestCollection(objStatusNest, Concatinator.AND, Concatinator.None));
+            objWhereNest.Add(new IDOpNestCollection(objStatusNest, Concatinator.OR, Concatinator.None));
 
             //Fee cannot be waived
             DBOperativeCollection objNotWaivedNest = new DBOperativeCollection();
@@ -86,13 +86,13 @@ namespace Welririx.CDR
             // A null IsWaived counts as not waived, so rows that never had the flag set are still
             // included.
             objNotWaivedNest.Add(new IDOperativeByCommonID("CDR", "Fee.IsWaived", ComparisonOperator.Is, "null"));
-            objWhereNest.Add(new IDOpNestCollection(objNotWaivedNest, Concatinator.AND, Concatinator.None));
+            objWhereNest.Add(new IDOpNestCollection(objNotWaivedNest, Concatinator.OR, Concatinator.None));
 
             //Don't calc 'Hide in Application'      
             DBOperativeCollection objNotHiddenInAppNest = new DBOperativeCollection();
             objNotHiddenInAppNest.Add(new IDOperativeByCommonID("CDR", "Fee.IsHiddenInApplication", ComparisonOperator.Equal, "N"));
             objNotHiddenInAppNest.Add(new IDOperativeByCommonID("CDR", "Fee.IsHiddenInApplication", ComparisonOperator.Is, "null"));
-            objWhereNest.Add(new IDOpNestCollection(objNotHiddenInAppNest, Concatinator.AND, Concatinator.None));
+            objWhereNest.Add(new IDOpNestCollection(objNotHiddenInAppNest, Concatinator.OR, Concatinator.None));
 
 
             if (UserInfo.HasPurchasedServerLicense("CDR Billing"))

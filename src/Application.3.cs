@@ -55,11 +55,11 @@ namespace Welririx.CDR {
 			oWaivedCondition.Add(new IDOperativeByCommonID("CDR", "Fee.IsWaived", ComparisonOperator.Equals , "null"));
 			// The two IsWaived tests are grouped into one nested condition so they are combined
 			// apart from the other filters.
-			dbWhere.Add(new IDOpNestCollection(oWaivedCondition, Concatinator.And, Concatinator.NotSet));
+			dbWhere.Add(new IDOpNestCollection(oWaivedCondition, Concatinator.Or, Concatinator.NotSet));
 			DBOperativeCollection oHideCondition = new DBOperativeCollection();
 			oHideCondition.Add(new IDOperativeByCommonID("CDR", "Fee.IsHiddenInApplication", ComparisonOperator.Equals, "N"));
 			oHideCondition.Add(new IDOperativeByCommonID("CDR", "Fee.IsHiddenInApplication", ComparisonOperator.Equals, "null"));
-			dbWhere.Add(new IDOpNestCollection(oHideCondition, Concatinator.And, Concatinator.NotSet));
+			dbWhere.Add(new IDOpNestCollection(oHideCondition, Concatinator.Or, Concatinator.NotSet));
 			
 			// Sort Order
 			DBOperativeCollection dbOrderBy = new DBOperativeCollection();

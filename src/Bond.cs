@@ -21,7 +21,7 @@ namespace Welririx.CDR
    /// this file and overriding the BondBase.cs performs.<br>
    /// </summary>
    [Serializable]
-   public class Bond : BondBase 
+   public class Bond : BondBase, IBond
    {
 
 		/// <summary>

@@ -2337,7 +2337,7 @@ namespace Welririx.CDR
 
                 case CDRProductFamily.CodeEnforcement:
                     collectionType = "Welririx.CDR.CodeEnforcement.ReviewType";
-                    keyField = "ReviewTypeKey";
+                    keyField = "CaseRevTypeKey";
                     break;
 
             }

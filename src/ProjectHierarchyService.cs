@@ -51,8 +51,7 @@ namespace Welririx.CDR
         {
             ICDRProduct product = null; 
 
-            // Returns null for UnDefined or any unlisted family. LoadNode and LoadAllRelationships
-            // dereference the result without a null check.
+            // Returns null for UnDefined or any unlisted family.
             switch (prodFamily) 
             {
                 case  CDRProductFamily.Building:
@@ -162,7 +161,8 @@ namespace Welririx.CDR
 
             cdrProduct = GetCDRProductFactory( prodFamily, ApplicationNumber);
 
-            // Throws if the family produced no product.
+            // A family that produces no product has no node to load.
+            if (cdrProduct == null) return Result.NoDataFound;
             result = cdrProduct.LoadNodes();            
 
             return result;
@@ -182,10 +182,12 @@ namespace Welririx.CDR
             Result result = Result.Success;
 
             ICDRProduct cdrProduct = this.GetCDRProductFactory(prodFamily, ApplicationNumber);
+            if (cdrProduct == null) return Result.NoDataFound;
 
-            // The result of this load is ignored. If it fails, ApplicationKey is whatever the
-            // product held before, and the link query below uses that value.
-            cdrProduct.LoadNodes();
+            // The links, children and extensions below are looked up by the node's key, so the
+            // node must be found first.
+            result = cdrProduct.LoadNodes();
+            if (!result.IsSuccess || result.IsNoDataFound) return result;
 
             IApplicationRelatedLinkCollection appCollection = (IApplicationRelatedLinkCollection) 
                     ServerApplication.NewComponent("Welririx.CDR.ApplicationRelatedLinkCollection", UserInfo);

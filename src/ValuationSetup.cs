@@ -40,7 +40,7 @@ namespace Welririx.CDR
                     if ((EffectiveDate.CompareTo(dtMin) != 0 && EffectiveDate.CompareTo(dtNow) > 0) ||
                         (ExpireDate.CompareTo(dtMin) != 0 && ExpireDate.CompareTo(dtNow) <= 0))
                     {
-                        if (result.IsNoDataFound)
+                        if (!result.IsNoDataFound)
                             result = result + (new Result(2267996, ResultSeverity.Error, "Invalid Valuation Setup - Valuation Setup is expired or not yet effective")); 
                     }
                 }

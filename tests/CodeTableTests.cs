@@ -13,10 +13,20 @@ namespace Welririx.CDR.Tests
 		private readonly Database _db;
 		public CodeTableTests(Database db) { _db = db; }
 
-		public static TheoryData<string> CodeTables = new TheoryData<string>
+		/// <summary>Each code table's moniker and the moniker of its collection (null where it has none).</summary>
+		public static TheoryData<string, string> CodeTables = new TheoryData<string, string>
 		{
-			"Welririx.CDR.SoilType", "Welririx.CDR.SiteStatus", "Welririx.CDR.SiteRelationship", "Welririx.CDR.RoomFlooringType",
-			"Welririx.CDR.RelationCapacity", "Welririx.CDR.Foundation", "Welririx.CDR.Department",
+			{ "Welririx.CDR.SoilType", null }, { "Welririx.CDR.SiteStatus", "Welririx.CDR.SiteStatusCollection" },
+			{ "Welririx.CDR.SiteRelationship", "Welririx.CDR.SiteRelationshipCollection" }, { "Welririx.CDR.RoomFlooringType", null },
+			{ "Welririx.CDR.RelationCapacity", "Welririx.CDR.RelationCapacityCollection" }, { "Welririx.CDR.Foundation", "Welririx.CDR.FoundationCollection" },
+			{ "Welririx.CDR.Department", "Welririx.CDR.DepartmentCollection" },
+			{ "Welririx.CDR.FeeAdjustmentReason", "Welririx.CDR.FeeAdjustmentReasonCollection" }, { "Welririx.CDR.BudgetNumber", "Welririx.CDR.BudgetNumberCollection" },
+			{ "Welririx.CDR.FeeTrnAuthorization", "Welririx.CDR.FeeTrnAuthorizationCollection" }, { "Welririx.CDR.BondType", null },
+			{ "Welririx.CDR.BondContactCapacity", "Welririx.CDR.BondContactCapacityCollection" }, { "Welririx.CDR.ValuationModifier", "Welririx.CDR.ValuationModifierCollection" },
+			{ "Welririx.CDR.BondClass", "Welririx.CDR.BondClassCollection" }, { "Welririx.CDR.BondTransactionType", "Welririx.CDR.BondTransactionTypeCollection" },
+			{ "Welririx.CDR.PlanCopyType", "Welririx.CDR.PlanCopyTypeCollection" }, { "Welririx.CDR.PlanCopyLocation", null },
+			{ "Welririx.CDR.PlanCopyOutsource", null }, { "Welririx.CDR.ValuationUseGroup", "Welririx.CDR.ValuationUseGroupCollection" },
+			{ "Welririx.CDR.ConstructionType", null }, { "Welririx.CDR.FeeGroup", "Welririx.CDR.FeeGroupCollection" },
 		};
 
 		private static ComponentCode NewCode(IAccessUser user, string moniker, string code)
@@ -27,7 +37,7 @@ namespace Welririx.CDR.Tests
 		}
 
 		[Theory, MemberData(nameof(CodeTables))]
-		public void CodeIsAddedLoadedUpdatedAndDeleted(string moniker)
+		public void CodeIsAddedLoadedUpdatedListedAndDeleted(string moniker, string collectionMoniker)
 		{
 			using (AccessUser user = _db.NewUser())
 			{
@@ -44,21 +54,30 @@ namespace Welririx.CDR.Tests
 				Assert.True(read.Update().IsSuccess);
 				Assert.Equal("Second", NewCode(user, moniker, "AB").Description);
 
+				if (collectionMoniker != null)
+				{
+					IComponentCollection all = (IComponentCollection)ServerApplication.NewComponent(collectionMoniker, user);
+					Assert.True(all.Load().IsSuccess);
+					ComponentCode listed = all.Cast<ComponentCode>().Single(i => i.Code == "AB");
+					Assert.Equal(moniker, listed.GetType().FullName);
+					Assert.Equal("Second", listed.Description);
+				}
+
 				Assert.True(read.Delete().IsSuccess);
 				Assert.True(NewCode(user, moniker, "AB").LoadByKey().IsNoDataFound);
 			}
 		}
 
-		[Fact]
-		public void CodePastItsExpiryDateIsNotEffective()
+		[Theory, MemberData(nameof(CodeTables))]
+		public void CodePastItsExpiryDateIsNotEffective(string moniker, string collectionMoniker)
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				ComponentCode c = NewCode(user, "Welririx.CDR.SiteStatus", "OLD");
+				ComponentCode c = NewCode(user, moniker, "OLD");
 				c.ExpireDate = DateTime.Today.AddDays(-1);
 				Assert.True(c.Add().IsSuccess);
-				Assert.False(NewCode(user, "Welririx.CDR.SiteStatus", "OLD").IsEffective);
-				ComponentCode later = NewCode(user, "Welririx.CDR.SoilType", "LATE");
+				Assert.False(NewCode(user, moniker, "OLD").IsEffective);
+				ComponentCode later = NewCode(user, moniker, "LATE");
 				later.EffectiveDate = DateTime.Today.AddDays(3);
 				Assert.False(later.IsEffective);
 				later.EffectiveDate = DateTime.Today;
@@ -66,15 +85,17 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
-		[Fact]
-		public void ValueOfTheWrongTypeIsRefused()
+		[Theory, MemberData(nameof(CodeTables))]
+		public void ValueOfTheWrongTypeIsRefused(string moniker, string collectionMoniker)
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				ComponentCode c = NewCode(user, "Welririx.CDR.Foundation", "F1");
+				ComponentCode c = NewCode(user, moniker, "F1");
+				c.Description = "Kept";
 				Result r = c.SetDataValue("DESCRIPT", 12);
-				Assert.False(r.IsSuccess);
 				Assert.Equal(28011, r.Code);
+				Assert.True(r.Severity >= ResultSeverity.Warning); // BondContactCapacity reports it as a warning
+				Assert.Equal("Kept", c.Description);
 				Assert.Equal(28011, c.SetDataValue("EFFDATE", "tomorrow").Code);
 			}
 		}

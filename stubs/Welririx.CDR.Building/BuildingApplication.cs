@@ -1,4 +1,4 @@
-// Stand-in for the Building module's BuildingApplication (Welririx.CDR.Building.BuildingApplication) over CDR_BUILDING.BLDGAPPL, with its type, process state, details, applicants, relationships, supervisor approvals, fee types and reviews.
+// Stand-in for the Building module's BuildingApplication (Welririx.CDR.Building.BuildingApplication) over CDR_BUILDING.BLDGAPPL, with its application date, its type, process state, details, applicants, relationships, supervisor approvals, fee types and reviews.
 using System;
 using System.Collections;
 using System.Runtime.Serialization;
@@ -26,7 +26,8 @@ namespace Welririx.CDR.Building
 			public int ADDRKEY;
 			public int PRCLKEY;
 			public int PROPKEY;
-			public BuildingApplicationData() : base(11) { }
+			public DateTime APPLDATE;
+			public BuildingApplicationData() : base(12) { }
 		}
 
 		private static SchemaTable s_table;
@@ -52,7 +53,8 @@ namespace Welririx.CDR.Building
 					.Col("LOCATION", "V", 300, "Location")
 					.Col("ADDRKEY", "I", 0, "Address", "PROPERTY.ADDRESS", "Property.Address")
 					.Col("PRCLKEY", "I", 0, "Parcel", "PROPERTY.PARCEL", "Property.Parcel")
-					.Col("PROPKEY", "I", 0, "Property", "PROPERTY.PROPERTYINFORMATION", "Property.PropertyInformation"));
+					.Col("PROPKEY", "I", 0, "Property", "PROPERTY.PROPERTYINFORMATION", "Property.PropertyInformation")
+					.Col("APPLDATE", "T", 0, "ApplicationDate"));
 			}
 		}
 
@@ -86,6 +88,8 @@ namespace Welririx.CDR.Building
 		}
 		public string ApplicationName { get { return Get(_data.APNAME, "APNAME"); } set { Set(ref _data.APNAME, value ?? "", "APNAME"); } }
 		public string Location { get { return Get(_data.LOCATION, "LOCATION"); } set { Set(ref _data.LOCATION, value ?? "", "LOCATION"); } }
+		/// <summary>The date the application was made (a fee type can price its fees by it: VersionDateBind).</summary>
+		public DateTime ApplicationDate { get { return Get(_data.APPLDATE, "APPLDATE"); } set { Set(ref _data.APPLDATE, value, "APPLDATE"); } }
 		public Welririx.Property.IAddress Address
 		{
 			get { return Child<Welririx.Property.IAddress>("Welririx.Property.Address", "Address", "ADDRKEY", "AddressKey"); }
@@ -160,22 +164,22 @@ namespace Welririx.CDR.Building
 			return Result.Success;
 		}
 
-		/// <summary>The applicant marked primary, or null.</summary>
+		/// <summary>The applicant marked primary, or null (NoDataFound).</summary>
 		public Result GetPrimaryApplicant(ref ICommonApplicant primaryApplicant)
 		{
 			primaryApplicant = null;
 			foreach (ICommonApplicant a in Applicants)
 				if (a.IsPrimary) { primaryApplicant = a; break; }
-			return Result.Success;
+			return primaryApplicant == null ? Result.NoDataFound : Result.Success;
 		}
 
-		/// <summary>The applicant marked responsible account holder, or null.</summary>
+		/// <summary>The applicant marked responsible account holder, or null (NoDataFound).</summary>
 		public Result GetRespAccountHolder(ref ICommonApplicant respAccountHolder)
 		{
 			respAccountHolder = null;
 			foreach (ICommonApplicant a in Applicants)
 				if (a.IsRespAccountHolder) { respAccountHolder = a; break; }
-			return Result.Success;
+			return respAccountHolder == null ? Result.NoDataFound : Result.Success;
 		}
 
 		/// <summary>A warning when another applicant of the application has the same contact.</summary>

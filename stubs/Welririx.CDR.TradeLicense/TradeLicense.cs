@@ -133,22 +133,22 @@ namespace Welririx.CDR.TradeLicense
 			return Result.Success;
 		}
 
-		/// <summary>The applicant marked primary, or null.</summary>
+		/// <summary>The applicant marked primary, or null (NoDataFound).</summary>
 		public Result GetPrimaryApplicant(ref ICommonApplicant primaryApplicant)
 		{
 			primaryApplicant = null;
 			foreach (ICommonApplicant a in Contacts)
 				if (a.IsPrimary) { primaryApplicant = a; break; }
-			return Result.Success;
+			return primaryApplicant == null ? Result.NoDataFound : Result.Success;
 		}
 
-		/// <summary>The applicant marked responsible account holder, or null.</summary>
+		/// <summary>The applicant marked responsible account holder, or null (NoDataFound).</summary>
 		public Result GetRespAccountHolder(ref ICommonApplicant respAccountHolder)
 		{
 			respAccountHolder = null;
 			foreach (ICommonApplicant a in Contacts)
 				if (a.IsRespAccountHolder) { respAccountHolder = a; break; }
-			return Result.Success;
+			return respAccountHolder == null ? Result.NoDataFound : Result.Success;
 		}
 
 		/// <summary>A warning when another applicant of the application has the same contact.</summary>

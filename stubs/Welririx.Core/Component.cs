@@ -362,7 +362,15 @@ namespace Welririx.Core.Business
 			return LoadWhere(table, ids.Count > 0 ? ids : KeyNames(table));
 		}
 
-		public virtual Result Load() { return LoadByKey(); }
+		/// <summary>
+		/// Loads by key, taking first the keys callers have put on the children; when the key is not
+		/// set, loads by the ID columns (for example a group by its name and product family).
+		/// </summary>
+		public virtual Result Load()
+		{
+			PullChildKeys();
+			return KeysSet() || IDColumns.Count == 0 ? LoadByKey() : LoadByID();
+		}
 
 		/// <summary>Loads the first row of this component's table that the conditions select.</summary>
 		public virtual Result Load(DBOperativeCollection where)
@@ -471,6 +479,7 @@ namespace Welririx.Core.Business
 		{
 			SetDefaultValues();
 			_children.Clear();
+			_childKeys.Clear();
 			IsLoaded = false;
 			return Result.Success;
 		}
@@ -494,7 +503,10 @@ namespace Welririx.Core.Business
 						UnderlyingDataStore.SetDirty(col.Name);
 					}
 				}
-				Result res = CheckAllRequired();
+				PullChildKeys();
+				Result res = CheckBeforeAdd();
+				if (!res.IsSuccess) return res;
+				res = CheckAllRequired();
 				if (!res.IsSuccess) return res;
 				SetAudit(table, "ADDBY", "ADDDTTM");
 				List<SchemaColumn> cols = StoredColumns(table).ToList();
@@ -510,7 +522,7 @@ namespace Welririx.Core.Business
 				_isLoaded = true;
 				_loadTried = true;
 				IsValid = true;
-				return Result.Success;
+				return SaveChildCollections();
 			}
 			finally
 			{
@@ -539,11 +551,14 @@ namespace Welririx.Core.Business
 			ComponentStatus = ComponentProcessStatus.Update;
 			try
 			{
-				Result res = CheckAllRequired();
+				PullChildKeys();
+				Result res = CheckBeforeUpdate();
+				if (!res.IsSuccess) return res;
+				res = CheckAllRequired();
 				if (!res.IsSuccess) return res;
 				List<string> keys = KeyNames(table);
 				List<SchemaColumn> cols = StoredColumns(table).Where(c => IsDirty(c.Name) && !keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase)).ToList();
-				if (cols.Count == 0) return Result.Success;
+				if (cols.Count == 0) return SaveChildCollections();
 				SetAudit(table, "MODBY", "MODDTTM");
 				cols = StoredColumns(table).Where(c => IsDirty(c.Name) && !keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase)).ToList();
 				using (NpgsqlCommand cmd = GetProvider().CreateCommand(null))
@@ -557,7 +572,7 @@ namespace Welririx.Core.Business
 					if (cmd.ExecuteNonQuery() == 0) return Result.NoDataFound;
 				}
 				UnderlyingDataStore.ClearDirty();
-				return Result.Success;
+				return SaveChildCollections();
 			}
 			finally
 			{
@@ -610,19 +625,24 @@ namespace Welririx.Core.Business
 		#region Children and properties
 		/// <summary>
 		/// Gives the child kept under the property name, creating it by moniker the first time. The
-		/// result's code is always 30, so that the caller puts the parent's key on the child and the
-		/// two stay in step.
+		/// result's code is 30, so that the caller puts the parent's key on the child and the two
+		/// stay in step; but when a caller has since put another key on the child (for example
+		/// "link.Application.ApplicationKey = 5") the result is Success, so that the caller's column
+		/// takes the child's key (see ChildKeyWasGiven).
 		/// </summary>
 		protected Result GetChild(string moniker, string propertyName, ref IComponent child, bool lookup)
 		{
 			IComponent c;
+			bool created = false;
 			if (!_children.TryGetValue(propertyName, out c) || c == null)
 			{
 				c = ServerApplication.NewComponent(moniker, this, UserInfo);
 				if (c == null) { child = null; return new Result(2010, ResultSeverity.Error, "No component for moniker " + moniker); }
 				_children[propertyName] = c;
+				created = true;
 			}
 			child = c;
+			if (ChildKeyWasGiven(propertyName, c, created)) return Result.Success;
 			return new Result(Result.NoChildComponent, ResultSeverity.Notification, "Child " + propertyName);
 		}
 
@@ -632,8 +652,8 @@ namespace Welririx.Core.Business
 			return GetChild(moniker, propertyName, ref child, true);
 		}
 
-		protected void SetChild(string moniker, string propertyName, IComponent child) { _children[propertyName] = child; }
-		protected void RemoveChild(string moniker, string propertyName) { _children.Remove(propertyName); }
+		protected void SetChild(string moniker, string propertyName, IComponent child) { _children[propertyName] = child; _childKeys.Remove(propertyName); }
+		protected void RemoveChild(string moniker, string propertyName) { _children.Remove(propertyName); _childKeys.Remove(propertyName); }
 
 		public virtual object GetProperty(string path)
 		{

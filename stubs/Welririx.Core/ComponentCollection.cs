@@ -23,7 +23,10 @@ namespace Welririx.Core.Business
 		protected virtual string ChildMoniker { get { return null; } }
 		internal string ChildMonikerName { get { return ChildMoniker; } }
 
-		public int Count { get { return _items.Count; } }
+		/// <summary>The number of items; like enumerating, it loads the collection first when it is neither loaded nor filled.</summary>
+		public int Count { get { if (!IsLoaded && _items.Count == 0 && UserInfo != null) Load(); return _items.Count; } }
+		/// <summary>The items held now, with no load.</summary>
+		internal List<IComponent> HeldItems { get { return _items; } }
 		public IComponent this[int index] { get { return _items[index]; } }
 
 		/// <summary>Loads the items whose columns equal the filter properties set on the collection.</summary>

@@ -480,6 +480,8 @@ namespace Welririx.Core.Data
 
 		public Result Select_AsSingleTable(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection sort, ref DataSetPager pager)
 		{
+			// As in the framework, a data source selects only over the schema it was initialised with.
+			if (_schema == null) { pager = new DataSetPager(new DataSet()); return new Result(2043, ResultSeverity.Error, "The data source was initialised without a schema."); }
 			try
 			{
 				using (NpgsqlCommand cmd = _provider.CreateCommand(null))
