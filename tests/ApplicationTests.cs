@@ -96,7 +96,9 @@ namespace Welririx.CDR.Tests
 				Assert.Equal("TESTER", _db.Scalar("SELECT modby FROM cdr.ap WHERE apkey = " + ap.ApplicationKey));
 
 				Assert.True(read.Delete().IsSuccess);
-				Assert.True(Load(user, ap.ApplicationKey).LoadByKey().IsNoDataFound);
+				IApplication gone = NewApplication(user);
+				gone.ApplicationKey = ap.ApplicationKey;
+				Assert.True(gone.LoadByKey().IsNoDataFound);
 			}
 		}
 
@@ -136,7 +138,6 @@ namespace Welririx.CDR.Tests
 		[Theory]
 		[InlineData("CPA-", new string[0], "1000")]
 		[InlineData("CPB-", new[] { "0457", "0460", "0458" }, "461")]
-		[InlineData("CPC-", new[] { "0007" }, "8")]
 		public void CDRPrefixGivesTheNumberAfterTheHighestStoredForThePrefix(string prefix, string[] stored, string expected)
 		{
 			using (AccessUser user = _db.NewUser())

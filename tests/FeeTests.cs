@@ -198,6 +198,19 @@ namespace Welririx.CDR.Tests
 				IFee b = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 30; v.Quantity = 1; }));
 				Application ap = (Application)ServerApplication.NewComponent("Welririx.CDR.Application", user); ap.ApplicationKey = parent.Application.ApplicationKey;
 				_out.WriteLine("due " + ap.TotalAmountDueNow);
+				{
+					string productName = "CDR.Building", productMainAppLogicalAlias = "BuildingApplication", blockPrefix = "CDR", feeStatusChecksAlias = "ProcessStateStatusCheck", feeStatusFeeChecksAlias = "ProcessStateFeeStatusCheck";
+					var dbOpCollection = new Welririx.Core.Data.DBOperativeCollection();
+					int k = ap.ApplicationKey;
+					dbOpCollection.Add<IFee>(x => x.Application.ApplicationKey == k);
+					dbOpCollection.Add(new Welririx.Core.Data.IDOperativeByCommonID(productName, productMainAppLogicalAlias + ".Application.ApplicationKey", Welririx.Core.Data.ComparisonOperator.Equal, new Welririx.Core.Data.IDOperativeByCommonID(blockPrefix, "Fee.Application.ApplicationKey")));
+					dbOpCollection.Add(new Welririx.Core.Data.IDOperativeByCommonID(productName, feeStatusChecksAlias + ".ProcessState.ProcessStateKey", Welririx.Core.Data.ComparisonOperator.Equal, new Welririx.Core.Data.IDOperativeByCommonID(productName, productMainAppLogicalAlias + ".ProcessState.ProcessStateKey")));
+					dbOpCollection.Add(new Welririx.Core.Data.IDOperativeByCommonID(productName, feeStatusFeeChecksAlias + ".ProcessStateStatusCheck.ProcessStateStatusCheckKey", Welririx.Core.Data.ComparisonOperator.Equal, new Welririx.Core.Data.IDOperativeByCommonID(productName, feeStatusChecksAlias + ".ProcessStateStatusCheckKey")));
+					dbOpCollection.Add(new Welririx.Core.Data.IDOperativeByCommonID(blockPrefix, "Fee.FeeTypeVersion.FeeType.FeeClass",Welririx.Core.Data.ComparisonOperator.NotEqual, FeeClass.IVR));
+					IFeeCollection colFee = ServerApplication.NewComponent<IFeeCollection>();
+					r = colFee.Load(dbOpCollection);
+					_out.WriteLine("load " + r.Code + " " + r.Description + " " + colFee.Count);
+				}
 			}
 		}
 

@@ -3,146 +3,360 @@ using System.Linq;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
+using Welririx.CDR.Building;
+using Welririx.Resources.RateTable;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace Welririx.CDR.Tests
 {
+	/// <summary>Fee types and their dated versions (J3), and the per-family setup tables (J18).</summary>
 	[Collection("db")]
 	public class FeeTypeTests
 	{
 		private readonly Database _db;
-		private readonly ITestOutputHelper _out;
-		public FeeTypeTests(Database db, ITestOutputHelper o) { _db = db; _out = o; }
+		public FeeTypeTests(Database db) { _db = db; }
 
-		private IFeeTypeVersion NewVersion(IAccessUser user, DateTime eff, double value)
+		private static string Code() { return "T" + Guid.NewGuid().ToString("N").Substring(0, 12); }
+
+		private static IFeeTypeVersion NewVersion(IAccessUser user, DateTime effective, double value)
 		{
 			IFeeTypeVersion v = (IFeeTypeVersion)ServerApplication.NewComponent("Welririx.CDR.FeeTypeVersion", user);
-			v.EffectiveDate = eff; v.Value = value;
+			v.EffectiveDate = effective;
+			v.Value = value;
 			return v;
 		}
 
-		private IFeeType NewFeeType(IAccessUser user, string code, params IFeeTypeVersion[] versions)
+		/// <summary>A library fee type of the Building family with the versions given, saved with them (recursive save).</summary>
+		private static IFeeType NewFeeType(IAccessUser user, params IFeeTypeVersion[] versions)
 		{
 			IFeeType ft = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", user);
 			ft.CDRProductFamily = CDRProductFamily.Building;
-			ft.FeeCode = code; ft.FeeDescription = "Fee " + code;
+			ft.FeeCode = Code();
+			ft.FeeDescription = "Plan check";
 			((Component)ft).ProcessCollectionsRecursively = true;
-			foreach (var v in versions) ft.FeeTypeVersions.Add(v);
+			foreach (IFeeTypeVersion v in versions) ft.FeeTypeVersions.Add(v);
 			return ft;
 		}
 
+		private static IFeeType AddFeeType(IAccessUser user, params IFeeTypeVersion[] versions)
+		{
+			IFeeType ft = NewFeeType(user, versions);
+			Result r = ft.Add();
+			Assert.True(r.IsSuccess, r.Description);
+			return ft;
+		}
+
+		private static T Load<T>(IAccessUser user, string moniker, Action<T> setKey) where T : class, IComponent
+		{
+			T c = (T)ServerApplication.NewComponent(moniker, user);
+			setKey(c);
+			Assert.True(c.LoadByKey().IsSuccess);
+			return c;
+		}
+
+		private int Count(string sql) { return Convert.ToInt32(_db.Scalar(sql)); }
+
 		[Fact]
-		public void ExploreVersion()
+		public void FeeTypeIsRefusedWithoutAVersionAndSavedWithOne()
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				var ft = NewFeeType(user, "GV", NewVersion(user, new DateTime(2020,1,1), 10), NewVersion(user, new DateTime(2021,1,1), 20), NewVersion(user, new DateTime(2022,1,1), 30));
-				ft.VersionDateMoniker = "Welririx.CDR.Building.BuildingApplication"; ft.VersionDateBind = "ApplicationDate";
-				Result r = ft.Add(); _out.WriteLine("add: " + r.Code + " " + r.Description);
-				IComponent app = ServerApplication.NewComponent("Welririx.CDR.Building.BuildingApplication", user);
-				app.SetProperty("ApplicationDate", new DateTime(2021, 6, 1));
-				r = app.Add(); _out.WriteLine("app: " + r.Code + " " + r.Description);
-				IFeeType ft2 = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", user); ft2.FeeTypeKey = ft.FeeTypeKey;
-				r = ft2.GetVersion(app); _out.WriteLine("getversion: " + r.Code + " " + r.Description + " value " + (ft2.CurrentFeeTypeVersion == null ? "null" : ft2.CurrentFeeTypeVersion.Value.ToString()));
-				DateTime d; r = ft2.GetVersionDate(app, out d); _out.WriteLine("date " + d);
-				r = ft2.GetVersion(null); _out.WriteLine("null parent: " + r.Code);
+				IFeeType ft = NewFeeType(user);
+				Result r = ft.Add();
+				Assert.Equal(3496999, r.Code);
+
+				ft.FeeTypeVersions.Add(NewVersion(user, new DateTime(2020, 1, 1), 12.5));
+				r = ft.Add();
+				Assert.True(r.IsSuccess, r.Description);
+				Assert.Equal(1, Count("SELECT COUNT(*) FROM cdr.feetypeversion WHERE value = 12.5 AND feetypekey = " + ft.FeeTypeKey));
+
+				IFeeType read = Load<IFeeType>(user, "Welririx.CDR.FeeType", c => c.FeeTypeKey = ft.FeeTypeKey);
+				read.FeeDescription = "Renamed";
+				Assert.True(read.Update().IsSuccess);
+				Assert.Equal("Renamed", _db.Scalar("SELECT feedesc FROM cdr.feetype WHERE feetypekey = " + ft.FeeTypeKey));
 			}
 		}
 
 		[Fact]
-		public void ExploreSetup()
+		public void JobEstimationFeeTypeRefusesARateTableValue()
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				var b1 = (Welririx.Resources.IBudgetNumber)ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", user); b1.Code = "100-OVR";
-				Result r = b1.Add(); _out.WriteLine("bn: " + r.Code + " " + b1.BudgetNumberKey);
-				var b2 = (Welririx.Resources.IBudgetNumber)ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", user); b2.Code = "200-CASH"; b2.Add();
-				ITemplateSetup ts = (ITemplateSetup)ServerApplication.NewComponent("Welririx.CDR.TemplateSetup", user);
-				ts.CDRProductFamily = CDRProductFamily.Planning;
-				ts.OverpaymentBudgetNumber = b1; ts.CashBudgetNumber = b2; ts.IsAutomaticConfirmationOn = true;
-				r = ts.Add(); _out.WriteLine("ts add: " + r.Code + " " + r.Description);
-				ITemplateSetup t2 = (ITemplateSetup)ServerApplication.NewComponent("Welririx.CDR.TemplateSetup", user);
-				t2.CDRProductFamily = CDRProductFamily.Planning;
-				r = t2.LoadByKey(); _out.WriteLine("ts load: " + r.Code + " " + t2.OverpaymentBudgetNumber.Code + " " + t2.CashBudgetNumber.Code + " " + t2.RevenueBudgetNumber.BudgetNumberKey + " auto " + t2.IsAutomaticConfirmationOn + " log " + t2.BldgIRAutoAssignFailedLogType.Code + "|");
-				t2.IsAutomaticConfirmationOn = false; r = t2.Update(); _out.WriteLine("ts upd: " + r.Code + " " + r.Description);
-				ITemplateSetupCollection tc = (ITemplateSetupCollection)ServerApplication.NewComponent("Welririx.CDR.TemplateSetupCollection", user);
-				tc.CDRProductFamily = (int)CDRProductFamily.Planning; r = tc.Load(); _out.WriteLine("ts coll: " + r.Code + " " + tc.Count);
-				r = t2.Delete(); _out.WriteLine("ts del: " + r.Code + " " + r.Description);
+				IFeeTypeVersion rate = NewVersion(user, DateTime.Today, 1);
+				rate.ValueCalculationType = CDRFeeValueCalcType.RateTable;
+				IFeeType ft = NewFeeType(user, rate);
+				ft.UseInJobEstimation = true;
+				Assert.Equal(3496994, ft.Add().Code);
 
+				// A saved job-estimation fee type refuses a rate-table version added on its own.
+				IFeeType saved = NewFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 5));
+				saved.UseInJobEstimation = true;
+				Assert.True(saved.Add().IsSuccess);
+				IFeeTypeVersion later = NewVersion(user, DateTime.Today, 1);
+				later.ValueCalculationType = CDRFeeValueCalcType.RateTable;
+				later.FeeType = saved;
+				Assert.Equal(3498996, later.Add().Code);
+			}
+		}
+
+		[Fact]
+		public void LibraryFeeTypeThatAProductFeeTypeUsesCannotBeDeleted()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IFeeType used = AddFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 3));
+				Building.IFeeType product = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user);
+				product.FeeTypeKey = Count("SELECT nextval('cdr.zeq_feetype')");
+				product.FeeLibraryType = used;
+				Assert.True(product.Add().IsSuccess);
+
+				Assert.Equal(3496998, Load<IFeeType>(user, "Welririx.CDR.FeeType", c => c.FeeTypeKey = used.FeeTypeKey).Delete().Code);
+				Assert.Equal(1, Count("SELECT COUNT(*) FROM cdr.feetype WHERE feetypekey = " + used.FeeTypeKey));
+
+				IFeeType unused = AddFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 3));
+				Assert.True(Load<IFeeType>(user, "Welririx.CDR.FeeType", c => c.FeeTypeKey = unused.FeeTypeKey).Delete().IsSuccess);
+				Assert.Equal(0, Count("SELECT COUNT(*) FROM cdr.feetype WHERE feetypekey = " + unused.FeeTypeKey));
+			}
+		}
+
+		[Theory]
+		[InlineData(50, 50, 3498997)]
+		[InlineData(60, 50, 3498997)]
+		[InlineData(40, 50, 0)]
+		public void VersionMinimumFeeAmountMustBeBelowItsMaximum(int minimum, int maximum, int code)
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IFeeType ft = AddFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 3));
+				IFeeTypeVersion v = NewVersion(user, new DateTime(2021, 1, 1), 2);
+				v.FeeType = ft;
+				v.UseMinimumFeeAmount = true;
+				v.UseMaximumFeeAmount = true;
+				v.MinimumFeeAmount = minimum;
+				v.MaximumFeeAmount = maximum;
+				Assert.Equal(code, v.Add().Code);
+			}
+		}
+
+		[Fact]
+		public void VersionCannotBeDeletedWhenItIsTheLastOneOrFeesUseIt()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IFeeType ft = AddFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 3));
+				int first = Count("SELECT feetypeversionkey FROM cdr.feetypeversion WHERE feetypekey = " + ft.FeeTypeKey);
+				Func<int, IFeeTypeVersion> version = key => Load<IFeeTypeVersion>(user, "Welririx.CDR.FeeTypeVersion", c => c.FeeTypeVersionKey = key);
+				Assert.Equal(3498999, version(first).Delete().Code);
+
+				IFeeTypeVersion second = NewVersion(user, new DateTime(2022, 1, 1), 4);
+				second.FeeType = ft;
+				Assert.True(second.Add().IsSuccess);
+				_db.Scalar("INSERT INTO cdr.apfee (apfeekey, feetypeversionkey) VALUES (nextval('cdr.zeq_apfee'), " + first + ")");
+				Assert.Equal(3498998, version(first).Delete().Code);
+
+				Assert.True(version(second.FeeTypeVersionKey).Delete().IsSuccess);
+				Assert.Equal(1, Count("SELECT COUNT(*) FROM cdr.feetypeversion WHERE feetypekey = " + ft.FeeTypeKey));
+			}
+		}
+
+		[Fact]
+		public void SetDefaultsClearsTheFieldsTheCalculationTypesDoNotUse()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IFeeType ft = AddFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 3));
+				IEventHandler handler = (IEventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", user);
+				handler.HandlerDisplayName = "Per square foot";
+				Assert.True(handler.Add().IsSuccess);
+
+				IFeeTypeVersion v = NewVersion(user, new DateTime(2021, 1, 1), 7);
+				v.FeeType = ft;
+				v.ValueCalculationType = CDRFeeValueCalcType.Formula;
+				v.ValueFormula = handler;
+				v.QuantityFormula = handler;
+				v.Quantity = 4;
+				v.MinimumBalance = 9;
+				Assert.True(v.Add().IsSuccess);
+
+				IFeeTypeVersion read = Load<IFeeTypeVersion>(user, "Welririx.CDR.FeeTypeVersion", c => c.FeeTypeVersionKey = v.FeeTypeVersionKey);
+				Assert.Equal(0, read.Value);
+				Assert.Equal(handler.HandlerKey, read.ValueFormula.HandlerKey);
+				Assert.Equal(4, read.Quantity);
+				Assert.Equal(1, read.QuantityFormula.HandlerKey);
+				Assert.Equal(0m, read.MinimumBalance);
+				Assert.Equal("Per square foot", ((FeeTypeVersion)read).ValueCalculationDescription);
+				Assert.Equal("4", ((FeeTypeVersion)read).QuantityCalculationDescription);
+			}
+		}
+
+		[Fact]
+		public void GetVersionPicksTheLatestVersionEffectiveOnTheApplicationDate()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IFeeType ft = NewFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 10), NewVersion(user, new DateTime(2022, 1, 1), 30), NewVersion(user, new DateTime(2021, 1, 1), 20));
+				ft.VersionDateMoniker = "Welririx.CDR.Building.BuildingApplication";
+				ft.VersionDateBind = "ApplicationDate";
+				Assert.True(ft.Add().IsSuccess);
+				BuildingApplication parent = (BuildingApplication)ServerApplication.NewComponent("Welririx.CDR.Building.BuildingApplication", user);
+				parent.ApplicationDate = new DateTime(2021, 6, 1);
+				Assert.True(parent.Add().IsSuccess);
+
+				IFeeType read = Load<IFeeType>(user, "Welririx.CDR.FeeType", c => c.FeeTypeKey = ft.FeeTypeKey);
+				Assert.True(read.GetVersion(parent).IsSuccess);
+				Assert.Equal(20, read.CurrentFeeTypeVersion.Value);
+				DateTime date;
+				Assert.True(read.GetVersionDate(parent, out date).IsSuccess);
+				Assert.Equal(new DateTime(2021, 6, 1), date);
+
+				Assert.Equal(3496997, read.GetVersion(null).Code);
+				Assert.Equal(3496995, read.GetVersion(ServerApplication.NewComponent("Welririx.CDR.Use.UseApplication", user)).Code);
+			}
+		}
+
+		[Fact]
+		public void IsDuplicateVersionFindsASecondVersionOnTheSameDate()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IFeeType ft = AddFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 10), NewVersion(user, new DateTime(2021, 1, 1), 20));
+				IFeeType read = Load<IFeeType>(user, "Welririx.CDR.FeeType", c => c.FeeTypeKey = ft.FeeTypeKey);
+				IFeeTypeVersion check = NewVersion(user, new DateTime(2021, 1, 1), 25);
+				check.FeeType = read;
+
+				IFeeTypeVersion found;
+				Assert.True(read.FeeTypeVersions.GetDuplicateVersion(check, out found).IsSuccess);
+				Assert.Equal(20, found.Value);
+				check.EffectiveDate = new DateTime(2023, 1, 1);
+				Assert.True(read.FeeTypeVersions.GetDuplicateVersion(check, out found).IsNoDataFound);
+			}
+		}
+
+		[Fact]
+		public void PaymentMethodFlagsReadAndSetTheirOwnBits()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IFeeType ft = NewFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 1));
+				Assert.Equal(31, ft.PaymentMethodFlag);
+				Assert.True(ft.IsCashMethodAllowed && ft.IsCheckMethodAllowed && ft.IsCreditMethodAllowed && ft.IsDebitMethodAllowed && ft.IsEscrowMethodAllowed);
+				Assert.False(ft.IsMiscMethodAllowed);
+
+				ft.IsMiscMethodAllowed = true;
+				ft.IsCheckMethodAllowed = false;
+				Assert.True(ft.Add().IsSuccess);
+				IFeeType read = Load<IFeeType>(user, "Welririx.CDR.FeeType", c => c.FeeTypeKey = ft.FeeTypeKey);
+				Assert.Equal(61, read.PaymentMethodFlag);
+				Assert.True(read.IsMiscMethodAllowed);
+				Assert.False(read.IsCheckMethodAllowed);
+			}
+		}
+
+		[Fact]
+		public void FeeTypeCollectionLoadsTheFeeTypesOfAFamilyAndClass()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IFeeType trust = NewFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 1));
+				trust.CDRProductFamily = CDRProductFamily.TradeLicense;
+				trust.FeeClass = ApplicationFeeType.Trust;
+				Assert.True(trust.Add().IsSuccess);
+				IFeeType other = NewFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 1));
+				other.CDRProductFamily = CDRProductFamily.TradeLicense;
+				other.FeeClass = ApplicationFeeType.AtCost;
+				Assert.True(other.Add().IsSuccess);
+
+				IFeeTypeCollection types = (IFeeTypeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeTypeCollection", user);
+				Assert.True(types.Load(CDRProductFamily.TradeLicense, ApplicationFeeType.Trust, FeeTypeUsedFor.Unknown).IsSuccess);
+				IFeeType[] loaded = types.Cast<IFeeType>().ToArray();
+				Assert.Contains(loaded, t => t.FeeTypeKey == trust.FeeTypeKey);
+				Assert.All(loaded, t => Assert.Equal(ApplicationFeeType.Trust, t.FeeClass));
+				Assert.DoesNotContain(loaded, t => t.FeeTypeKey == other.FeeTypeKey);
+			}
+		}
+
+		[Fact]
+		public void TemplateSetupOfAFamilySavesAndLoadsWithItsBudgetNumbers()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				Welririx.Resources.IBudgetNumber overpayment = (Welririx.Resources.IBudgetNumber)ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", user);
+				overpayment.Code = "100-OVR";
+				Assert.True(overpayment.Add().IsSuccess);
+				Welririx.Resources.IBudgetNumber cash = (Welririx.Resources.IBudgetNumber)ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", user);
+				cash.Code = "200-CASH";
+				Assert.True(cash.Add().IsSuccess);
+
+				ITemplateSetup setup = (ITemplateSetup)ServerApplication.NewComponent("Welririx.CDR.TemplateSetup", user);
+				setup.CDRProductFamily = CDRProductFamily.Project;
+				setup.OverpaymentBudgetNumber = overpayment;
+				setup.CashBudgetNumber = cash;
+				setup.IsAutomaticConfirmationOn = true;
+				Assert.True(setup.Add().IsSuccess);
+
+				ITemplateSetup read = Load<ITemplateSetup>(user, "Welririx.CDR.TemplateSetup", c => c.CDRProductFamily = CDRProductFamily.Project);
+				Assert.Equal("100-OVR", read.OverpaymentBudgetNumber.Code);
+				Assert.Equal("200-CASH", read.CashBudgetNumber.Code);
+				Assert.Equal(1, read.RevenueBudgetNumber.BudgetNumberKey);
+				Assert.True(read.IsAutomaticConfirmationOn);
+
+				read.IsAutomaticConfirmationOn = false;
+				Assert.True(read.Update().IsSuccess);
+				Assert.False(Load<ITemplateSetup>(user, "Welririx.CDR.TemplateSetup", c => c.CDRProductFamily = CDRProductFamily.Project).IsAutomaticConfirmationOn);
+				Assert.True(read.Delete().IsSuccess);
+			}
+		}
+
+		public static TheoryData<string, string, object> SideTables = new TheoryData<string, string, object>
+		{
+			{ "Welririx.CDR.JournalSetup", "FeeTransactionType", CDRFeeTransactionType.FADJ },
+			{ "Welririx.CDR.BillGenerationRunLog", "BillMemo", "Penalty run" },
+			{ "Welririx.CDR.FeeTypeLineItemSetupLink", "CDRProductFamily", CDRProductFamily.Planning },
+			{ "Welririx.CDR.FeeRateTableCalculationDetail", "WasMinimumChargeApplied", true },
+		};
+
+		[Theory, MemberData(nameof(SideTables))]
+		public void SideTableRecordIsAddedLoadedUpdatedAndDeleted(string moniker, string property, object value)
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IComponent c = ServerApplication.NewComponent(moniker, user);
+				Assert.True(c.Add().IsSuccess);
+				object key = c.PrimaryKey;
+				Assert.True(Convert.ToInt32(key) > 1);
+
+				IComponent read = ServerApplication.NewComponent(moniker, user);
+				read.PrimaryKey = key;
+				Assert.True(read.LoadByKey().IsSuccess);
+				Assert.True(read.SetProperty(property, value).IsSuccess);
+				Assert.True(read.Update().IsSuccess);
+
+				IComponent again = ServerApplication.NewComponent(moniker, user);
+				again.PrimaryKey = key;
+				Assert.Equal(value, again.GetProperty(property));
+				Assert.True(again.Delete().IsSuccess);
+				again.PrimaryKey = key;
+				Assert.True(again.LoadByKey().IsNoDataFound);
+			}
+		}
+
+		[Fact]
+		public void JournalSetupKeepsTheBudgetNumberFormulasOfATransactionType()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IEventHandler debit = (IEventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", user);
+				debit.HandlerDisplayName = "Debit budget number";
+				Assert.True(debit.Add().IsSuccess);
 				IJournalSetup js = (IJournalSetup)ServerApplication.NewComponent("Welririx.CDR.JournalSetup", user);
 				js.FeeTransactionType = CDRFeeTransactionType.FCHG;
-				r = js.Add(); _out.WriteLine("js add: " + r.Code + " " + r.Description + " key " + js.JournalSetupKey);
-				IJournalSetup js2 = (IJournalSetup)ServerApplication.NewComponent("Welririx.CDR.JournalSetup", user); js2.JournalSetupKey = js.JournalSetupKey;
-				_out.WriteLine("js load: " + js2.LoadByKey().Code + " " + js2.FeeTransactionType + " cr " + js2.CreditBudgetNumberFormula.HandlerKey);
-				_out.WriteLine("js del: " + js2.Delete().Code);
+				js.DebitBudgetNumberFormula = debit;
+				Assert.True(js.Add().IsSuccess);
 
-				IBillGenerationRunLog bl = (IBillGenerationRunLog)ServerApplication.NewComponent("Welririx.CDR.BillGenerationRunLog", user);
-				bl.RunType = "P"; bl.PenaltyRunDate = DateTime.Today;
-				r = bl.Add(); _out.WriteLine("bl add: " + r.Code + " " + r.Description + " key " + bl.BillGenerationRunNumber);
-				IBillGenerationRunLog bl2 = (IBillGenerationRunLog)ServerApplication.NewComponent("Welririx.CDR.BillGenerationRunLog", user); bl2.BillGenerationRunNumber = bl.BillGenerationRunNumber;
-				_out.WriteLine("bl load: " + bl2.LoadByKey().Code + " " + bl2.RunType + " " + bl2.PenaltyRunDate + " rev " + bl2.ReversingPenaltyRun.BillGenerationRunNumber);
-				bl2.BillMemo = "memo"; _out.WriteLine("bl upd: " + bl2.Update().Code + " del " + bl2.Delete().Code);
-
-				IFeeTypeLineItemSetupLink li = (IFeeTypeLineItemSetupLink)ServerApplication.NewComponent("Welririx.CDR.FeeTypeLineItemSetupLink", user);
-				li.FeeType = 5; li.CDRProductFamily = CDRProductFamily.Building;
-				r = li.Add(); _out.WriteLine("li add: " + r.Code + " " + r.Description + " key " + li.FeeTypeLineItemSetupKey);
-
-				IFeeRateTableCalculationDetail cd = (IFeeRateTableCalculationDetail)ServerApplication.NewComponent("Welririx.CDR.FeeRateTableCalculationDetail", user);
-				cd.CalculationDateTime = DateTime.Now; cd.WasMinimumChargeApplied = true;
-				r = cd.Add(); _out.WriteLine("cd add: " + r.Code + " " + r.Description + " key " + cd.FeeRateTableCalculationDetailKey);
-			}
-		}
-
-		[Fact]
-		public void Explore()
-		{
-			using (AccessUser user = _db.NewUser())
-			{
-				// job estimation + rate table
-				var v = NewVersion(user, DateTime.Today, 1); v.ValueCalculationType = CDRFeeValueCalcType.RateTable;
-				var ft = NewFeeType(user, "JE", v); ft.UseInJobEstimation = true;
-				Result r = ft.Add(); _out.WriteLine("JE: " + r.Code + " " + r.Description);
-
-				// library delete
-				var lib = NewFeeType(user, "LIB", NewVersion(user, DateTime.Today.AddDays(-5), 3));
-				r = lib.Add(); _out.WriteLine("lib add: " + r.Code + " " + r.Description);
-				_db.Scalar("insert into cdr_building.bldgfeetype (feetypekey, libfeetypekey) values (900, " + lib.FeeTypeKey + ")");
-				IFeeType lib2 = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", user); lib2.FeeTypeKey = lib.FeeTypeKey;
-				r = lib2.Delete(); _out.WriteLine("lib delete: " + r.Code + " " + r.Description);
-
-				// min/max
-				var mm = NewVersion(user, DateTime.Today, 2); mm.UseMinimumFeeAmount = true; mm.UseMaximumFeeAmount = true; mm.MinimumFeeAmount = 50; mm.MaximumFeeAmount = 50;
-				mm.FeeType = lib2;
-				r = mm.Add(); _out.WriteLine("minmax: " + r.Code + " " + r.Description);
-
-				// delete last version
-				int vkey = Convert.ToInt32(_db.Scalar("select feetypeversionkey from cdr.feetypeversion where feetypekey=" + lib.FeeTypeKey));
-				IFeeTypeVersion last = (IFeeTypeVersion)ServerApplication.NewComponent("Welririx.CDR.FeeTypeVersion", user); last.FeeTypeVersionKey = vkey;
-				r = last.Delete(); _out.WriteLine("delete last: " + r.Code + " " + r.Description);
-
-				// SetDefaults
-				var sd = NewVersion(user, DateTime.Today.AddDays(1), 7); sd.ValueCalculationType = CDRFeeValueCalcType.Formula; sd.Quantity = 4; sd.QuantityCalculationType = CDRFeeQuantityCalcType.Formula; sd.MinimumBalance = 9;
-				sd.FeeType = lib2;
-				r = sd.Add(); _out.WriteLine("setdefaults add: " + r.Code + " " + r.Description + " value " + sd.Value + " qty " + sd.Quantity + " minbal " + sd.MinimumBalance);
-				r = last.Delete(); _out.WriteLine("delete 2nd: " + r.Code + " " + r.Description);
-
-				// flags
-				ft = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", user);
-				_out.WriteLine("flag " + ft.PaymentMethodFlag + " cash " + ft.IsCashMethodAllowed + " misc " + ft.IsMiscMethodAllowed);
-				ft.IsCheckMethodAllowed = false; ft.IsMiscMethodAllowed = true;
-				_out.WriteLine("flag " + ft.PaymentMethodFlag);
-
-				// collection
-				IFeeTypeCollection coll = (IFeeTypeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeTypeCollection", user);
-				r = coll.Load(CDRProductFamily.Building, ApplicationFeeType.Unknown, FeeTypeUsedFor.Unknown);
-				_out.WriteLine("coll: " + r.Code + " " + r.Description + " count " + coll.Count);
-
-				// duplicate
-				IFeeTypeVersion dup = NewVersion(user, DateTime.Today.AddDays(1), 5); dup.FeeType = lib2;
-				IFeeTypeVersion found;
-				r = lib2.FeeTypeVersions.GetDuplicateVersion(dup, out found);
-				_out.WriteLine("dup: " + r.Code + " " + found.FeeTypeVersionKey);
+				IJournalSetup read = Load<IJournalSetup>(user, "Welririx.CDR.JournalSetup", c => c.JournalSetupKey = js.JournalSetupKey);
+				Assert.Equal(CDRFeeTransactionType.FCHG, read.FeeTransactionType);
+				Assert.Equal("Debit budget number", read.DebitBudgetNumberFormula.HandlerDisplayName);
+				Assert.Equal(1, read.CreditBudgetNumberFormula.HandlerKey);
 			}
 		}
 	}

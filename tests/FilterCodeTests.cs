@@ -262,7 +262,7 @@ namespace Welririx.CDR.Tests
 				int rt = scalar("INSERT INTO " + ce + "casereviewtype VALUES (nextval('" + ce + "zeq_casereviewtype'), 'CR', 'CR') RETURNING apcasereviewtypekey");
 				int ht = scalar("INSERT INTO " + ce + "casehearingtype VALUES (nextval('" + ce + "zeq_casehearingtype'), 'CH', 'CH') RETURNING hearingtypekey");
 				Func<string, int, string, int> add = (table, typeKey, result) =>
-					scalar("INSERT INTO " + ce + table + " VALUES (nextval('" + ce + "zeq_" + table + "'), " + typeKey + ", 9101, '" + result + "') RETURNING 1 * 0 + currval('" + ce + "zeq_" + table + "')");
+					scalar("INSERT INTO " + ce + table + " VALUES (nextval('" + ce + "zeq_" + table + "'), " + typeKey + ", 9101, '" + result + "') RETURNING currval('" + ce + "zeq_" + table + "')");
 				int insp = add("caseinsp", it, ""), review = add("casereview", rt, ""), hearing = add("casehearing", ht, "");
 				add("caseinsp", it, "DONE"); add("casereview", rt, "DONE"); add("casehearing", ht, "DONE");
 

@@ -214,7 +214,7 @@ namespace Welririx.Core.Data
 
 		public string From
 		{
-			get { return string.Join(", ", _rootOrder) + (_top.Joins.Count > 0 ? " " + string.Join(" ", _top.Joins) : ""); }
+			get { return string.Join(" CROSS JOIN ", _rootOrder) + (_top.Joins.Count > 0 ? " " + string.Join(" ", _top.Joins) : ""); }
 		}
 
 		/// <summary>Resolves a path to a column expression; child collections open EXISTS scopes.</summary>
