@@ -1,31 +1,36 @@
 using System;
-using System.Collections;
 using System.Data;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
+using Welririx.Core.Data.Paging;
 using Welririx.CDR.Building;
+using Welririx.Resources.RateTable;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace Welririx.CDR.Tests
 {
+	/// <summary>Assessing fees on an application (J4) and reading its balances and fee lists (J5).</summary>
 	[Collection("db")]
 	public class FeeTests
 	{
 		private readonly Database _db;
-		private readonly ITestOutputHelper _out;
-		public FeeTests(Database db, ITestOutputHelper o) { _db = db; _out = o; }
+		public FeeTests(Database db) { _db = db; }
 
-		private static int _code;
+		private int Int(string sql) { return Convert.ToInt32(_db.Scalar(sql)); }
 
-		/// <summary>A library fee type with one version effective from 2020, and a Building fee type that points at it.</summary>
+		/// <summary>
+		/// A library fee type with one version effective from 2020 (set up by setVersion), and a Building
+		/// fee type that points at it; gives the Building fee type's key.
+		/// </summary>
 		private int AddBuildingFeeType(IAccessUser user, Action<IFeeTypeVersion> setVersion, ApplicationFeeType feeClass = ApplicationFeeType.StandardApplicationFee)
 		{
 			IFeeType lib = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", user);
 			lib.CDRProductFamily = CDRProductFamily.Building;
-			lib.FeeCode = "F" + (++_code); lib.FeeDescription = "Fee " + _code; lib.FeeClass = feeClass;
+			lib.FeeCode = "F" + Guid.NewGuid().ToString("N").Substring(0, 12);
+			lib.FeeDescription = "Building fee";
+			lib.FeeClass = feeClass;
 			((Component)lib).ProcessCollectionsRecursively = true;
 			IFeeTypeVersion v = (IFeeTypeVersion)ServerApplication.NewComponent("Welririx.CDR.FeeTypeVersion", user);
 			v.EffectiveDate = new DateTime(2020, 1, 1);
@@ -33,203 +38,380 @@ namespace Welririx.CDR.Tests
 			lib.FeeTypeVersions.Add(v);
 			Result r = lib.Add();
 			Assert.True(r.IsSuccess, r.Description);
-			Building.IFeeType bft = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user);
-			bft.FeeTypeKey = 5000 + _code;
-			bft.FeeLibraryType = lib;
-			bft.FeeClass = feeClass;
-			r = bft.Add();
-			Assert.True(r.IsSuccess, r.Description);
-			return bft.FeeTypeKey;
+
+			Building.IFeeType product = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user);
+			product.FeeTypeKey = Int("SELECT nextval('cdr.zeq_feetype')");
+			product.FeeLibraryType = lib;
+			product.FeeClass = feeClass;
+			Assert.True(product.Add().IsSuccess);
+			return product.FeeTypeKey;
 		}
 
-		private IBuildingApplication AddBuildingApplication(IAccessUser user)
+		/// <summary>A Building application record with its CDR application (AP) record.</summary>
+		private static IBuildingApplication AddBuildingApplication(IAccessUser user)
 		{
 			IBuildingApplication b = (IBuildingApplication)ServerApplication.NewComponent("Welririx.CDR.Building.BuildingApplication", user);
-			b.ApplicationNumber = "B-" + (++_code);
+			b.ApplicationNumber = "B-" + Guid.NewGuid().ToString("N").Substring(0, 8);
 			Assert.True(b.Add().IsSuccess);
 			IApplication ap = (IApplication)ServerApplication.NewComponent("Welririx.CDR.Application", user);
 			ap.CDRProductFamily = CDRProductFamily.Building;
 			ap.CDRProductFamilyApplicationKey = b.BuildingApplicationKey;
-			Result r = ap.Add();
-			Assert.True(r.IsSuccess, r.Description);
+			Assert.True(ap.Add().IsSuccess);
 			b.Application = ap;
 			Assert.True(b.Update().IsSuccess);
 			return b;
 		}
 
-		private IFee NewFee(IAccessUser user, IBuildingApplication parent, int feeType)
+		/// <summary>A new unpaid fee of the Building fee type on the application, priced from its version.</summary>
+		private static IFee NewFee(IAccessUser user, IBuildingApplication parent, int feeType)
 		{
 			IFee fee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
-			fee.Application = parent.Application;
+			fee.Application = LoadApplication(user, parent.Application.ApplicationKey);
 			fee.CDRProductFamily = CDRProductFamily.Building;
 			fee.FeeType = feeType;
+			fee.FeeStatus = FeeStatus.Unpaid;
+			Building.IFeeType product = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user);
+			product.FeeTypeKey = feeType;
+			Result r = fee.SetFeeTypeVersion(product.FeeLibraryType, parent);
+			Assert.True(r.IsSuccess, r.Description);
+			r = fee.CalculateAllFeeAmounts(parent, true);
+			Assert.True(r.IsSuccess, r.Description);
 			return fee;
 		}
 
-		private IFee AddFee(IAccessUser user, IBuildingApplication parent, int feeType)
+		private static IFee AddFee(IAccessUser user, IBuildingApplication parent, int feeType)
 		{
 			IFee fee = NewFee(user, parent, feeType);
-			Building.IFeeType bft = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user); bft.FeeTypeKey = feeType;
-			Assert.True(fee.SetFeeTypeVersion(bft.FeeLibraryType, parent).IsSuccess);
-			Assert.True(fee.CalculateAllFeeAmounts(parent, true).IsSuccess);
-			fee.FeeStatus = FeeStatus.Active;
 			Result r = fee.Add();
 			Assert.True(r.IsSuccess, r.Description);
 			return fee;
 		}
 
+		private static IFee LoadFee(IAccessUser user, int key)
+		{
+			IFee fee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
+			fee.ApplicationFeeKey = key;
+			Assert.True(fee.LoadByKey().IsSuccess);
+			return fee;
+		}
+
+		private static Application LoadApplication(IAccessUser user, int key)
+		{
+			Application ap = (Application)ServerApplication.NewComponent("Welririx.CDR.Application", user);
+			ap.ApplicationKey = key;
+			Assert.True(ap.LoadByKey().IsSuccess);
+			return ap;
+		}
+
+		private string Ledger(int feeKey)
+		{
+			return Convert.ToString(_db.Scalar("SELECT string_agg(trntype || ' ' || trim_scale(trnamt), ', ' ORDER BY aptrnno) FROM cdr.aptrn WHERE apfeekey = " + feeKey));
+		}
+
 		[Fact]
-		public void ExploreBalances()
+		public void FeeIsPricedFromItsVersionAndChargedWhenAdded()
 		{
 			using (AccessUser user = _db.NewUser())
 			{
+				int feeType = AddBuildingFeeType(user, v => { v.Value = 12.5; v.Quantity = 3.3; v.UseMinimumFeeAmount = true; v.MinimumFeeAmount = 50; });
 				IBuildingApplication parent = AddBuildingApplication(user);
-				IFee a = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 2.5; }));
-				IFee b = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 30; v.Quantity = 1; }));
-				Application ap = (Application)ServerApplication.NewComponent("Welririx.CDR.Application", user); ap.ApplicationKey = parent.Application.ApplicationKey;
-				_out.WriteLine("charged " + ap.TotalFeesCharged + " unpaid " + ap.TotalUnpaidFees + " paid " + ap.TotalPaidFees + " due " + ap.TotalAmountDueNow + " hasfees " + ap.HasFees());
-				DataSet ds; Result r = ap.GetUnpaidFees(out ds, CDRProductFamily.Building);
-				_out.WriteLine("unpaid ds: " + r.Code + " " + r.Description + " rows " + (ds == null ? -1 : ds.Tables[0].Rows.Count));
-				if (ds != null) foreach (DataRow row in ds.Tables[0].Rows) _out.WriteLine("  " + string.Join(" | ", row.ItemArray));
-				IFeeCollection fc; r = ap.GetUnpaidFees(out fc, CDRProductFamily.Building);
-				_out.WriteLine("unpaid coll: " + r.Code + " " + r.Description + " count " + (fc == null ? -1 : fc.Count));
-				r = ap.GetUnpaidFees(out fc, CDRProductFamily.Building, false);
-				_out.WriteLine("unpaid coll3: " + r.Code + " " + r.Description + " count " + (fc == null ? -1 : fc.Count));
-				Welririx.Core.Data.Paging.DataSetPager pg; r = ap.GetWaivableFees(out pg, CDRProductFamily.Building);
-				_out.WriteLine("waivable: " + r.Code + " " + r.Description + " rows " + (pg == null ? -1 : pg.Tables[0].Rows.Count));
-				r = ap.GetUnpaidAtCostFees(out ds, CDRProductFamily.Building);
-				_out.WriteLine("atcost: " + r.Code + " " + r.Description + " rows " + (ds == null ? -1 : ds.Tables[0].Rows.Count));
-				r = ap.GetPaidFees(out ds, CDRProductFamily.Building);
-				_out.WriteLine("paid: " + r.Code + " " + r.Description + " rows " + (ds == null ? -1 : ds.Tables[0].Rows.Count));
-				decimal ov; r = ap.GetOverpaymentBalance(out ov, CDRProductFamily.Building); _out.WriteLine("overpay: " + r.Code + " " + ov);
-				_out.WriteLine("active: " + ap.ActiveFees.Count);
+				IFee fee = NewFee(user, parent, feeType);
+				Assert.Equal(12.5m, fee.Value);
+				Assert.Equal(3.3, fee.Quantity);
+				Assert.Equal(50m, fee.TotalAmount);
 
-				IFee old = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user); old.ApplicationFeeKey = a.ApplicationFeeKey; old.LoadByKey();
-				IFee cur = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user); cur.ApplicationFeeKey = a.ApplicationFeeKey; cur.LoadByKey();
-				cur.TotalAmount = 35;
-				r = cur.ModifyFee(old, "lower");
-				_out.WriteLine("modify: " + r.Code + " " + r.Description);
-				_out.WriteLine("trn: " + _db.Scalar("select string_agg(trntype||' '||trnamt, ',') from cdr.aptrn where apfeekey=" + a.ApplicationFeeKey));
-				Application ap2 = (Application)ServerApplication.NewComponent("Welririx.CDR.Application", user); ap2.ApplicationKey = parent.Application.ApplicationKey;
-				_out.WriteLine("charged " + ap2.TotalFeesCharged + " unpaid " + ap2.TotalUnpaidFees);
-				r = cur.Delete(); _out.WriteLine("delete: " + r.Code + " " + r.Description);
+				Assert.True(fee.Add().IsSuccess);
+				Assert.Equal(50m, Convert.ToDecimal(_db.Scalar("SELECT amt FROM cdr.apfee WHERE apfeekey = " + fee.ApplicationFeeKey)));
+				Assert.Equal("FCHG 50", Ledger(fee.ApplicationFeeKey));
+				Assert.Equal(parent.Application.ApplicationKey, Int("SELECT apkey FROM cdr.aptrn WHERE apfeekey = " + fee.ApplicationFeeKey));
+				Assert.Equal(50m, LoadFee(user, fee.ApplicationFeeKey).TotalUnpaidAmount);
+			}
+		}
+
+		[Theory]
+		[InlineData(20, 2.5, false, 0, false, 0, 50)]
+		[InlineData(3.333, 3, false, 0, false, 0, 10)]
+		[InlineData(20, 2.5, true, 60, false, 0, 60)]
+		[InlineData(20, 2.5, false, 0, true, 45, 45)]
+		[InlineData(20, 2.5, true, 10, true, 45, 45)]
+		public void TotalIsValueTimesQuantityWithinTheVersionsMinimumAndMaximum(double value, double quantity, bool useMin, int min, bool useMax, int max, int total)
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				int feeType = AddBuildingFeeType(user, v =>
+				{
+					v.Value = value; v.Quantity = quantity;
+					v.UseMinimumFeeAmount = useMin; v.MinimumFeeAmount = min;
+					v.UseMaximumFeeAmount = useMax; v.MaximumFeeAmount = max;
+				});
+				Assert.Equal(total, NewFee(user, AddBuildingApplication(user), feeType).TotalAmount);
 			}
 		}
 
 		[Fact]
-		public void ExploreRate()
-		{
-			using (AccessUser user = _db.NewUser())
-			{
-				var rc = (Welririx.Resources.RateTable.IRateCode)ServerApplication.NewComponent("Welririx.Resources.RateTable.RateCode", user);
-				rc.RateCode = "RC1"; rc.MinimumCharge = 150;
-				Result r = rc.Add(); _out.WriteLine("rc: " + r.Code + " " + rc.RateCodeKey);
-				_db.Scalar("insert into resources.ratecodeline values (nextval('resources.zeq_ratecodeline'), " + rc.RateCodeKey + ", '2019-01-01', null, 0, 0, 10, 100)");
-				_db.Scalar("insert into resources.ratecodeline values (nextval('resources.zeq_ratecodeline'), " + rc.RateCodeKey + ", '2030-01-01', null, 0, 0, 10, 900)");
-				int ft = AddBuildingFeeType(user, v => { v.ValueCalculationType = CDRFeeValueCalcType.RateTable; v.ValueRateCode = rc; v.Quantity = 1; });
-				IBuildingApplication parent = AddBuildingApplication(user);
-				IFee fee = AddFee(user, parent, ft);
-				_out.WriteLine("rate fee: v " + fee.Value + " t " + fee.TotalAmount + " key " + fee.ApplicationFeeKey);
-				_out.WriteLine("details: " + _db.Scalar("select string_agg(apfeekey||' '||calculationdetailkey||' '||wasminchargeapplied||' '||feetypeversionkey, ',') from cdr.feeratetablecalculationdetail where feeratetablecalculationdetakey > 1"));
-
-				var eh = (IEventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", user); eh.HandlerDisplayName = "Area fee"; r = eh.Add();
-				_out.WriteLine("eh: " + r.Code + " " + eh.HandlerKey);
-				ServerApplication.RegisterEventHandler(eh.HandlerKey, (u, args) => 42.5m);
-				int ft2 = AddBuildingFeeType(user, v => { v.ValueCalculationType = CDRFeeValueCalcType.Formula; v.ValueFormula = eh; v.Quantity = 2; });
-				IFee f2 = AddFee(user, parent, ft2);
-				_out.WriteLine("formula fee: v " + f2.Value + " t " + f2.TotalAmount);
-			}
-		}
-
-		[Fact]
-		public void ExploreRules()
+		public void FeeWithANegativeTotalIsRefused()
 		{
 			using (AccessUser user = _db.NewUser())
 			{
 				IBuildingApplication parent = AddBuildingApplication(user);
-				int neg = AddBuildingFeeType(user, v => { v.Value = -5; v.Quantity = 1; });
-				IFee fee = NewFee(user, parent, neg);
-				Building.IFeeType bft = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user); bft.FeeTypeKey = neg;
-				fee.SetFeeTypeVersion(bft.FeeLibraryType, parent); fee.CalculateAllFeeAmounts(parent, true);
-				Result r = fee.Add(); _out.WriteLine("neg: " + r.Code + " " + r.Description);
-
-				int dep = AddBuildingFeeType(user, v => { v.Value = 500; v.Quantity = 1; }, ApplicationFeeType.InitialDeposit);
-				IFee d1 = AddFee(user, parent, dep);
-				IFee d2 = NewFee(user, parent, dep);
-				bft = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user); bft.FeeTypeKey = dep;
-				d2.SetFeeTypeVersion(bft.FeeLibraryType, parent); d2.CalculateAllFeeAmounts(parent, true);
-				r = d2.Add(); _out.WriteLine("dup dep: " + r.Code + " " + r.Description);
-
-				int ac = AddBuildingFeeType(user, v => { v.Value = 40; v.Quantity = 1; }, ApplicationFeeType.AtCost);
-				IFee a1 = AddFee(user, parent, ac);
-				Application ap = (Application)ServerApplication.NewComponent("Welririx.CDR.Application", user); ap.ApplicationKey = parent.Application.ApplicationKey;
-				DataSet ds; r = ap.GetUnpaidAtCostFees(out ds, CDRProductFamily.Building);
-				_out.WriteLine("atcost: " + r.Code + " " + r.Description + " rows " + (ds == null ? -1 : ds.Tables[0].Rows.Count));
-				if (ds != null) foreach (DataRow row in ds.Tables[0].Rows) _out.WriteLine("  " + string.Join(" | ", row.ItemArray));
-				_out.WriteLine("unpaid atcost " + ap.TotalUnpaidAtCostFees + " paid atcost " + ap.TotalPaidAtCostFees + " deposits " + ap.TotalDeposits + " charged " + ap.TotalFeesCharged);
-				decimal db; r = ap.GetDepositBalance(out db, d1, CDRProductFamily.Building); _out.WriteLine("depbal " + r.Code + " " + db);
-				_out.WriteLine("min " + ap.CheckDepositMinimumBalance(100, 40, d1, CDRProductFamily.Building));
-
-				IFee old = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user); old.ApplicationFeeKey = a1.ApplicationFeeKey; old.LoadByKey();
-				IFee cur = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user); cur.ApplicationFeeKey = a1.ApplicationFeeKey; cur.LoadByKey();
-				cur.TotalAmount = -30;
-				r = cur.ModifyAtCostFee(old); _out.WriteLine("atcost down too far: " + r.Code + " " + r.Description);
-				cur.TotalAmount = 25;
-				r = cur.ModifyAtCostFee(old); _out.WriteLine("atcost down: " + r.Code + " " + r.Description);
-				_out.WriteLine("trn: " + _db.Scalar("select string_agg(trntype||' '||trnamt, ',') from cdr.aptrn where apfeekey=" + a1.ApplicationFeeKey));
-				_out.WriteLine("waivable q: ");
+				IFee fee = NewFee(user, parent, AddBuildingFeeType(user, v => { v.Value = -5; v.Quantity = 1; }));
+				Assert.Equal(2768999, fee.Add().Code);
+				Assert.Equal(0, Int("SELECT COUNT(*) FROM cdr.apfee WHERE apkey = " + parent.Application.ApplicationKey));
 			}
 		}
 
 		[Fact]
-		public void ExploreDue()
+		public void SecondInitialDepositOfTheSameFeeTypeIsRefused()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IBuildingApplication parent = AddBuildingApplication(user);
+				int deposit = AddBuildingFeeType(user, v => { v.Value = 500; v.Quantity = 1; }, ApplicationFeeType.InitialDeposit);
+				AddFee(user, parent, deposit);
+				Assert.Equal(2768986, NewFee(user, parent, deposit).Add().Code);
+
+				// An initial deposit of another fee type is accepted.
+				AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 300; v.Quantity = 1; }, ApplicationFeeType.InitialDeposit));
+				Assert.Equal(2, Int("SELECT COUNT(*) FROM cdr.apfee WHERE apkey = " + parent.Application.ApplicationKey));
+			}
+		}
+
+		[Fact]
+		public void RateTableFeeTakesItsValueFromTheRateCodeAndLeavesItsCalculationDetails()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IRateCode rateCode = (IRateCode)ServerApplication.NewComponent("Welririx.Resources.RateTable.RateCode", user);
+				rateCode.RateCode = "PLANREV";
+				rateCode.MinimumCharge = 150;
+				Assert.True(rateCode.Add().IsSuccess);
+				// A rate of the Resources module effective since 2019 (base 100 plus 10 a unit), and one
+				// that only starts in 2090.
+				_db.Scalar("INSERT INTO resources.ratecodeline VALUES (nextval('resources.zeq_ratecodeline'), " + rateCode.RateCodeKey + ", '2019-01-01', NULL, 0, 0, 10, 100)");
+				_db.Scalar("INSERT INTO resources.ratecodeline VALUES (nextval('resources.zeq_ratecodeline'), " + rateCode.RateCodeKey + ", '2090-01-01', NULL, 0, 0, 10, 900)");
+				int feeType = AddBuildingFeeType(user, v => { v.ValueCalculationType = CDRFeeValueCalcType.RateTable; v.ValueRateCode = rateCode; v.Quantity = 2; });
+
+				IFee fee = AddFee(user, AddBuildingApplication(user), feeType);
+				Assert.Equal(150m, fee.Value);
+				Assert.Equal(300m, fee.TotalAmount);
+				Assert.Equal("FCHG 300", Ledger(fee.ApplicationFeeKey));
+				// One calculation detail of the rate engine (the 2019 line: 110, raised to the minimum charge).
+				Assert.Equal("Y 110 " + fee.FeeTypeVersion.FeeTypeVersionKey, _db.Scalar("SELECT string_agg(d.wasminchargeapplied || ' ' || trim_scale(c.chargeamt) || ' ' || d.feetypeversionkey, ', ')"
+					+ " FROM cdr.feeratetablecalculationdetail d, resources.calcdetail c WHERE d.calculationdetailkey = c.calculationdetailkey AND d.apfeekey = " + fee.ApplicationFeeKey));
+			}
+		}
+
+		[Fact]
+		public void FormulaFeeTakesItsValueQuantityAndMinimumBalanceFromRegisteredHandlers()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				Func<string, Func<IAccessUser, object[], object>, IEventHandler> handler = (name, code) =>
+				{
+					IEventHandler h = (IEventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", user);
+					h.HandlerDisplayName = name;
+					Assert.True(h.Add().IsSuccess);
+					ServerApplication.RegisterEventHandler(h.HandlerKey, code);
+					return h;
+				};
+				IBuildingApplication parent = AddBuildingApplication(user);
+				IEventHandler value = handler("Value", (u, args) => args[0] is IBuildingApplication ? 42.5m : 0m);
+				IEventHandler quantity = handler("Quantity", (u, args) => 3.0);
+				IEventHandler minimum = handler("Minimum balance", (u, args) => 75m);
+				int feeType = AddBuildingFeeType(user, v =>
+				{
+					v.ValueCalculationType = CDRFeeValueCalcType.Formula; v.ValueFormula = value;
+					v.QuantityCalculationType = CDRFeeQuantityCalcType.Formula; v.QuantityFormula = quantity;
+					v.MinimumBalanceCalculationType = CDRFeeMinBalanceCalcType.Formula; v.MinimumBalanceFormula = minimum;
+				});
+
+				IFee fee = NewFee(user, parent, feeType);
+				Assert.Equal(42.5m, fee.Value);
+				Assert.Equal(3.0, fee.Quantity);
+				Assert.Equal(127.5m, fee.TotalAmount);
+				decimal minimumBalance;
+				Assert.True(fee.CalculateMinBalance(parent, out minimumBalance).IsSuccess);
+				Assert.Equal(75m, minimumBalance);
+				Assert.Equal(2768989, fee.CalculateValue(ServerApplication.NewComponent("Welririx.CDR.Use.UseApplication", user)).Code);
+			}
+		}
+
+		[Fact]
+		public void BalancesAndUnpaidFeesFollowTheChargesAndAModification()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IBuildingApplication parent = AddBuildingApplication(user);
+				IFee first = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 2.5; }));
+				IFee second = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 30; v.Quantity = 1; }));
+				int apKey = parent.Application.ApplicationKey;
+
+				Application ap = LoadApplication(user, apKey);
+				Assert.Equal(80m, ap.TotalFeesCharged);
+				Assert.Equal(80m, ap.TotalUnpaidFees);
+				Assert.Equal(0m, ap.TotalPaidFees);
+				Assert.True(ap.HasFees());
+				Assert.Equal(2, ap.ActiveFees.Count);
+				DataSet unpaid;
+				Assert.True(ap.GetUnpaidFees(out unpaid, CDRProductFamily.Building).IsSuccess);
+				Assert.Equal(new[] { first.ApplicationFeeKey + ":50", second.ApplicationFeeKey + ":30" },
+					unpaid.Tables[0].Rows.Cast<DataRow>().Select(r => r["Fee.ApplicationFeeKey"] + ":" + ((decimal)r["Fee.TotalAmount"]).ToString("0.##")).OrderBy(s => s));
+				IFeeCollection fees;
+				Assert.True(ap.GetUnpaidFees(out fees, CDRProductFamily.Building).IsSuccess);
+				Assert.Equal(2, fees.Count);
+
+				IFee changed = LoadFee(user, first.ApplicationFeeKey);
+				changed.TotalAmount = 35;
+				Assert.True(changed.ModifyFee(LoadFee(user, first.ApplicationFeeKey), "Lowered").IsSuccess);
+				Assert.Equal("FCHG 50, FADJ -15", Ledger(first.ApplicationFeeKey));
+				Assert.Equal(35m, LoadFee(user, first.ApplicationFeeKey).TotalUnpaidAmount);
+				ap = LoadApplication(user, apKey);
+				Assert.Equal(65m, ap.TotalFeesCharged);
+				Assert.Equal(65m, ap.TotalUnpaidFees);
+			}
+		}
+
+		[Theory]
+		[InlineData(FeeStatus.Unpaid, false, true)]
+		[InlineData(FeeStatus.PartialPaid, false, false)]
+		[InlineData(FeeStatus.PartialPaid, true, true)]
+		[InlineData(FeeStatus.Paid, true, false)]
+		[InlineData(FeeStatus.Waived, true, false)]
+		public void UnpaidFeeListTakesUnpaidFeesAndPartlyPaidOnesWhenAsked(FeeStatus status, bool includePartlyPaid, bool listed)
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IBuildingApplication parent = AddBuildingApplication(user);
+				IFee fee = NewFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 1; }));
+				fee.FeeStatus = status;
+				Assert.True(fee.Add().IsSuccess);
+				DataSet unpaid;
+				Assert.True(LoadApplication(user, parent.Application.ApplicationKey).GetUnpaidFees(out unpaid, CDRProductFamily.Building, true, includePartlyPaid).IsSuccess);
+				Assert.Equal(listed ? 1 : 0, unpaid.Tables[0].Rows.Count);
+			}
+		}
+
+		[Fact]
+		public void WaivableFeesAreTheUnpaidWaivableOnesNotWaivedOrHidden()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IBuildingApplication parent = AddBuildingApplication(user);
+				int feeType = AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 1; });
+				Func<bool, bool, IFee> add = (waivable, hidden) =>
+				{
+					IFee f = NewFee(user, parent, feeType);
+					f.IsWaivable = waivable;
+					f.IsWaived = false;
+					f.IsHiddenInApplication = hidden;
+					Assert.True(f.Add().IsSuccess);
+					return f;
+				};
+				IFee waivable = add(true, false);
+				add(false, false);
+				add(true, true);
+
+				DataSetPager list;
+				Assert.True(LoadApplication(user, parent.Application.ApplicationKey).GetWaivableFees(out list, CDRProductFamily.Building).IsSuccess);
+				DataRow row = list.Tables[0].Rows.Cast<DataRow>().Single();
+				Assert.Equal(waivable.ApplicationFeeKey, Convert.ToInt32(row[6]));
+				Assert.Equal(20m, row[5]);
+				Assert.Equal("No", row["MinMax"]);
+			}
+		}
+
+		[Fact]
+		public void AtCostFeesDrawnOnADepositAreListedAndAdjustedWithinTheirCharge()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IBuildingApplication parent = AddBuildingApplication(user);
+				IFee deposit = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 500; v.Quantity = 1; }, ApplicationFeeType.InitialDeposit));
+				IFee atCost = NewFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 40; v.Quantity = 1; }, ApplicationFeeType.AtCost));
+				atCost.InitialDepositFee = deposit;
+				Assert.True(atCost.Add().IsSuccess);
+
+				DataSet list;
+				Assert.True(LoadApplication(user, parent.Application.ApplicationKey).GetUnpaidAtCostFees(out list, CDRProductFamily.Building).IsSuccess);
+				DataRow row = list.Tables[0].Rows.Cast<DataRow>().Single();
+				Assert.Equal(atCost.ApplicationFeeKey, row["Fee.ApplicationFeeKey"]);
+				Assert.Equal(40m, row["Fee.TotalAmount"]);
+				Assert.Equal(deposit.ApplicationFeeKey.ToString(), row["Fee.DepositAccountNumber"]);
+
+				IFee changed = LoadFee(user, atCost.ApplicationFeeKey);
+				changed.TotalAmount = -30;
+				Assert.Equal(2768996, changed.ModifyAtCostFee(LoadFee(user, atCost.ApplicationFeeKey)).Code);
+				changed.TotalAmount = 25;
+				Assert.True(changed.ModifyAtCostFee(LoadFee(user, atCost.ApplicationFeeKey)).IsSuccess);
+				Assert.Equal("FCHG 40, FADJ -15", Ledger(atCost.ApplicationFeeKey));
+			}
+		}
+
+		[Fact]
+		public void AmountDueNowIsTheUnpaidAmountOfTheFeesTheProcessStateChecks()
 		{
 			using (AccessUser user = _db.NewUser())
 			{
 				IBuildingApplication parent = AddBuildingApplication(user);
 				IComponent state = ServerApplication.NewComponent("Welririx.CDR.Building.ProcessState", user);
-				state.SetDataValue("CODE", "REV"); Assert.True(state.Add().IsSuccess);
-				parent.ProcessState = (IProcessState)state; Assert.True(parent.Update().IsSuccess);
-				IComponent chk = ServerApplication.NewComponent("Welririx.CDR.Building.ProcessStateStatusCheck", user);
-				chk.SetDataValue("APBLDGPROCESSSTATEKEY", ((IProcessState)state).ProcessStateKey); Result r = chk.Add(); _out.WriteLine("chk " + r.Code + r.Description);
-				IComponent fchk = ServerApplication.NewComponent("Welririx.CDR.Building.ProcessStateFeeStatusCheck", user);
-				fchk.SetDataValue("PSSTATUSCHECKKEY", chk.PrimaryKey); fchk.SetDataValue("FEETYPEKEY", 1); fchk.SetDataValue("FEESTATUS", "U"); r = fchk.Add(); _out.WriteLine("fchk " + r.Code + r.Description);
-				IFee a = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 2.5; }));
-				IFee b = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 30; v.Quantity = 1; }));
-				Application ap = (Application)ServerApplication.NewComponent("Welririx.CDR.Application", user); ap.ApplicationKey = parent.Application.ApplicationKey;
-				_out.WriteLine("due " + ap.TotalAmountDueNow);
-				{
-					string productName = "CDR.Building", productMainAppLogicalAlias = "BuildingApplication", blockPrefix = "CDR", feeStatusChecksAlias = "ProcessStateStatusCheck", feeStatusFeeChecksAlias = "ProcessStateFeeStatusCheck";
-					var dbOpCollection = new Welririx.Core.Data.DBOperativeCollection();
-					int k = ap.ApplicationKey;
-					dbOpCollection.Add<IFee>(x => x.Application.ApplicationKey == k);
-					dbOpCollection.Add(new Welririx.Core.Data.IDOperativeByCommonID(productName, productMainAppLogicalAlias + ".Application.ApplicationKey", Welririx.Core.Data.ComparisonOperator.Equal, new Welririx.Core.Data.IDOperativeByCommonID(blockPrefix, "Fee.Application.ApplicationKey")));
-					dbOpCollection.Add(new Welririx.Core.Data.IDOperativeByCommonID(productName, feeStatusChecksAlias + ".ProcessState.ProcessStateKey", Welririx.Core.Data.ComparisonOperator.Equal, new Welririx.Core.Data.IDOperativeByCommonID(productName, productMainAppLogicalAlias + ".ProcessState.ProcessStateKey")));
-					dbOpCollection.Add(new Welririx.Core.Data.IDOperativeByCommonID(productName, feeStatusFeeChecksAlias + ".ProcessStateStatusCheck.ProcessStateStatusCheckKey", Welririx.Core.Data.ComparisonOperator.Equal, new Welririx.Core.Data.IDOperativeByCommonID(productName, feeStatusChecksAlias + ".ProcessStateStatusCheckKey")));
-					dbOpCollection.Add(new Welririx.Core.Data.IDOperativeByCommonID(blockPrefix, "Fee.FeeTypeVersion.FeeType.FeeClass",Welririx.Core.Data.ComparisonOperator.NotEqual, FeeClass.IVR));
-					IFeeCollection colFee = ServerApplication.NewComponent<IFeeCollection>();
-					r = colFee.Load(dbOpCollection);
-					_out.WriteLine("load " + r.Code + " " + r.Description + " " + colFee.Count);
-				}
+				state.SetDataValue("CODE", "REVIEW");
+				Assert.True(state.Add().IsSuccess);
+				parent.ProcessState = (IProcessState)state;
+				Assert.True(parent.Update().IsSuccess);
+				IComponent check = ServerApplication.NewComponent("Welririx.CDR.Building.ProcessStateStatusCheck", user);
+				check.SetDataValue("APBLDGPROCESSSTATEKEY", ((IProcessState)state).ProcessStateKey);
+				Assert.True(check.Add().IsSuccess);
+				IComponent feeCheck = ServerApplication.NewComponent("Welririx.CDR.Building.ProcessStateFeeStatusCheck", user);
+				feeCheck.SetDataValue("PSSTATUSCHECKKEY", check.PrimaryKey);
+				feeCheck.SetDataValue("FEETYPEKEY", 1);
+				feeCheck.SetDataValue("FEESTATUS", "U");
+				Assert.True(feeCheck.Add().IsSuccess);
+
+				AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 2.5; }));
+				IFee partlyPaid = NewFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 30; v.Quantity = 1; }));
+				partlyPaid.FeeStatus = FeeStatus.PartialPaid;
+				Assert.True(partlyPaid.Add().IsSuccess);
+
+				Assert.Equal(50m, LoadApplication(user, parent.Application.ApplicationKey).TotalAmountDueNow);
 			}
 		}
 
 		[Fact]
-		public void Explore()
+		public void ExplorePaid()
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				int ftKey = AddBuildingFeeType(user, v => { v.Value = 12.5; v.Quantity = 3.3; v.UseMinimumFeeAmount = true; v.MinimumFeeAmount = 50; });
 				IBuildingApplication parent = AddBuildingApplication(user);
-				IFee fee = NewFee(user, parent, ftKey);
-				Building.IFeeType bft = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user); bft.FeeTypeKey = ftKey;
-				Result r = fee.SetFeeTypeVersion(bft.FeeLibraryType, parent);
-				_out.WriteLine("set version: " + r.Code + " " + r.Description + " ftv " + fee.FeeTypeVersion.FeeTypeVersionKey);
-				r = fee.CalculateAllFeeAmounts(parent, true);
-				_out.WriteLine("calc: " + r.Code + " " + r.Description + " v " + fee.Value + " q " + fee.Quantity + " t " + fee.TotalAmount);
-				r = fee.Add();
-				_out.WriteLine("add: " + r.Code + " " + r.Description + " key " + fee.ApplicationFeeKey);
-				_out.WriteLine("trn: " + _db.Scalar("select string_agg(trntype||' '||trnamt, ',') from cdr.aptrn where apfeekey=" + fee.ApplicationFeeKey));
+				IFee a = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 2.5; }, ApplicationFeeType.Supplemental));
+				IFee b = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 30; v.Quantity = 1; }));
+				IFeePayment p = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
+				p.Application = parent.Application; p.PaymentAmount = 70; p.PaymentMethod = ApplicationPaymentMethod.Cash; p.PaymentStatus = PaymentStatus.Paid; p.PaymentDateTime = DateTime.Now; p.TakenBy = user.Employee;
+				Assert.True(p.Add().IsSuccess);
+				ComponentList fees = new ComponentList(user); fees.Add(a, "a"); fees.Add(b, "b");
+				ComponentList pays = new ComponentList(user); pays.Add(p, "p");
+				Result r = LoadApplication(user, parent.Application.ApplicationKey).PostPayments(ref fees, ref pays, 0, CDRProductFamily.Building, (IFeeRecalc)parent);
+				Console.WriteLine("post " + r.Code + " " + r.Description);
+				Console.WriteLine("trn " + _db.Scalar("select string_agg(trntype||' '||apfeekey||' '||trnamt, ', ') from cdr.aptrn where apkey=" + parent.Application.ApplicationKey));
+				Console.WriteLine("stat " + _db.Scalar("select string_agg(apfeekey||' '||stat, ', ') from cdr.apfee where apkey=" + parent.Application.ApplicationKey));
+				Application ap = LoadApplication(user, parent.Application.ApplicationKey);
+				Console.WriteLine("charged " + ap.TotalFeesCharged + " unpaid " + ap.TotalUnpaidFees + " paid " + ap.TotalPaidFees);
+				DataSet ds; r = ap.GetPaidFees(out ds, CDRProductFamily.Building); Console.WriteLine("paidfees " + r.Code + " " + r.Description + " " + (ds == null ? -1 : ds.Tables[0].Rows.Count));
+				if (ds != null) foreach (DataRow row in ds.Tables[0].Rows) Console.WriteLine("  " + string.Join(" | ", row.ItemArray));
+				DataSetPager pg; r = ap.GetPaidFeePayments(out pg, CDRProductFamily.Building); Console.WriteLine("paidpays " + r.Code + " " + r.Description + " " + (pg == null ? -1 : pg.Tables[0].Rows.Count));
+				r = ap.GetAwaitingFeePayments(out pg, CDRProductFamily.Building); Console.WriteLine("awaiting " + r.Code + " " + r.Description + " " + (pg == null ? -1 : pg.Tables[0].Rows.Count));
+				r = ap.GetUnpaidFees(out ds, CDRProductFamily.Building, true, true); Console.WriteLine("unpaid " + (ds == null ? -1 : ds.Tables[0].Rows.Count));
+				if (ds != null) foreach (DataRow row in ds.Tables[0].Rows) Console.WriteLine("  " + string.Join(" | ", row.ItemArray));
+			}
+		}
+
+		[Fact]
+		public void DeletedFeeIsRemoved()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IFee fee = AddFee(user, AddBuildingApplication(user), AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 1; }));
+				Assert.True(LoadFee(user, fee.ApplicationFeeKey).Delete().IsSuccess);
+				Assert.Equal(0, Int("SELECT COUNT(*) FROM cdr.apfee WHERE apfeekey = " + fee.ApplicationFeeKey));
 			}
 		}
 	}

@@ -173,7 +173,9 @@ namespace Welririx.CDR.Tests
 				v.FeeType = ft;
 				v.ValueCalculationType = CDRFeeValueCalcType.Formula;
 				v.ValueFormula = handler;
-				v.QuantityFormula = handler;
+				IEventHandler quantityHandler = (IEventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", user);
+				quantityHandler.HandlerKey = handler.HandlerKey;
+				v.QuantityFormula = quantityHandler;
 				v.Quantity = 4;
 				v.MinimumBalance = 9;
 				Assert.True(v.Add().IsSuccess);
@@ -307,20 +309,22 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
-		public static TheoryData<string, string, object> SideTables = new TheoryData<string, string, object>
+		/// <summary>Moniker, a property set before the add (the required one, if any), and a property changed by the update.</summary>
+		public static TheoryData<string, string, object, string, object> SideTables = new TheoryData<string, string, object, string, object>
 		{
-			{ "Welririx.CDR.JournalSetup", "FeeTransactionType", CDRFeeTransactionType.FADJ },
-			{ "Welririx.CDR.BillGenerationRunLog", "BillMemo", "Penalty run" },
-			{ "Welririx.CDR.FeeTypeLineItemSetupLink", "CDRProductFamily", CDRProductFamily.Planning },
-			{ "Welririx.CDR.FeeRateTableCalculationDetail", "WasMinimumChargeApplied", true },
+			{ "Welririx.CDR.JournalSetup", "FeeTransactionType", CDRFeeTransactionType.FCHG, "FeeTransactionType", CDRFeeTransactionType.FADJ },
+			{ "Welririx.CDR.BillGenerationRunLog", "RunType", "P", "BillMemo", "Penalty run" },
+			{ "Welririx.CDR.FeeTypeLineItemSetupLink", "FeeType", 5, "CDRProductFamily", CDRProductFamily.Planning },
+			{ "Welririx.CDR.FeeRateTableCalculationDetail", "RateTableEffectiveDate", new DateTime(2021, 1, 1), "WasMinimumChargeApplied", true },
 		};
 
 		[Theory, MemberData(nameof(SideTables))]
-		public void SideTableRecordIsAddedLoadedUpdatedAndDeleted(string moniker, string property, object value)
+		public void SideTableRecordIsAddedLoadedUpdatedAndDeleted(string moniker, string first, object firstValue, string property, object value)
 		{
 			using (AccessUser user = _db.NewUser())
 			{
 				IComponent c = ServerApplication.NewComponent(moniker, user);
+				Assert.True(c.SetProperty(first, firstValue).IsSuccess);
 				Assert.True(c.Add().IsSuccess);
 				object key = c.PrimaryKey;
 				Assert.True(Convert.ToInt32(key) > 1);

@@ -5,16 +5,15 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace Welririx.CDR.Tests
 {
+	/// <summary>Code lists filtered by type (J12); applications by billing account and pending activities (J13).</summary>
 	[Collection("db")]
 	public class FilterCodeTests
 	{
 		private readonly Database _db;
-		private readonly ITestOutputHelper _out;
-		public FilterCodeTests(Database db, ITestOutputHelper o) { _db = db; _out = o; }
+		public FilterCodeTests(Database db) { _db = db; }
 
 		/// <summary>Adds a component of the moniker with the given property values.</summary>
 		private static IComponent Make(IAccessUser user, string moniker, params object[] values)
@@ -28,6 +27,14 @@ namespace Welririx.CDR.Tests
 		}
 
 		private static List<string> Codes(IComponentCollection c) { return c.Cast<IComponentCode>().Select(x => x.Code).OrderBy(x => x).ToList(); }
+
+		/// <summary>Every code of a code table, through its collection.</summary>
+		private static List<string> All(IAccessUser user, string collection)
+		{
+			IComponentCollection c = (IComponentCollection)ServerApplication.NewComponent(collection, user);
+			Assert.True(c.Load().IsSuccess);
+			return Codes(c);
+		}
 
 		/// <summary>One result filter: family, its type component and key, the type's and the results' group links, the result code table.</summary>
 		public static TheoryData<CDRProductFamily, CDRFilterCodeGroupType, string, string, string> ResultFilters = new TheoryData<CDRProductFamily, CDRFilterCodeGroupType, string, string, string>
@@ -50,7 +57,20 @@ namespace Welririx.CDR.Tests
 			{ CDRProductFamily.CodeEnforcement, CDRFilterCodeGroupType.Hearing, "CaseHearingType", "HearingTypeKey", "CaseHearingResult" },
 		};
 
-		private static string Module(CDRProductFamily family) { return "Welririx.CDR." + (family == CDRProductFamily.Use ? "Use" : family.ToString()) + "."; }
+		/// <summary>The moniker prefix of the family's module.</summary>
+		internal static string Module(CDRProductFamily family)
+		{
+			switch (family)
+			{
+				case CDRProductFamily.Use: return "Welririx.CDR.Use.";
+				case CDRProductFamily.Planning: return "Welririx.CDR.Planning.";
+				case CDRProductFamily.Project: return "Welririx.CDR.Project.";
+				case CDRProductFamily.CodeEnforcement: return "Welririx.CDR.CodeEnforcement.";
+				case CDRProductFamily.BusinessLicense: return "Welririx.CDR.BusinessLicense.";
+				case CDRProductFamily.TradeLicense: return "Welririx.CDR.TradeLicense.";
+				default: return "Welririx.CDR.Building.";
+			}
+		}
 
 		[Theory, MemberData(nameof(ResultFilters))]
 		public void ResultsAreFilteredByTheirType(CDRProductFamily family, CDRFilterCodeGroupType filter, string type, string typeKey, string result)
@@ -104,7 +124,7 @@ namespace Welririx.CDR.Tests
 				Assert.Equal(new[] { p + "A", p + "B" }, Codes(CDRUtils.GetFilteredCodes(family, CDRFilterCodeGroupType.AppType, p + "T1", user)));
 				Assert.True(CDRUtils.ValidateFilterCode(family, CDRFilterCodeGroupType.AppType, p + "T1", p + "B", user));
 				Assert.False(CDRUtils.ValidateFilterCode(family, CDRFilterCodeGroupType.AppType, p + "T1", p + "C", user));
-				List<string> all = Codes((IComponentCollection)ServerApplication.NewComponent(m + "WorkTypeCollection", user));
+				List<string> all = All(user, m + "WorkTypeCollection");
 				Assert.Equal(all, Codes(CDRUtils.GetFilteredCodes(family, CDRFilterCodeGroupType.AppType, p + "T2", user)));
 				Assert.Contains(p + "C", all);
 				Assert.True(CDRUtils.ValidateFilterCode(family, CDRFilterCodeGroupType.AppType, p + "T2", p + "C", user));
@@ -181,7 +201,7 @@ namespace Welririx.CDR.Tests
 				string m = Module(CDRProductFamily.Building);
 				Make(user, m + "WorkType", "Code", "UNW", "Description", "UNW");
 				AppType(user, m, "UNT");
-				List<string> all = Codes((IComponentCollection)ServerApplication.NewComponent(m + "WorkTypeCollection", user));
+				List<string> all = All(user, m + "WorkTypeCollection");
 				foreach (string type in new[] { "UNT", "NOSUCHTYPE" })
 				{
 					Assert.Equal(all, Codes(CDRUtils.GetFilteredCodes(CDRProductFamily.Building, CDRFilterCodeGroupType.AppType, type, user)));

@@ -43,8 +43,7 @@ namespace Welririx.CDR.Tests
 		/// <summary>A family application (its module record, type and status) and its application record.</summary>
 		private static IApplication FamilyApplication(IAccessUser user, CDRProductFamily family, string number)
 		{
-			string module = family == CDRProductFamily.Use ? "Use" : family.ToString();
-			string m = "Welririx.CDR." + module + ".", record = module + "Application";
+			string m = FilterCodeTests.Module(family), module = m.Split('.')[2], record = module + "Application";
 			string status = family == CDRProductFamily.Planning ? "PlanApplicationStatus" : record + "Status";
 			int type = (int)Make(user, m + "ApplicationType", "ApplicationType", number + "T", "Description", number + " type").GetProperty("ApplicationTypeKey");
 			Make(user, m + status, "Code", number + "S", "Description", number + "S");
