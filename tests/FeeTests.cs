@@ -43,6 +43,7 @@ namespace Welririx.CDR.Tests
 			product.FeeTypeKey = Int("SELECT nextval('cdr.zeq_feetype')");
 			product.FeeLibraryType = lib;
 			product.FeeClass = feeClass;
+			product.PaymentMethodFlag = (int)(FeeTypePaymentMethod.CashPaid | FeeTypePaymentMethod.CheckPaid);
 			Assert.True(product.Add().IsSuccess);
 			return product.FeeTypeKey;
 		}
@@ -377,30 +378,43 @@ namespace Welririx.CDR.Tests
 		}
 
 		[Fact]
-		public void ExplorePaid()
+		public void PaidFeesAndPaymentsAreListedOnceAPaymentIsPosted()
 		{
 			using (AccessUser user = _db.NewUser())
 			{
 				IBuildingApplication parent = AddBuildingApplication(user);
-				IFee a = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 2.5; }, ApplicationFeeType.Supplemental));
-				IFee b = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 30; v.Quantity = 1; }));
-				IFeePayment p = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
-				p.Application = parent.Application; p.PaymentAmount = 70; p.PaymentMethod = ApplicationPaymentMethod.Cash; p.PaymentStatus = PaymentStatus.Paid; p.PaymentDateTime = DateTime.Now; p.TakenBy = user.Employee;
-				Assert.True(p.Add().IsSuccess);
-				ComponentList fees = new ComponentList(user); fees.Add(a, "a"); fees.Add(b, "b");
-				ComponentList pays = new ComponentList(user); pays.Add(p, "p");
-				Result r = LoadApplication(user, parent.Application.ApplicationKey).PostPayments(ref fees, ref pays, 0, CDRProductFamily.Building, (IFeeRecalc)parent);
-				Console.WriteLine("post " + r.Code + " " + r.Description);
-				Console.WriteLine("trn " + _db.Scalar("select string_agg(trntype||' '||apfeekey||' '||trnamt, ', ') from cdr.aptrn where apkey=" + parent.Application.ApplicationKey));
-				Console.WriteLine("stat " + _db.Scalar("select string_agg(apfeekey||' '||stat, ', ') from cdr.apfee where apkey=" + parent.Application.ApplicationKey));
+				IFee supplemental = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 2.5; }, ApplicationFeeType.Supplemental));
+				IFee standard = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 30; v.Quantity = 1; }));
+				IFeePayment payment = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
+				payment.Application = parent.Application;
+				payment.PaymentAmount = 70;
+				payment.PaymentMethod = ApplicationPaymentMethod.Cash;
+				payment.PaymentStatus = PaymentStatus.Paid;
+				payment.PaymentDateTime = DateTime.Now;
+				payment.TakenBy = user.Employee;
+				Assert.True(payment.Add().IsSuccess);
+				ComponentList fees = new ComponentList(user), payments = new ComponentList(user);
+				fees.Add(supplemental, "1");
+				fees.Add(standard, "2");
+				payments.Add(payment, "1");
+				Assert.True(LoadApplication(user, parent.Application.ApplicationKey).PostPayments(ref fees, ref payments, 0, CDRProductFamily.Building, (IFeeRecalc)parent).IsSuccess);
+
 				Application ap = LoadApplication(user, parent.Application.ApplicationKey);
-				Console.WriteLine("charged " + ap.TotalFeesCharged + " unpaid " + ap.TotalUnpaidFees + " paid " + ap.TotalPaidFees);
-				DataSet ds; r = ap.GetPaidFees(out ds, CDRProductFamily.Building); Console.WriteLine("paidfees " + r.Code + " " + r.Description + " " + (ds == null ? -1 : ds.Tables[0].Rows.Count));
-				if (ds != null) foreach (DataRow row in ds.Tables[0].Rows) Console.WriteLine("  " + string.Join(" | ", row.ItemArray));
-				DataSetPager pg; r = ap.GetPaidFeePayments(out pg, CDRProductFamily.Building); Console.WriteLine("paidpays " + r.Code + " " + r.Description + " " + (pg == null ? -1 : pg.Tables[0].Rows.Count));
-				r = ap.GetAwaitingFeePayments(out pg, CDRProductFamily.Building); Console.WriteLine("awaiting " + r.Code + " " + r.Description + " " + (pg == null ? -1 : pg.Tables[0].Rows.Count));
-				r = ap.GetUnpaidFees(out ds, CDRProductFamily.Building, true, true); Console.WriteLine("unpaid " + (ds == null ? -1 : ds.Tables[0].Rows.Count));
-				if (ds != null) foreach (DataRow row in ds.Tables[0].Rows) Console.WriteLine("  " + string.Join(" | ", row.ItemArray));
+				Assert.Equal(70m, ap.TotalPaidFees);
+				Assert.Equal(10m, ap.TotalUnpaidFees);
+				DataSet list;
+				Assert.True(ap.GetPaidFees(out list, CDRProductFamily.Building).IsSuccess);
+				DataRow paid = list.Tables[0].Rows.Cast<DataRow>().Single();
+				Assert.Equal(supplemental.ApplicationFeeKey, paid["Fee.ApplicationFeeKey"]);
+				Assert.Equal(50m, paid["Fee.TotalAmount"]);
+				Assert.True(ap.GetUnpaidFees(out list, CDRProductFamily.Building, true, true).IsSuccess);
+				DataRow partly = list.Tables[0].Rows.Cast<DataRow>().Single();
+				Assert.Equal("I", partly["Fee.FeeStatus"]);
+				Assert.Equal(10m, partly["Fee.TotalAmount"]);
+				DataSetPager pager;
+				Assert.True(ap.GetPaidFeePayments(out pager, CDRProductFamily.Building).IsSuccess);
+				Assert.Equal(payment.PaymentKey, Convert.ToInt32(pager.Tables[0].Rows.Cast<DataRow>().Single()[0]));
+				Assert.True(ap.GetAwaitingFeePayments(out pager, CDRProductFamily.Building).IsNoDataFound);
 			}
 		}
 

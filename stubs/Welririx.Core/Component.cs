@@ -513,7 +513,7 @@ namespace Welririx.Core.Business
 				using (NpgsqlCommand cmd = GetProvider().CreateCommand(null))
 				{
 					for (int i = 0; i < cols.Count; i++)
-						cmd.Parameters.AddWithValue("p" + i, ToDb(GetStoredValue(cols[i].Name), cols[i]));
+						cmd.Parameters.AddWithValue("p" + i, InsertValue(cols[i]));
 					cmd.CommandText = "INSERT INTO " + table.FullName + " (" + string.Join(", ", cols.Select(c => c.Name)) +
 						") VALUES (" + string.Join(", ", cols.Select((c, i) => "@p" + i)) + ")";
 					cmd.ExecuteNonQuery();
@@ -528,6 +528,20 @@ namespace Welririx.Core.Business
 			{
 				ComponentStatus = ComponentProcessStatus.Enabled;
 			}
+		}
+
+		/// <summary>
+		/// What an INSERT stores for a column: its value, or, for a column the component left empty and
+		/// never set, the literal default its schema declares (DefaultValue, e.g. "1" for a key that is
+		/// not set), as the product's table applies it.
+		/// </summary>
+		private object InsertValue(SchemaColumn column)
+		{
+			object value = GetStoredValue(column.Name);
+			string def = column.DefaultValue;
+			if (IsEmptyValue(value) && !IsDirty(column.Name) && !string.IsNullOrEmpty(def) && def.IndexOf('(') < 0)
+				return ToDb(def, column);
+			return ToDb(value, column);
 		}
 
 		private void SetAudit(SchemaTable table, string byColumn, string dateColumn)
