@@ -2,6 +2,7 @@ using System;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
+using Welririx.Core.Business;
 
 // Does the application server's part: opens a user session on the database that WELRIRIX_DB names,
 // creates components by moniker and runs a few jobs.
@@ -36,4 +37,36 @@ using (AccessUser user = new AccessUser("EXAMPLE"))
 	application.CDRProductFamily = CDRProductFamily.Building;
 	application.CDRProductFamilyApplicationKey = building.BuildingApplicationKey;
 	Console.WriteLine("Added application: " + (application.Add().IsSuccess ? "ok" : "failed") + ", number " + application.ApplicationNumber + ", bill type " + application.BillTypeKey);
+
+	// Two fees charged on the application, a payment of 100 posted across them, and the balances.
+	IFee Charge(int key, string code, double value, double quantity)
+	{
+		IFeeType library = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", user);
+		library.CDRProductFamily = CDRProductFamily.Building; library.FeeCode = code; library.FeeDescription = code;
+		((Component)library).ProcessCollectionsRecursively = true;
+		IFeeTypeVersion version = (IFeeTypeVersion)ServerApplication.NewComponent("Welririx.CDR.FeeTypeVersion", user);
+		version.EffectiveDate = new DateTime(2020, 1, 1); version.Value = value; version.Quantity = quantity;
+		library.FeeTypeVersions.Add(version);
+		library.Add();
+		Welririx.CDR.Building.IFeeType feeType = (Welririx.CDR.Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user);
+		feeType.FeeTypeKey = key; feeType.FeeLibraryType = library; feeType.PaymentMethodFlag = (int)FeeTypePaymentMethod.CashPaid;
+		feeType.Add();
+		IFee fee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
+		fee.Application = application; fee.CDRProductFamily = CDRProductFamily.Building; fee.FeeType = key; fee.FeeStatus = FeeStatus.Active;
+		fee.SetFeeTypeVersion(library, building);
+		fee.CalculateAllFeeAmounts(building, true);
+		Console.WriteLine("Charged fee " + code + " of " + fee.TotalAmount + ": " + (fee.Add().IsSuccess ? "ok" : "failed"));
+		return fee;
+	}
+	IFee permit = Charge(101, "PERMIT", 25, 2), review = Charge(102, "REVIEW", 40, 1);
+	IFeePayment payment = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
+	payment.Application = application; payment.PaymentAmount = 100; payment.PaymentMethod = ApplicationPaymentMethod.Cash;
+	payment.PaymentStatus = PaymentStatus.Paid; payment.PaymentDateTime = DateTime.Now; payment.TakenBy = user.Employee;
+	payment.Add();
+	ComponentList fees = new ComponentList(user), payments = new ComponentList(user);
+	fees.Add(permit, "permit"); fees.Add(review, "review"); payments.Add(payment, "cash");
+	Result posted = ((Application)application).PostPayments(ref fees, ref payments, 0, CDRProductFamily.Building, (IFeeRecalc)building);
+	Application balances = (Application)ServerApplication.NewComponent("Welririx.CDR.Application", user);
+	balances.ApplicationKey = application.ApplicationKey;
+	Console.WriteLine("Posted payment of 100: " + (posted.IsSuccess ? "ok" : posted.ToString()) + "; charged " + balances.TotalFeesCharged + ", paid " + balances.TotalPaidFees + ", unpaid " + balances.TotalUnpaidFees + ", overpaid " + balances.TotalOverpayments);
 }

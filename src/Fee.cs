@@ -3286,9 +3286,8 @@ namespace Welririx.CDR
 
       if (objResult.IsSuccess)
       {
-        FeeStatus eFeeStatus = FeeStatus.Null;
-        // A fee already Paid keeps the Null status here, which differs from Paid and leads to an
-        // update to Null below.
+        // A fee already Paid keeps its status.
+        FeeStatus eFeeStatus = this.FeeStatus;
         if (this.FeeStatus != FeeStatus.Paid)
         {
           // With automatic confirmation off, these tender types count only once the payment status

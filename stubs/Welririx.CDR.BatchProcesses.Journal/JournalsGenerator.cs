@@ -1,4 +1,4 @@
-// Stands in for the CDR journal generator (Welririx.CDR.BatchProcesses.Journal.JournalsGenerator), run by FeeTransaction.Run; compile-level for now: Generate posts no journals and reports success.
+// Stands in for the CDR journal generator (Welririx.CDR.BatchProcesses.Journal.JournalsGenerator), run by FeeTransaction.Run: a plain stand-in (the journal engine is outside code); Generate posts no journals and reports success, so the run goes through and FeeTransaction.Run logs it (TaskLog).
 using Welririx.Core;
 
 namespace Welririx.CDR.BatchProcesses.Journal

@@ -533,7 +533,9 @@ namespace Welririx.Core.Business
 		/// <summary>
 		/// What an INSERT stores for a column: its value, or, for a column the component left empty and
 		/// never set, the literal default its schema declares (DefaultValue, e.g. "1" for a key that is
-		/// not set), as the product's table applies it.
+		/// not set), as the product's table applies it. An empty foreign key takes its default even when
+		/// marked changed (e.g. copied from an unset one): the generated getters turn it into the null
+		/// record before a save.
 		/// </summary>
 		private object InsertValue(SchemaColumn column)
 		{
