@@ -230,8 +230,7 @@ namespace Welririx.CDR
         /// <summary>
         /// Posts one refund fee transaction copying authorization, reason and comments from the
         /// user's transaction. Overpayments are posted as "OREF" with no fee key; deposit refunds
-        /// are posted as "DREF" against the user's fee. Any other refund type is posted with no
-        /// transaction type set.
+        /// are posted as "DREF" against the user's fee.
         /// </summary>
         private Result HandleRefund(RefundTransType RefundType, CDRProductFamily ProductFamily, IRefundTransaction oRefundTrans,
           string sBudgetNo, decimal dTotalTranAmt, IFeePayment oPayment, IFeeTransaction oTran)

@@ -1,4 +1,4 @@
-// What the product families' fee types share and Fee reads through a cast (Fee.IsAtCostFee, MinimumBalance, FeeGroupCode): each family's FeeType implements it.
+// What the product families' fee types share and Fee reads through a cast (Fee.IsAtCostFee, MinimumBalance, FeeGroupCode), and their library fee type: each family's FeeType implements it.
 namespace Welririx.CDR
 {
 	public partial interface IFeeTypeCommon
@@ -6,5 +6,6 @@ namespace Welririx.CDR
 		ApplicationFeeType FeeClass { get; }
 		decimal MinimumBalance { get; }
 		IFeeGroup FeeGroup { get; }
+		IFeeType FeeLibraryType { get; set; }
 	}
 }

@@ -541,7 +541,7 @@ namespace Welririx.Core.Business
 		{
 			object value = GetStoredValue(column.Name);
 			string def = column.DefaultValue;
-			if (IsEmptyValue(value) && !IsDirty(column.Name) && !string.IsNullOrEmpty(def) && def.IndexOf('(') < 0)
+			if (IsEmptyValue(value) && (!IsDirty(column.Name) || !string.IsNullOrEmpty(column.FKey)) && !string.IsNullOrEmpty(def) && def.IndexOf('(') < 0)
 				return ToDb(def, column);
 			return ToDb(value, column);
 		}
