@@ -755,10 +755,8 @@ CREATE TABLE IF NOT EXISTS cdr.sitestatus (
 );
 INSERT INTO cdr.sitestatus (code) VALUES (' ') ON CONFLICT DO NOTHING;
 
--- codes
--- Code tables of the classes written by helper "codes" (the eight standard columns, key CODE,
--- null record ' '), and APSUMOD (ValuationModifier), whose schema genschema.py did not read
--- (its names are verbatim @"..." strings).
+-- The code tables whose classes this project adds (the eight standard columns, key CODE, null
+-- record ' ').
 CREATE TABLE cdr.bondclass (
   addby varchar(30),
   adddttm timestamp,
@@ -844,7 +842,7 @@ CREATE TABLE cdr.feegroup (
 );
 INSERT INTO cdr.feegroup (code) VALUES (' ');
 
--- lead
+-- The framework's event handlers (formulas), and the department code table.
 CREATE SCHEMA IF NOT EXISTS core;
 CREATE TABLE core.eventhandler (
   handlerkey integer,
@@ -866,11 +864,10 @@ CREATE TABLE cdr.apdeptcode (
 );
 INSERT INTO cdr.apdeptcode (code) VALUES (' ');
 
--- modules
 -- Tables of the other modules' stand-ins (stubs/Welririx.Resources, Billing, Cashiering, CRM, Property,
 -- Incident, WorkManagement, Core.Attachments and the CDR family modules), as their SchemaTables declare them,
 -- and the family tables that only the given SQL reads (inspections, case reviews and hearings).
--- Written by helper "modules"; key 1 (or code ' ') is the null record; sequences start at 2.
+-- Key 1 (or code ' ') is the null record; sequences start at 2.
 
 CREATE SCHEMA IF NOT EXISTS billing;
 CREATE SCHEMA IF NOT EXISTS cashiering;
@@ -3088,7 +3085,6 @@ CREATE TABLE resources.ratecodeline (
 CREATE SEQUENCE IF NOT EXISTS resources.zeq_ratecodeline START 2;
 INSERT INTO resources.ratecodeline (ratecodelinekey) VALUES (1);
 
--- p2fees
 -- Columns the fee type and fee jobs need on the module stand-ins' tables.
 ALTER TABLE cdr_building.bldgappl ADD COLUMN IF NOT EXISTS appldate timestamp;
 -- The fee status checks of each family's process states (Application.CalculateAmountDueNow).
@@ -3205,8 +3201,7 @@ CREATE TABLE IF NOT EXISTS cdr_use.usepsfeestatuscheck (
 );
 CREATE SEQUENCE IF NOT EXISTS cdr_use.zeq_usepsfeestatuscheck START 2;
 
--- p2pay
--- Written by helper "p2pay" (payments): the null fee and the null fee type version point at the
+-- The null fee and the null fee type version point at the
 -- null records, as key 1 does all through the code, so overpayment rows (fee key 1) reach the
 -- balance query's joins (Application.GetAllBalances).
 UPDATE cdr.apfee SET feetypeversionkey = 1 WHERE apfeekey = 1;
