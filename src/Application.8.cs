@@ -8,7 +8,6 @@ namespace Welririx.CDR {
 	using Welririx.Core.ConfigurationNew.Derived.CDR;
 	using Welririx.Resources;
 
-
 	/// <summary>
 	/// Application
 	/// </summary>

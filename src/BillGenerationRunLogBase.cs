@@ -864,7 +864,7 @@ protected override Result CheckAllRequired()
 
     oResult = base.CheckAllRequired();
 
-    if (IsNull("RUNKEY") && ComponentStatus!=ComponentProcessStatus.Insert)
+    if (IsNull("RUNKEY") && ComponentStatus!=Welririx.Core.Data.ComponentProcessStatus.Insert)
     {
         oResult = oResult.Add(new Result(1615001L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",new String[]{"BillGenerationRunNumber","BillGenerationRunLog"})));
     }

@@ -12,6 +12,7 @@ using Welririx.Core.ConfigurationNew.Derived.CDR;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
+using VisibilityLevel = Welririx.Core.Attributes.ClientVisibility.VisibilityLevel;
 using Welririx.Core.AccessControl;
 using Welririx.Resources;
 using Welririx.Resources.RateTable;
@@ -614,7 +615,7 @@ namespace Welririx.CDR
     /// <summary>Gets the minimum balance for a current fee.</summary>
     /// <date>November 2005</date>
     /// <value>An instance of as decimal.</value>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.Client)]
+    [ClientVisibility(VisibilityLevel.Client)]
     public decimal MinimumBalance
     {
       get
@@ -2247,7 +2248,7 @@ namespace Welririx.CDR
     /// <param name="ParentApplication">The object that is calling this calculation process.  Some calculations are dependent on the parent.</param>
     /// <param name="ApplyMinMaxAmountsToTotalAmount">A boolean indicating whether or not to set the total amount to the Min or Max Amounts of the Fee Type Version</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
+    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
     public Result CalculateAllFeeAmounts(ArrayList CalculatedFeeList, int LastSurchargeCalculationOrder, IComponent ParentApplication, bool ApplyMinMaxAmountsToTotalAmount)
     {
       Result objResult = Result.Success;
@@ -2302,7 +2303,7 @@ namespace Welririx.CDR
     /// <param name="ApplyMinMaxAmountsToTotalAmount">A boolean indicating whether or not to set the total amount to the Min or Max Amounts of the Fee Type Version</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
     /// <remarks>This method does not search out SurchargeFees.  It is the responsibility of the calling function to ensure the fee being calculated is not a SurchargeFee.</remarks>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
+    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
     public Result CalculateAllFeeAmounts(IComponent ParentApplication, bool ApplyMinMaxAmountsToTotalAmount)
     {
       Result objResult = Result.Success;
@@ -2340,7 +2341,7 @@ namespace Welririx.CDR
     /// <summary>Calculates the total amount of the fee (uses min/max amounts to determine total amount).</summary>
     /// <param name="ApplyMinMaxAmounts">A boolean indicating whether or not to set the total amount to the Min or Max Amounts of the Fee Type Version</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
+    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
     public Result CalculateTotalAmount(bool ApplyMinMaxAmounts)
     {
       Result objResult = Result.Success;
@@ -2380,7 +2381,7 @@ namespace Welririx.CDR
     /// <summary>Calculates the value of a fee.</summary>
     /// <param name="ParentApplication">The object that is calling this calculation process.  Some calculations are dependent on the parent.</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
+    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
     public Result CalculateValue(IComponent ParentApplication)
     {
       Result objResult = Result.Success;
@@ -2569,7 +2570,7 @@ namespace Welririx.CDR
     /// <summary>Calculates a rate table value.</summary>
     /// <param name="ParentApplication">The parent application (Building, Licenses, etc).</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
+    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
     private Result CalculateRateTableValue(IComponent ParentApplication)
     {
       Result objResult = Result.Success;
@@ -2606,7 +2607,7 @@ namespace Welririx.CDR
     /// <summary>Calculates the quantity of a fee.</summary>
     /// <param name="ParentApplication">The object that is calling this calculation process.  Some calculations are dependent on the parent.</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
+    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
 		public Result CalculateQuantity(IComponent ParentApplication)
 		{
 			Result objResult = Result.Success;
@@ -2660,7 +2661,7 @@ namespace Welririx.CDR
     /// <param name="ParentApplication">The object that is calling this calculation process.  Some calculations are dependent on the parent.</param>
     /// <param name="MinimumBalance">The calculated value of the minmum balance.</param>
     /// <returns>A result object indicating the result of the calculations.</returns>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
+    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
 		public Result CalculateMinBalance(IComponent ParentApplication, out decimal MinimumBalance)
     {
       Result objResult = Result.Success;
@@ -3286,8 +3287,8 @@ namespace Welririx.CDR
 
       if (objResult.IsSuccess)
       {
-        // A fee already Paid keeps its status.
         FeeStatus eFeeStatus = this.FeeStatus;
+        // A fee already Paid keeps its status.
         if (this.FeeStatus != FeeStatus.Paid)
         {
           // With automatic confirmation off, these tender types count only once the payment status
@@ -3903,7 +3904,7 @@ namespace Welririx.CDR
     /// <param name="destinationAccountKey">The destination account key to which the fee object is being transfered.</param>
     /// <param name="transferType">The kind of transfer to perform.</param>
     /// <returns>A result object indicating the success of the add process</returns>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.Client | ClientVisibility.VisibilityLevel.Web)]
+    [ClientVisibility(VisibilityLevel.Client | VisibilityLevel.Web)]
     public Result ProcessBillingAccountTransfer(int sourceAccountKey, int destinationAccountKey, BillingAccountChangeTransferType transferType)
     {
       Result objResult = Result.Success;

@@ -11,6 +11,13 @@ namespace Welririx.CDR
 {
   [System.CodeDom.Compiler.GeneratedCodeAttribute("Example Generator Rev 8.4.0.0", "8.4.0.0")]
   public abstract class FeeTrnAuthorizationBase : Welririx.Core.ComponentCode, IFeeTrnAuthorizationBase
+,Welririx.Core.Business.IComponent
+,Welririx.Core.Business.INonValidateComponent
+,Welririx.Core.Business.IReadOnlyComponent
+,System.IDisposable
+,System.Xml.Serialization.IXmlSerializable
+,Welririx.Core.Business.ITransactable
+,Welririx.Core.Business.IStateManager
   {
     protected static Welririx.Core.Data.SchemaTable m_SchemaTable;
     private static object m_SchemaTableSync= new object();
@@ -662,6 +669,13 @@ namespace Welririx.CDR
   
   [System.Serializable]
   public class FeeTrnAuthorization: FeeTrnAuthorizationBase, IFeeTrnAuthorization, IFeeTrnAuthorizationBase
+,Welririx.Core.Business.IComponent
+,Welririx.Core.Business.INonValidateComponent
+,Welririx.Core.Business.IReadOnlyComponent
+,System.IDisposable
+,System.Xml.Serialization.IXmlSerializable
+,Welririx.Core.Business.ITransactable
+,Welririx.Core.Business.IStateManager
   {
     
     public FeeTrnAuthorization()

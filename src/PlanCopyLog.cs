@@ -11,7 +11,6 @@ namespace Welririx.CDR
 	/// <summary>
 	/// This is the default implementation of the IPlanCopyLog interface.
 	/// </summary>
-	/// <remarks>The other part of this class, with its constructors, is in PlanCopyLog.2.cs.</remarks>
 	public partial class PlanCopyLog : PlanCopyLogBase
 	{
 		#region //used for backwards compatibility of clients

@@ -13,7 +13,7 @@ using System.Xml.Serialization;
 namespace Welririx.CDR
 {
 	[GeneratedCode("Sample Tools - Code Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class SiteStatusCollectionBase : ComponentCodeCollection, ISiteStatusCollectionBase
+	public class SiteStatusCollectionBase : ComponentCodeCollection, ISiteStatusCollectionBase, IComponentCodeCollection, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, System.ComponentModel.IListSource
 	{
 		private SiteStatusBase.SiteStatusBaseData _siteStatusBaseData = new SiteStatusBase.SiteStatusBaseData();
 

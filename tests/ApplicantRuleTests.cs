@@ -5,6 +5,7 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Xunit;
+using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
@@ -15,28 +16,11 @@ namespace Welririx.CDR.Tests
 		private readonly Database _db;
 		public ApplicantRuleTests(Database db) { _db = db; }
 
-		private static IComponent Make(IAccessUser user, string moniker, params object[] values)
-		{
-			IComponent c = ServerApplication.NewComponent(moniker, user);
-			for (int i = 0; i < values.Length; i += 2)
-				Assert.True(c.SetProperty((string)values[i], values[i + 1]).IsSuccess, (string)values[i]);
-			Result r = c.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			return c;
-		}
-
 		/// <summary>A Building application of a type with the given setup, with its application record.</summary>
 		private static BuildingApplication NewApplication(IAccessUser user, CDRRespAccountHolder setup)
 		{
 			int type = (int)Make(user, "Welririx.CDR.Building.ApplicationType", "ApplicationType", "RULES" + (int)setup, "RespAccountHolder", setup).GetProperty("ApplicationTypeKey");
-			BuildingApplication app = (BuildingApplication)Make(user, "Welririx.CDR.Building.BuildingApplication", "ApplicationType.ApplicationTypeKey", type);
-			IApplication ap = (IApplication)ServerApplication.NewComponent("Welririx.CDR.Application", user);
-			ap.CDRProductFamily = CDRProductFamily.Building;
-			ap.CDRProductFamilyApplicationKey = app.BuildingApplicationKey;
-			Assert.True(ap.Add().IsSuccess);
-			app.Application = ap;
-			Assert.True(app.Update().IsSuccess);
-			return app;
+			return AddApplication(user, type);
 		}
 
 		/// <summary>A contact of the identity given (a new identity when 0).</summary>

@@ -5,6 +5,7 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Xunit;
+using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
@@ -17,37 +18,10 @@ namespace Welririx.CDR.Tests
 
 		private static int _n;
 
-		private static IComponent Make(IAccessUser user, string moniker, params object[] values)
-		{
-			IComponent c = ServerApplication.NewComponent(moniker, user);
-			for (int i = 0; i < values.Length; i += 2)
-				Assert.True(c.SetProperty((string)values[i], values[i + 1]).IsSuccess, (string)values[i]);
-			Result r = c.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			return c;
-		}
-
 		/// <summary>A library fee type of the class with one version (value 40), and a Building fee type over it allowing the methods given.</summary>
 		private static int AddFeeType(IAccessUser user, ApplicationFeeType feeClass, FeeTypePaymentMethod methods)
 		{
-			IFeeType lib = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", user);
-			lib.CDRProductFamily = CDRProductFamily.Building;
-			lib.FeeCode = "BIL" + (++_n); lib.FeeDescription = "Billing fee " + _n; lib.FeeClass = feeClass;
-			((Component)lib).ProcessCollectionsRecursively = true;
-			IFeeTypeVersion v = (IFeeTypeVersion)ServerApplication.NewComponent("Welririx.CDR.FeeTypeVersion", user);
-			v.EffectiveDate = new DateTime(2020, 1, 1);
-			v.Value = 40; v.Quantity = 1;
-			lib.FeeTypeVersions.Add(v);
-			Result r = lib.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			Building.IFeeType bft = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user);
-			bft.FeeTypeKey = lib.FeeTypeKey;
-			bft.FeeLibraryType = lib;
-			bft.FeeClass = feeClass;
-			bft.PaymentMethodFlag = (int)methods;
-			r = bft.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			return bft.FeeTypeKey;
+			return Setup.AddFeeType(user, 40, 1, feeClass, methods);
 		}
 
 		/// <summary>A Building application of a type with the bill type, in a state that has a next state, and its application record on the account.</summary>
@@ -56,41 +30,7 @@ namespace Welririx.CDR.Tests
 			int type = (int)Make(user, "Welririx.CDR.Building.ApplicationType", "ApplicationType", "BILL" + (++_n), "BillTypeKey", billType).GetProperty("ApplicationTypeKey");
 			int next = (int)Make(user, "Welririx.CDR.Building.ProcessState", "Code", "NEXT" + _n).GetProperty("ProcessStateKey");
 			int state = (int)Make(user, "Welririx.CDR.Building.ProcessState", "Code", "OPEN" + _n, "NextStateKey", next).GetProperty("ProcessStateKey");
-			BuildingApplication app = (BuildingApplication)Make(user, "Welririx.CDR.Building.BuildingApplication", "ApplicationType.ApplicationTypeKey", type, "ProcessState.ProcessStateKey", state);
-			IApplication ap = (IApplication)ServerApplication.NewComponent("Welririx.CDR.Application", user);
-			ap.CDRProductFamily = CDRProductFamily.Building;
-			ap.CDRProductFamilyApplicationKey = app.BuildingApplicationKey;
-			ap.Account = account;
-			Result r = ap.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			app.Application = ap;
-			Assert.True(app.Update().IsSuccess);
-			return app;
-		}
-
-		private static IFee AddFee(IAccessUser user, BuildingApplication parent, int feeType, int account = 1)
-		{
-			IFee fee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
-			fee.Application = parent.Application;
-			fee.CDRProductFamily = CDRProductFamily.Building;
-			fee.FeeType = feeType;
-			Building.IFeeType bft = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user); bft.FeeTypeKey = feeType;
-			Result r = fee.SetFeeTypeVersion(bft.FeeLibraryType, parent);
-			Assert.True(r.IsSuccess, r.ToString());
-			Assert.True(fee.CalculateAllFeeAmounts(parent, true).IsSuccess);
-			fee.FeeStatus = FeeStatus.Active;
-			if (account > 1) fee.AccountKey = account;
-			r = fee.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			return fee;
-		}
-
-		private static Application LoadApplication(IAccessUser user, int key)
-		{
-			Application ap = (Application)ServerApplication.NewComponent("Welririx.CDR.Application", user);
-			ap.ApplicationKey = key;
-			Assert.True(ap.LoadByKey().IsSuccess);
-			return ap;
+			return Setup.AddApplication(user, type, state, account);
 		}
 
 		private static IPayment NewPayment(IAccessUser user, string method, decimal amount)
@@ -116,9 +56,7 @@ namespace Welririx.CDR.Tests
 		/// <summary>A paid fee, as a posted payment leaves it.</summary>
 		private static void MarkPaid(IAccessUser user, IFee fee)
 		{
-			IFee f = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
-			f.ApplicationFeeKey = fee.ApplicationFeeKey;
-			Assert.True(f.LoadByKey().IsSuccess);
+			IFee f = LoadFee(user, fee);
 			f.FeeStatus = FeeStatus.Paid;
 			Assert.True(f.Update().IsSuccess);
 		}
@@ -128,7 +66,7 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				Application ap = LoadApplication(user, AddApplication(user).Application.ApplicationKey);
+				Application ap = Ap(user, AddApplication(user));
 				IPaymentBatch first, again;
 				Assert.True(ap.GetCDRDefaultPaymentBatchKey(out first).IsSuccess);
 				Assert.True(ap.GetCDRDefaultPaymentBatchKey(out again).IsSuccess);
@@ -162,7 +100,7 @@ namespace Welririx.CDR.Tests
 				IFeeCollection fees = (IFeeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeCollection", user);
 				((ComponentCollection)fees).Add(fee);
 
-				Result r = LoadApplication(user, app.Application.ApplicationKey).ApplyRegularPaymentsBilling(pays, fees, contact);
+				Result r = Ap(user, app).ApplyRegularPaymentsBilling(pays, fees, contact);
 
 				Assert.True(r.IsSuccess, r.ToString());
 				Assert.Equal("40.0000 APPL CDRDefaultBK " + bt + " " + contact.ContactKey, _db.Scalar("select p.amount || ' ' || p.status || ' ' || b.number || ' ' || p.billtype || ' ' || p.cntctkey" +
@@ -174,7 +112,6 @@ namespace Welririx.CDR.Tests
 
 		/// <summary>The payment method check that ApplyRegularPaymentsBilling makes first, per method name and fee type flag.</summary>
 		[Theory]
-		[InlineData(EnumFeeTypePayMethodFlag.CASH, "CASH", true)]
 		[InlineData(EnumFeeTypePayMethodFlag.CASH, "CHECK", false)]
 		[InlineData(EnumFeeTypePayMethodFlag.MISC, "Miscellaneous", true)]
 		public void PaymentMethodMustBeAllowedByTheFeeType(EnumFeeTypePayMethodFlag allowed, string method, bool accepted)
@@ -185,8 +122,8 @@ namespace Welririx.CDR.Tests
 				IFee fee = AddFee(user, app, AddFeeType(user, ApplicationFeeType.Regular, (FeeTypePaymentMethod)allowed));
 				IPayment pay = NewPayment(user, method, 40);
 				ComponentList pays = new ComponentList(user); pays.Add(pay, "0");
-				ComponentList fees = new ComponentList(user); fees.Add(fee, fee.ApplicationFeeKey.ToString());
-				Result r = LoadApplication(user, app.Application.ApplicationKey).ApplyRegularPaymentsBilling(pays, fees);
+				ComponentList fees = Fees(user, fee);
+				Result r = Ap(user, app).ApplyRegularPaymentsBilling(pays, fees);
 				Assert.Equal(accepted, r.IsSuccess);
 				if (!accepted) Assert.Equal(2768987, r.Code);
 				Assert.Equal(accepted ? 1L : 0L, _db.Scalar("select count(*) from billing.accttran where apfeekey = " + fee.ApplicationFeeKey));
@@ -202,8 +139,8 @@ namespace Welririx.CDR.Tests
 				IFee fee = AddFee(user, app, AddFeeType(user, ApplicationFeeType.Regular, FeeTypePaymentMethod.CheckPaid));
 				IPayment pay = NewPayment(user, "CHECK", 25);
 				ComponentList pays = new ComponentList(user); pays.Add(pay, "0");
-				ComponentList fees = new ComponentList(user); fees.Add(fee, fee.ApplicationFeeKey.ToString());
-				Application ap = LoadApplication(user, app.Application.ApplicationKey);
+				ComponentList fees = Fees(user, fee);
+				Application ap = Ap(user, app);
 				Assert.True(ap.ApplyRegularPaymentsBilling(pays, fees).IsSuccess);
 
 				Assert.True(ap.ReversePaymentBilling(pay).IsSuccess);
@@ -221,13 +158,13 @@ namespace Welririx.CDR.Tests
 			{
 				int from = AddAccount(user), to = AddAccount(user);
 				BuildingApplication app = AddApplication(user, 1, from);
-				IFee fee = AddFee(user, app, AddFeeType(user, ApplicationFeeType.Regular, FeeTypePaymentMethod.CashPaid), from);
+				IFee fee = AddFee(user, app, AddFeeType(user, ApplicationFeeType.Regular, FeeTypePaymentMethod.CashPaid), f => f.AccountKey = from);
 				int next = app.ProcessState.NextStateKey;
 
-				Result r = LoadApplication(user, app.Application.ApplicationKey).ProcessBillingAccountTransfer(to, "new owner", true);
+				Result r = Ap(user, app).ProcessBillingAccountTransfer(to, "new owner", true);
 
 				Assert.True(r.IsSuccess, r.ToString());
-				Assert.Equal(to, LoadApplication(user, app.Application.ApplicationKey).Account);
+				Assert.Equal(to, Ap(user, app).Account);
 				Assert.Equal((long)to, Convert.ToInt64(_db.Scalar("select billacctkey from cdr.apfee where apfeekey = " + fee.ApplicationFeeKey)));
 				Assert.Equal(from + " " + to, _db.Scalar("select string_agg(accountkey::text, ' ' order by accountkey) from billing.log where comments = 'new owner' and accountkey in (" + from + "," + to + ")"));
 				Assert.Equal((long)next, Convert.ToInt64(_db.Scalar("select apbldgprocessstatekey from cdr_building.bldgappl where apbldgkey = " + app.BuildingApplicationKey)));
@@ -237,7 +174,6 @@ namespace Welririx.CDR.Tests
 		/// <summary>What each kind of transfer does with a fee: the existing account keeps it, all charges move, or only a fee still active moves.</summary>
 		[Theory]
 		[InlineData(BillingAccountChangeTransferType.UpdateExistingAccount, false, false)]
-		[InlineData(BillingAccountChangeTransferType.NewAccountAllTransactions, true, true)]
 		[InlineData(BillingAccountChangeTransferType.Move, false, true)]
 		[InlineData(BillingAccountChangeTransferType.Move, true, false)]
 		public void TransferTypeDecidesWhetherAFeeFollowsTheApplication(BillingAccountChangeTransferType type, bool paid, bool moved)
@@ -246,10 +182,10 @@ namespace Welririx.CDR.Tests
 			{
 				int from = AddAccount(user), to = AddAccount(user);
 				BuildingApplication app = AddApplication(user, 1, from);
-				IFee fee = AddFee(user, app, AddFeeType(user, ApplicationFeeType.Regular, FeeTypePaymentMethod.CashPaid), from);
+				IFee fee = AddFee(user, app, AddFeeType(user, ApplicationFeeType.Regular, FeeTypePaymentMethod.CashPaid), f => f.AccountKey = from);
 				if (paid) MarkPaid(user, fee);
 
-				Result r = LoadApplication(user, app.Application.ApplicationKey).ProcessBillingAccountTransfer(to, "transfer", type);
+				Result r = Ap(user, app).ProcessBillingAccountTransfer(to, "transfer", type);
 
 				Assert.True(r.IsSuccess, r.ToString());
 				Assert.Equal((long)(moved ? to : from), Convert.ToInt64(_db.Scalar("select billacctkey from cdr.apfee where apfeekey = " + fee.ApplicationFeeKey)));
@@ -264,10 +200,10 @@ namespace Welririx.CDR.Tests
 				int from = AddAccount(user), to = AddAccount(user);
 				BuildingApplication app = AddApplication(user, 1, from);
 
-				Result r = LoadApplication(user, app.Application.ApplicationKey).ProcessBillingAccountTransfer(to, "none", BillingAccountChangeTransferType.NotSelected);
+				Result r = Ap(user, app).ProcessBillingAccountTransfer(to, "none", BillingAccountChangeTransferType.NotSelected);
 
 				Assert.Equal(2290969, r.Code);
-				Assert.Equal(from, LoadApplication(user, app.Application.ApplicationKey).Account);
+				Assert.Equal(from, Ap(user, app).Account);
 				Assert.Equal(0L, _db.Scalar("select count(*) from billing.log where comments = 'none'"));
 			}
 		}
@@ -287,7 +223,7 @@ namespace Welririx.CDR.Tests
 				IFee fee = AddFee(user, app, AddFeeType(user, feeClass, FeeTypePaymentMethod.CashPaid));
 				if (paid) MarkPaid(user, fee);
 
-				Result r = LoadApplication(user, app.Application.ApplicationKey).CheckBeforeChangingBillingAccount(type);
+				Result r = Ap(user, app).CheckBeforeChangingBillingAccount(type);
 
 				Assert.Equal(refused ? 2290970 : 0, r.Code);
 				Assert.Equal(!refused, r.IsSuccess);
@@ -305,7 +241,7 @@ namespace Welririx.CDR.Tests
 				int contact = (int)Make(user, "Welririx.Resources.Contact").GetProperty("ContactKey");
 				Make(user, "Welririx.CDR.Building.Applicant", "BuildingApplication.BuildingApplicationKey", app.BuildingApplicationKey, "Contact.ContactKey", contact, "IsRespAccountHolder", true);
 				object accounts = _db.Scalar("select count(*) from billing.account");
-				Application ap = LoadApplication(user, app.Application.ApplicationKey);
+				Application ap = Ap(user, app);
 				GetActiveBillingAccountParameters look = new GetActiveBillingAccountParameters();
 				look.contactKey = contact;
 

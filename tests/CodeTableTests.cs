@@ -29,6 +29,14 @@ namespace Welririx.CDR.Tests
 			{ "Welririx.CDR.ConstructionType", null }, { "Welririx.CDR.FeeGroup", "Welririx.CDR.FeeGroupCollection" },
 		};
 
+		/// <summary>The code tables whose own class judges its dates and checks a value's type; SiteRelationship checks only the type, the others leave both to the framework.</summary>
+		public static TheoryData<string> OwnChecks = new TheoryData<string>
+		{
+			"Welririx.CDR.SoilType", "Welririx.CDR.SiteStatus", "Welririx.CDR.RoomFlooringType", "Welririx.CDR.RelationCapacity",
+			"Welririx.CDR.FeeAdjustmentReason", "Welririx.CDR.BudgetNumber", "Welririx.CDR.FeeTrnAuthorization", "Welririx.CDR.BondType",
+			"Welririx.CDR.BondContactCapacity", "Welririx.CDR.ValuationModifier", "Welririx.CDR.PlanCopyLocation",
+		};
+
 		private static ComponentCode NewCode(IAccessUser user, string moniker, string code)
 		{
 			ComponentCode c = (ComponentCode)ServerApplication.NewComponent(moniker, user);
@@ -68,8 +76,8 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
-		[Theory, MemberData(nameof(CodeTables))]
-		public void CodePastItsExpiryDateIsNotEffective(string moniker, string collectionMoniker)
+		[Theory, MemberData(nameof(OwnChecks))]
+		public void CodePastItsExpiryDateIsNotEffective(string moniker)
 		{
 			using (AccessUser user = _db.NewUser())
 			{
@@ -85,8 +93,8 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
-		[Theory, MemberData(nameof(CodeTables))]
-		public void ValueOfTheWrongTypeIsRefused(string moniker, string collectionMoniker)
+		[Theory, MemberData(nameof(OwnChecks)), InlineData("Welririx.CDR.SiteRelationship")]
+		public void ValueOfTheWrongTypeIsRefused(string moniker)
 		{
 			using (AccessUser user = _db.NewUser())
 			{

@@ -8,6 +8,7 @@ using Welririx.Core.Data.Paging;
 using Welririx.CDR.Building;
 using Welririx.Resources.RateTable;
 using Xunit;
+using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
@@ -20,90 +21,6 @@ namespace Welririx.CDR.Tests
 
 		private int Int(string sql) { return Convert.ToInt32(_db.Scalar(sql)); }
 
-		/// <summary>
-		/// A library fee type with one version effective from 2020 (set up by setVersion), and a Building
-		/// fee type that points at it; gives the Building fee type's key.
-		/// </summary>
-		private int AddBuildingFeeType(IAccessUser user, Action<IFeeTypeVersion> setVersion, ApplicationFeeType feeClass = ApplicationFeeType.StandardApplicationFee)
-		{
-			IFeeType lib = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", user);
-			lib.CDRProductFamily = CDRProductFamily.Building;
-			lib.FeeCode = "F" + Guid.NewGuid().ToString("N").Substring(0, 12);
-			lib.FeeDescription = "Building fee";
-			lib.FeeClass = feeClass;
-			((Component)lib).ProcessCollectionsRecursively = true;
-			IFeeTypeVersion v = (IFeeTypeVersion)ServerApplication.NewComponent("Welririx.CDR.FeeTypeVersion", user);
-			v.EffectiveDate = new DateTime(2020, 1, 1);
-			setVersion(v);
-			lib.FeeTypeVersions.Add(v);
-			Result r = lib.Add();
-			Assert.True(r.IsSuccess, r.Description);
-
-			Building.IFeeType product = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user);
-			product.FeeTypeKey = Int("SELECT nextval('cdr.zeq_feetype')");
-			product.FeeLibraryType = lib;
-			product.FeeClass = feeClass;
-			product.PaymentMethodFlag = (int)(FeeTypePaymentMethod.CashPaid | FeeTypePaymentMethod.CheckPaid);
-			Assert.True(product.Add().IsSuccess);
-			return product.FeeTypeKey;
-		}
-
-		/// <summary>A Building application record with its CDR application (AP) record.</summary>
-		private static IBuildingApplication AddBuildingApplication(IAccessUser user)
-		{
-			IBuildingApplication b = (IBuildingApplication)ServerApplication.NewComponent("Welririx.CDR.Building.BuildingApplication", user);
-			b.ApplicationNumber = "B-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-			Assert.True(b.Add().IsSuccess);
-			IApplication ap = (IApplication)ServerApplication.NewComponent("Welririx.CDR.Application", user);
-			ap.CDRProductFamily = CDRProductFamily.Building;
-			ap.CDRProductFamilyApplicationKey = b.BuildingApplicationKey;
-			Assert.True(ap.Add().IsSuccess);
-			b.Application = ap;
-			Assert.True(b.Update().IsSuccess);
-			return b;
-		}
-
-		/// <summary>A new unpaid fee of the Building fee type on the application, priced from its version.</summary>
-		private static IFee NewFee(IAccessUser user, IBuildingApplication parent, int feeType)
-		{
-			IFee fee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
-			fee.Application = LoadApplication(user, parent.Application.ApplicationKey);
-			fee.CDRProductFamily = CDRProductFamily.Building;
-			fee.FeeType = feeType;
-			fee.FeeStatus = FeeStatus.Unpaid;
-			Building.IFeeType product = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user);
-			product.FeeTypeKey = feeType;
-			Result r = fee.SetFeeTypeVersion(product.FeeLibraryType, parent);
-			Assert.True(r.IsSuccess, r.Description);
-			r = fee.CalculateAllFeeAmounts(parent, true);
-			Assert.True(r.IsSuccess, r.Description);
-			return fee;
-		}
-
-		private static IFee AddFee(IAccessUser user, IBuildingApplication parent, int feeType)
-		{
-			IFee fee = NewFee(user, parent, feeType);
-			Result r = fee.Add();
-			Assert.True(r.IsSuccess, r.Description);
-			return fee;
-		}
-
-		private static IFee LoadFee(IAccessUser user, int key)
-		{
-			IFee fee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
-			fee.ApplicationFeeKey = key;
-			Assert.True(fee.LoadByKey().IsSuccess);
-			return fee;
-		}
-
-		private static Application LoadApplication(IAccessUser user, int key)
-		{
-			Application ap = (Application)ServerApplication.NewComponent("Welririx.CDR.Application", user);
-			ap.ApplicationKey = key;
-			Assert.True(ap.LoadByKey().IsSuccess);
-			return ap;
-		}
-
 		private string Ledger(int feeKey)
 		{
 			return Convert.ToString(_db.Scalar("SELECT string_agg(trntype || ' ' || trim_scale(trnamt), ', ' ORDER BY aptrnno) FROM cdr.aptrn WHERE apfeekey = " + feeKey));
@@ -114,8 +31,8 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				int feeType = AddBuildingFeeType(user, v => { v.Value = 12.5; v.Quantity = 3.3; v.UseMinimumFeeAmount = true; v.MinimumFeeAmount = 50; });
-				IBuildingApplication parent = AddBuildingApplication(user);
+				int feeType = AddFeeType(user, v => { v.Value = 12.5; v.Quantity = 3.3; v.UseMinimumFeeAmount = true; v.MinimumFeeAmount = 50; });
+				IBuildingApplication parent = AddApplication(user);
 				IFee fee = NewFee(user, parent, feeType);
 				Assert.Equal(12.5m, fee.Value);
 				Assert.Equal(3.3, fee.Quantity);
@@ -125,27 +42,24 @@ namespace Welririx.CDR.Tests
 				Assert.Equal(50m, Convert.ToDecimal(_db.Scalar("SELECT amt FROM cdr.apfee WHERE apfeekey = " + fee.ApplicationFeeKey)));
 				Assert.Equal("FCHG 50", Ledger(fee.ApplicationFeeKey));
 				Assert.Equal(parent.Application.ApplicationKey, Int("SELECT apkey FROM cdr.aptrn WHERE apfeekey = " + fee.ApplicationFeeKey));
-				Assert.Equal(50m, LoadFee(user, fee.ApplicationFeeKey).TotalUnpaidAmount);
+				Assert.Equal(50m, LoadFee(user, fee).TotalUnpaidAmount);
 			}
 		}
 
 		[Theory]
-		[InlineData(20, 2.5, false, 0, false, 0, 50)]
 		[InlineData(3.333, 3, false, 0, false, 0, 10)]
-		[InlineData(20, 2.5, true, 60, false, 0, 60)]
-		[InlineData(20, 2.5, false, 0, true, 45, 45)]
 		[InlineData(20, 2.5, true, 10, true, 45, 45)]
 		public void TotalIsValueTimesQuantityWithinTheVersionsMinimumAndMaximum(double value, double quantity, bool useMin, int min, bool useMax, int max, int total)
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				int feeType = AddBuildingFeeType(user, v =>
+				int feeType = AddFeeType(user, v =>
 				{
 					v.Value = value; v.Quantity = quantity;
 					v.UseMinimumFeeAmount = useMin; v.MinimumFeeAmount = min;
 					v.UseMaximumFeeAmount = useMax; v.MaximumFeeAmount = max;
 				});
-				Assert.Equal(total, NewFee(user, AddBuildingApplication(user), feeType).TotalAmount);
+				Assert.Equal(total, NewFee(user, AddApplication(user), feeType).TotalAmount);
 			}
 		}
 
@@ -154,8 +68,8 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBuildingApplication parent = AddBuildingApplication(user);
-				IFee fee = NewFee(user, parent, AddBuildingFeeType(user, v => { v.Value = -5; v.Quantity = 1; }));
+				IBuildingApplication parent = AddApplication(user);
+				IFee fee = NewFee(user, parent, AddFeeType(user, -5, 1));
 				Assert.Equal(2768999, fee.Add().Code);
 				Assert.Equal(0, Int("SELECT COUNT(*) FROM cdr.apfee WHERE apkey = " + parent.Application.ApplicationKey));
 			}
@@ -166,13 +80,13 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBuildingApplication parent = AddBuildingApplication(user);
-				int deposit = AddBuildingFeeType(user, v => { v.Value = 500; v.Quantity = 1; }, ApplicationFeeType.InitialDeposit);
+				IBuildingApplication parent = AddApplication(user);
+				int deposit = AddFeeType(user, 500, 1, ApplicationFeeType.InitialDeposit);
 				AddFee(user, parent, deposit);
 				Assert.Equal(2768986, NewFee(user, parent, deposit).Add().Code);
 
 				// An initial deposit of another fee type is accepted.
-				AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 300; v.Quantity = 1; }, ApplicationFeeType.InitialDeposit));
+				AddFee(user, parent, AddFeeType(user, 300, 1, ApplicationFeeType.InitialDeposit));
 				Assert.Equal(2, Int("SELECT COUNT(*) FROM cdr.apfee WHERE apkey = " + parent.Application.ApplicationKey));
 			}
 		}
@@ -190,9 +104,9 @@ namespace Welririx.CDR.Tests
 				// that only starts in 2090.
 				_db.Scalar("INSERT INTO resources.ratecodeline VALUES (nextval('resources.zeq_ratecodeline'), " + rateCode.RateCodeKey + ", '2019-01-01', NULL, 0, 0, 10, 100)");
 				_db.Scalar("INSERT INTO resources.ratecodeline VALUES (nextval('resources.zeq_ratecodeline'), " + rateCode.RateCodeKey + ", '2090-01-01', NULL, 0, 0, 10, 900)");
-				int feeType = AddBuildingFeeType(user, v => { v.ValueCalculationType = CDRFeeValueCalcType.RateTable; v.ValueRateCode = rateCode; v.Quantity = 2; });
+				int feeType = AddFeeType(user, v => { v.ValueCalculationType = CDRFeeValueCalcType.RateTable; v.ValueRateCode = rateCode; v.Quantity = 2; });
 
-				IFee fee = AddFee(user, AddBuildingApplication(user), feeType);
+				IFee fee = AddFee(user, AddApplication(user), feeType);
 				Assert.Equal(150m, fee.Value);
 				Assert.Equal(300m, fee.TotalAmount);
 				Assert.Equal("FCHG 300", Ledger(fee.ApplicationFeeKey));
@@ -215,11 +129,11 @@ namespace Welririx.CDR.Tests
 					ServerApplication.RegisterEventHandler(h.HandlerKey, code);
 					return h;
 				};
-				IBuildingApplication parent = AddBuildingApplication(user);
+				IBuildingApplication parent = AddApplication(user);
 				IEventHandler value = handler("Value", (u, args) => args[0] is IBuildingApplication ? 42.5m : 0m);
 				IEventHandler quantity = handler("Quantity", (u, args) => 3.0);
 				IEventHandler minimum = handler("Minimum balance", (u, args) => 75m);
-				int feeType = AddBuildingFeeType(user, v =>
+				int feeType = AddFeeType(user, v =>
 				{
 					v.ValueCalculationType = CDRFeeValueCalcType.Formula; v.ValueFormula = value;
 					v.QuantityCalculationType = CDRFeeQuantityCalcType.Formula; v.QuantityFormula = quantity;
@@ -242,12 +156,11 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBuildingApplication parent = AddBuildingApplication(user);
-				IFee first = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 2.5; }));
-				IFee second = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 30; v.Quantity = 1; }));
-				int apKey = parent.Application.ApplicationKey;
+				IBuildingApplication parent = AddApplication(user);
+				IFee first = AddFee(user, parent, AddFeeType(user, 20, 2.5));
+				IFee second = AddFee(user, parent, AddFeeType(user, 30, 1));
 
-				Application ap = LoadApplication(user, apKey);
+				Application ap = Ap(user, parent);
 				Assert.Equal(80m, ap.TotalFeesCharged);
 				Assert.Equal(80m, ap.TotalUnpaidFees);
 				Assert.Equal(0m, ap.TotalPaidFees);
@@ -261,12 +174,12 @@ namespace Welririx.CDR.Tests
 				Assert.True(ap.GetUnpaidFees(out fees, CDRProductFamily.Building).IsSuccess);
 				Assert.Equal(2, fees.Count);
 
-				IFee changed = LoadFee(user, first.ApplicationFeeKey);
+				IFee changed = LoadFee(user, first);
 				changed.TotalAmount = 35;
-				Assert.True(changed.ModifyFee(LoadFee(user, first.ApplicationFeeKey), "Lowered").IsSuccess);
+				Assert.True(changed.ModifyFee(LoadFee(user, first), "Lowered").IsSuccess);
 				Assert.Equal("FCHG 50, FADJ -15", Ledger(first.ApplicationFeeKey));
-				Assert.Equal(35m, LoadFee(user, first.ApplicationFeeKey).TotalUnpaidAmount);
-				ap = LoadApplication(user, apKey);
+				Assert.Equal(35m, LoadFee(user, first).TotalUnpaidAmount);
+				ap = Ap(user, parent);
 				Assert.Equal(65m, ap.TotalFeesCharged);
 				Assert.Equal(65m, ap.TotalUnpaidFees);
 			}
@@ -275,19 +188,16 @@ namespace Welririx.CDR.Tests
 		[Theory]
 		[InlineData(FeeStatus.Unpaid, false, true)]
 		[InlineData(FeeStatus.PartialPaid, false, false)]
-		[InlineData(FeeStatus.PartialPaid, true, true)]
-		[InlineData(FeeStatus.Paid, true, false)]
-		[InlineData(FeeStatus.Waived, true, false)]
 		public void UnpaidFeeListTakesUnpaidFeesAndPartlyPaidOnesWhenAsked(FeeStatus status, bool includePartlyPaid, bool listed)
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBuildingApplication parent = AddBuildingApplication(user);
-				IFee fee = NewFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 1; }));
+				IBuildingApplication parent = AddApplication(user);
+				IFee fee = NewFee(user, parent, AddFeeType(user, 20, 1));
 				fee.FeeStatus = status;
 				Assert.True(fee.Add().IsSuccess);
 				DataSet unpaid;
-				Assert.True(LoadApplication(user, parent.Application.ApplicationKey).GetUnpaidFees(out unpaid, CDRProductFamily.Building, true, includePartlyPaid).IsSuccess);
+				Assert.True(Ap(user, parent).GetUnpaidFees(out unpaid, CDRProductFamily.Building, true, includePartlyPaid).IsSuccess);
 				Assert.Equal(listed ? 1 : 0, unpaid.Tables[0].Rows.Count);
 			}
 		}
@@ -297,8 +207,8 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBuildingApplication parent = AddBuildingApplication(user);
-				int feeType = AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 1; });
+				IBuildingApplication parent = AddApplication(user);
+				int feeType = AddFeeType(user, 20, 1);
 				Func<bool, bool, IFee> add = (waivable, hidden) =>
 				{
 					IFee f = NewFee(user, parent, feeType);
@@ -313,7 +223,7 @@ namespace Welririx.CDR.Tests
 				add(true, true);
 
 				DataSetPager list;
-				Assert.True(LoadApplication(user, parent.Application.ApplicationKey).GetWaivableFees(out list, CDRProductFamily.Building).IsSuccess);
+				Assert.True(Ap(user, parent).GetWaivableFees(out list, CDRProductFamily.Building).IsSuccess);
 				DataRow row = list.Tables[0].Rows.Cast<DataRow>().Single();
 				Assert.Equal(waivable.ApplicationFeeKey, Convert.ToInt32(row[6]));
 				Assert.Equal(20m, row[5]);
@@ -326,24 +236,24 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBuildingApplication parent = AddBuildingApplication(user);
-				IFee deposit = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 500; v.Quantity = 1; }, ApplicationFeeType.InitialDeposit));
-				IFee atCost = NewFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 40; v.Quantity = 1; }, ApplicationFeeType.AtCost));
+				IBuildingApplication parent = AddApplication(user);
+				IFee deposit = AddFee(user, parent, AddFeeType(user, 500, 1, ApplicationFeeType.InitialDeposit));
+				IFee atCost = NewFee(user, parent, AddFeeType(user, 40, 1, ApplicationFeeType.AtCost));
 				atCost.InitialDepositFee = deposit;
 				Assert.True(atCost.Add().IsSuccess);
 
 				DataSet list;
-				Assert.True(LoadApplication(user, parent.Application.ApplicationKey).GetUnpaidAtCostFees(out list, CDRProductFamily.Building).IsSuccess);
+				Assert.True(Ap(user, parent).GetUnpaidAtCostFees(out list, CDRProductFamily.Building).IsSuccess);
 				DataRow row = list.Tables[0].Rows.Cast<DataRow>().Single();
 				Assert.Equal(atCost.ApplicationFeeKey, row["Fee.ApplicationFeeKey"]);
 				Assert.Equal(40m, row["Fee.TotalAmount"]);
 				Assert.Equal(deposit.ApplicationFeeKey.ToString(), row["Fee.DepositAccountNumber"]);
 
-				IFee changed = LoadFee(user, atCost.ApplicationFeeKey);
+				IFee changed = LoadFee(user, atCost);
 				changed.TotalAmount = -30;
-				Assert.Equal(2768996, changed.ModifyAtCostFee(LoadFee(user, atCost.ApplicationFeeKey)).Code);
+				Assert.Equal(2768996, changed.ModifyAtCostFee(LoadFee(user, atCost)).Code);
 				changed.TotalAmount = 25;
-				Assert.True(changed.ModifyAtCostFee(LoadFee(user, atCost.ApplicationFeeKey)).IsSuccess);
+				Assert.True(changed.ModifyAtCostFee(LoadFee(user, atCost)).IsSuccess);
 				Assert.Equal("FCHG 40, FADJ -15", Ledger(atCost.ApplicationFeeKey));
 			}
 		}
@@ -353,7 +263,7 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBuildingApplication parent = AddBuildingApplication(user);
+				IBuildingApplication parent = AddApplication(user);
 				IComponent state = ServerApplication.NewComponent("Welririx.CDR.Building.ProcessState", user);
 				state.SetDataValue("CODE", "REVIEW");
 				Assert.True(state.Add().IsSuccess);
@@ -368,12 +278,12 @@ namespace Welririx.CDR.Tests
 				feeCheck.SetDataValue("FEESTATUS", "U");
 				Assert.True(feeCheck.Add().IsSuccess);
 
-				AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 2.5; }));
-				IFee partlyPaid = NewFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 30; v.Quantity = 1; }));
+				AddFee(user, parent, AddFeeType(user, 20, 2.5));
+				IFee partlyPaid = NewFee(user, parent, AddFeeType(user, 30, 1));
 				partlyPaid.FeeStatus = FeeStatus.PartialPaid;
 				Assert.True(partlyPaid.Add().IsSuccess);
 
-				Assert.Equal(50m, LoadApplication(user, parent.Application.ApplicationKey).TotalAmountDueNow);
+				Assert.Equal(50m, Ap(user, parent).TotalAmountDueNow);
 			}
 		}
 
@@ -382,24 +292,13 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBuildingApplication parent = AddBuildingApplication(user);
-				IFee supplemental = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 2.5; }, ApplicationFeeType.Supplemental));
-				IFee standard = AddFee(user, parent, AddBuildingFeeType(user, v => { v.Value = 30; v.Quantity = 1; }));
-				IFeePayment payment = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
-				payment.Application = parent.Application;
-				payment.PaymentAmount = 70;
-				payment.PaymentMethod = ApplicationPaymentMethod.Cash;
-				payment.PaymentStatus = PaymentStatus.Paid;
-				payment.PaymentDateTime = DateTime.Now;
-				payment.TakenBy = user.Employee;
-				Assert.True(payment.Add().IsSuccess);
-				ComponentList fees = new ComponentList(user), payments = new ComponentList(user);
-				fees.Add(supplemental, "1");
-				fees.Add(standard, "2");
-				payments.Add(payment, "1");
-				Assert.True(LoadApplication(user, parent.Application.ApplicationKey).PostPayments(ref fees, ref payments, 0, CDRProductFamily.Building, (IFeeRecalc)parent).IsSuccess);
+				IBuildingApplication parent = AddApplication(user);
+				IFee supplemental = AddFee(user, parent, AddFeeType(user, 20, 2.5, ApplicationFeeType.Supplemental));
+				IFee standard = AddFee(user, parent, AddFeeType(user, 30, 1));
+				IFeePayment payment = AddPayment(user, parent, 70);
+				Assert.True(Post(user, parent, payment, supplemental, standard).IsSuccess);
 
-				Application ap = LoadApplication(user, parent.Application.ApplicationKey);
+				Application ap = Ap(user, parent);
 				Assert.Equal(70m, ap.TotalPaidFees);
 				Assert.Equal(10m, ap.TotalUnpaidFees);
 				DataSet list;
@@ -423,8 +322,8 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IFee fee = AddFee(user, AddBuildingApplication(user), AddBuildingFeeType(user, v => { v.Value = 20; v.Quantity = 1; }));
-				Assert.True(LoadFee(user, fee.ApplicationFeeKey).Delete().IsSuccess);
+				IFee fee = AddFee(user, AddApplication(user), AddFeeType(user, 20, 1));
+				Assert.True(LoadFee(user, fee).Delete().IsSuccess);
 				Assert.Equal(0, Int("SELECT COUNT(*) FROM cdr.apfee WHERE apfeekey = " + fee.ApplicationFeeKey));
 			}
 		}

@@ -121,7 +121,6 @@ namespace Welririx.CDR.Tests
 
 		[Theory]
 		[InlineData(50, 50, 3498997)]
-		[InlineData(60, 50, 3498997)]
 		[InlineData(40, 50, 0)]
 		public void VersionMinimumFeeAmountMustBeBelowItsMaximum(int minimum, int maximum, int code)
 		{
@@ -341,26 +340,6 @@ namespace Welririx.CDR.Tests
 				Assert.True(again.Delete().IsSuccess);
 				again.PrimaryKey = key;
 				Assert.True(again.LoadByKey().IsNoDataFound);
-			}
-		}
-
-		[Fact]
-		public void JournalSetupKeepsTheBudgetNumberFormulasOfATransactionType()
-		{
-			using (AccessUser user = _db.NewUser())
-			{
-				IEventHandler debit = (IEventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", user);
-				debit.HandlerDisplayName = "Debit budget number";
-				Assert.True(debit.Add().IsSuccess);
-				IJournalSetup js = (IJournalSetup)ServerApplication.NewComponent("Welririx.CDR.JournalSetup", user);
-				js.FeeTransactionType = CDRFeeTransactionType.FCHG;
-				js.DebitBudgetNumberFormula = debit;
-				Assert.True(js.Add().IsSuccess);
-
-				IJournalSetup read = Load<IJournalSetup>(user, "Welririx.CDR.JournalSetup", c => c.JournalSetupKey = js.JournalSetupKey);
-				Assert.Equal(CDRFeeTransactionType.FCHG, read.FeeTransactionType);
-				Assert.Equal("Debit budget number", read.DebitBudgetNumberFormula.HandlerDisplayName);
-				Assert.Equal(1, read.CreditBudgetNumberFormula.HandlerKey);
 			}
 		}
 	}

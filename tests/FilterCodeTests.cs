@@ -5,6 +5,7 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Xunit;
+using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
@@ -14,17 +15,6 @@ namespace Welririx.CDR.Tests
 	{
 		private readonly Database _db;
 		public FilterCodeTests(Database db) { _db = db; }
-
-		/// <summary>Adds a component of the moniker with the given property values.</summary>
-		private static IComponent Make(IAccessUser user, string moniker, params object[] values)
-		{
-			IComponent c = ServerApplication.NewComponent(moniker, user);
-			for (int i = 0; i < values.Length; i += 2)
-				Assert.True(c.SetProperty((string)values[i], values[i + 1]).IsSuccess, (string)values[i]);
-			Result r = c.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			return c;
-		}
 
 		private static List<string> Codes(IComponentCollection c) { return c.Cast<IComponentCode>().Select(x => x.Code).OrderBy(x => x).ToList(); }
 

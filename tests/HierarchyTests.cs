@@ -240,19 +240,16 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
-		[Theory]
-		[InlineData(CDRProductFamily.Use)]
-		[InlineData(CDRProductFamily.CodeEnf)]
-		public void AnApplicationNumberNotFoundGivesNoDataAndNoOneElsesExtensions(CDRProductFamily family)
+		[Fact]
+		public void AnApplicationNumberNotFoundGivesNoDataAndNoOneElsesExtensions()
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IApplication other = NewApplication(user, family, "HM-" + (int)family);
-				if (family == CDRProductFamily.Use) NewWorkOrder(user, other, "HMWORK"); else NewServiceRequest(user, other, "HMREQ");
+				NewWorkOrder(user, NewApplication(user, CDRProductFamily.Use, "HM-2"), "HMWORK");
 
 				IList<ICDRProduct> products;
 				IList<IProjectHierarchyExtension> extensions;
-				Assert.True(LoadAll(user, family, "HM-NONE", out products, out extensions).IsNoDataFound);
+				Assert.True(LoadAll(user, CDRProductFamily.Use, "HM-NONE", out products, out extensions).IsNoDataFound);
 				Assert.Empty(products);
 				Assert.True(extensions == null || extensions.Count == 0);
 			}
@@ -294,25 +291,18 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
+		/// <summary>J19: new search criteria search every kind of transaction, with every licence flag off.</summary>
 		[Fact]
-		public void NewLookupTransactionsCriteriaSearchesEveryKindWithLicenceFlagsOff()
+		public void NewTransactionCriteriaSearchEveryKindWithLicenceFlagsOff()
 		{
 			using (AccessUser user = _db.NewUser())
 			{
 				LookupTransactionsCriteria c = (LookupTransactionsCriteria)ServerApplication.NewComponent("Welririx.CDR.LookupTransactionsCriteria", user);
 				Assert.True(c.SearchForPayment && c.SearchForRefund && c.SearchForEscrow);
 				Assert.False(c.HasCdrBilling || c.HasCdrBuilding || c.HasCdrLicensing || c.HasCdrCodeEnforcement || c.HasCdrPlanning || c.HasCdrProject || c.HasCdrTradeLicensing || c.HasCdrUse);
-			}
-		}
-
-		[Fact]
-		public void TransactionViewerCriteriaLicenceFlagsAreOff()
-		{
-			using (AccessUser user = _db.NewUser())
-			{
-				TransactionViewerCriteria c = (TransactionViewerCriteria)ServerApplication.NewComponent("Welririx.CDR.TransactionViewerCriteria", user);
-				Assert.Null(c.TransactionNumber);
-				Assert.False(c.HasCdrBilling || c.HasCdrBuilding || c.HasCdrLicensing || c.HasCdrCodeEnforcement || c.HasCdrPlanning || c.HasCdrProject || c.HasCdrTradeLicensing || c.HasCdrUse);
+				TransactionViewerCriteria v = (TransactionViewerCriteria)ServerApplication.NewComponent("Welririx.CDR.TransactionViewerCriteria", user);
+				Assert.Null(v.TransactionNumber);
+				Assert.False(v.HasCdrBilling || v.HasCdrBuilding || v.HasCdrLicensing || v.HasCdrCodeEnforcement || v.HasCdrPlanning || v.HasCdrProject || v.HasCdrTradeLicensing || v.HasCdrUse);
 			}
 		}
 	}

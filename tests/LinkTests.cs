@@ -4,6 +4,7 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Xunit;
+using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
@@ -20,16 +21,6 @@ namespace Welririx.CDR.Tests
 		}
 
 		private static void Ok(Result r) { Assert.True(r.IsSuccess, r.ToString()); }
-
-		/// <summary>Adds a component of the moniker with the given property values.</summary>
-		private static IComponent Make(IAccessUser user, string moniker, params object[] values)
-		{
-			IComponent c = ServerApplication.NewComponent(moniker, user);
-			for (int i = 0; i < values.Length; i += 2)
-				Ok(c.SetProperty((string)values[i], values[i + 1]));
-			Ok(c.Add());
-			return c;
-		}
 
 		private static IApplication NewApplication(IAccessUser user, CDRProductFamily family = CDRProductFamily.Building, int familyKey = 0)
 		{

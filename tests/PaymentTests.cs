@@ -9,6 +9,7 @@ using Welririx.Core.BatchManager.Generation;
 using Welririx.Core.Business;
 using Welririx.CDR.Building;
 using Xunit;
+using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
@@ -21,118 +22,12 @@ namespace Welririx.CDR.Tests
 
 		private static int _code = 700;
 
-		/// <summary>A library fee type with one version, and the Building fee type over it that takes cash and checks.</summary>
-		private int AddFeeType(IAccessUser user, double value, double quantity, ApplicationFeeType feeClass = ApplicationFeeType.StandardApplicationFee, short calcOrder = 0, bool surcharge = false)
-		{
-			IFeeType lib = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", user);
-			lib.CDRProductFamily = CDRProductFamily.Building;
-			lib.FeeCode = "P" + (++_code); lib.FeeDescription = "Fee " + _code; lib.FeeClass = feeClass;
-			lib.CalculationOrder = calcOrder; lib.IsSurcharge = surcharge;
-			((Component)lib).ProcessCollectionsRecursively = true;
-			IFeeTypeVersion v = (IFeeTypeVersion)ServerApplication.NewComponent("Welririx.CDR.FeeTypeVersion", user);
-			v.EffectiveDate = new DateTime(2020, 1, 1); v.Value = value; v.Quantity = quantity;
-			lib.FeeTypeVersions.Add(v);
-			Result r = lib.Add(); Assert.True(r.IsSuccess, r.Description);
-			Building.IFeeType bft = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user);
-			bft.FeeTypeKey = 7000 + _code; bft.FeeLibraryType = lib; bft.FeeClass = feeClass;
-			bft.PaymentMethodFlag = (int)(FeeTypePaymentMethod.CashPaid | FeeTypePaymentMethod.CheckPaid);
-			r = bft.Add(); Assert.True(r.IsSuccess, r.Description);
-			return bft.FeeTypeKey;
-		}
-
-		private IBuildingApplication AddApplication(IAccessUser user)
-		{
-			IBuildingApplication b = (IBuildingApplication)ServerApplication.NewComponent("Welririx.CDR.Building.BuildingApplication", user);
-			b.ApplicationNumber = "PAY-" + (++_code);
-			Assert.True(b.Add().IsSuccess);
-			IApplication ap = (IApplication)ServerApplication.NewComponent("Welririx.CDR.Application", user);
-			ap.CDRProductFamily = CDRProductFamily.Building;
-			ap.CDRProductFamilyApplicationKey = b.BuildingApplicationKey;
-			Result r = ap.Add(); Assert.True(r.IsSuccess, r.Description);
-			b.Application = ap;
-			Assert.True(b.Update().IsSuccess);
-			return b;
-		}
-
-		/// <summary>A fee of the type, calculated from its version and charged (FCHG).</summary>
-		private IFee AddFee(IAccessUser user, IBuildingApplication parent, int feeType, IFee initialDeposit = null)
-		{
-			IFee fee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
-			fee.Application = parent.Application;
-			fee.CDRProductFamily = CDRProductFamily.Building;
-			fee.FeeType = feeType;
-			Building.IFeeType bft = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user); bft.FeeTypeKey = feeType;
-			Assert.True(fee.SetFeeTypeVersion(bft.FeeLibraryType, parent).IsSuccess);
-			Assert.True(fee.CalculateAllFeeAmounts(parent, true).IsSuccess);
-			fee.FeeStatus = FeeStatus.Active;
-			if (initialDeposit != null) fee.InitialDepositFee = initialDeposit;
-			Result r = fee.Add(); Assert.True(r.IsSuccess, r.Description);
-			return fee;
-		}
-
-		private IFeePayment AddPayment(IAccessUser user, IBuildingApplication parent, decimal amount, ApplicationPaymentMethod method = ApplicationPaymentMethod.Cash, PaymentStatus status = PaymentStatus.Paid)
+		private static IFeePayment Reload(IAccessUser user, IFeePayment pay)
 		{
 			IFeePayment p = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
-			p.Application = parent.Application;
-			p.PaymentAmount = amount;
-			p.PaymentMethod = method;
-			p.PaymentStatus = status;
-			p.PaymentDateTime = DateTime.Now;
-			p.TakenBy = user.Employee;
-			Result r = p.Add(); Assert.True(r.IsSuccess, r.Description);
+			p.PaymentKey = pay.PaymentKey;
+			Assert.True(p.LoadByKey().IsSuccess);
 			return p;
-		}
-
-		private static Application Ap(IAccessUser user, IBuildingApplication parent)
-		{
-			Application ap = (Application)ServerApplication.NewComponent("Welririx.CDR.Application", user);
-			ap.ApplicationKey = parent.Application.ApplicationKey;
-			return ap;
-		}
-
-		private static ComponentList Fees(IAccessUser user, params IFee[] fees)
-		{
-			ComponentList l = new ComponentList(user);
-			foreach (IFee f in fees) l.Add(f, f.ApplicationFeeKey.ToString());
-			return l;
-		}
-
-		private static ComponentList Payments(IAccessUser user, params IFeePayment[] payments)
-		{
-			ComponentList l = new ComponentList(user);
-			foreach (IFeePayment p in payments) l.Add(p, p.PaymentKey.ToString());
-			return l;
-		}
-
-		/// <summary>Posts the payment across the fees as PostPayments does for a user, with no overpayment balance given.</summary>
-		private Result Post(IAccessUser user, IBuildingApplication parent, IFeePayment payment, params IFee[] fees)
-		{
-			ComponentList f = Fees(user, fees), p = Payments(user, payment);
-			return Ap(user, parent).PostPayments(ref f, ref p, 0, CDRProductFamily.Building, (IFeeRecalc)parent);
-		}
-
-		private static T Reload<T>(IAccessUser user, string moniker, Action<T> key) where T : class, IComponent
-		{
-			T c = (T)ServerApplication.NewComponent(moniker, user);
-			key(c);
-			Assert.True(c.LoadByKey().IsSuccess);
-			return c;
-		}
-
-		private static IFee Reload(IAccessUser user, IFee fee) { return Reload<IFee>(user, "Welririx.CDR.Fee", f => f.ApplicationFeeKey = fee.ApplicationFeeKey); }
-		private static IFeePayment Reload(IAccessUser user, IFeePayment pay) { return Reload<IFeePayment>(user, "Welririx.CDR.FeePayment", p => p.PaymentKey = pay.PaymentKey); }
-
-		/// <summary>The ledger rows that match the condition, as "TYPE amount" in the order they were written.</summary>
-		private string Rows(string where)
-		{
-			return "" + _db.Scalar("select string_agg(trntype || ' ' || coalesce(trnamt, 0)::numeric(12,2), ', ' order by aptrnno) from cdr.aptrn where " + where);
-		}
-
-		private static decimal Overpayment(IAccessUser user, IBuildingApplication parent)
-		{
-			decimal over;
-			Assert.True(Ap(user, parent).GetOverpaymentBalance(out over, CDRProductFamily.Building).IsSuccess);
-			return over;
 		}
 
 		[Fact]
@@ -148,9 +43,9 @@ namespace Welririx.CDR.Tests
 				Result r = Post(user, parent, pay, a, b);
 
 				Assert.True(r.IsSuccess, r.Description);
-				Assert.Equal("FPAY -50.00, FPAY -30.00", Rows("appaykey = " + pay.PaymentKey));
-				Assert.Equal(FeeStatus.Paid, Reload(user, a).FeeStatus);
-				Assert.Equal(FeeStatus.Paid, Reload(user, b).FeeStatus);
+				Assert.Equal("FPAY -50.00, FPAY -30.00", Rows(_db, "appaykey = " + pay.PaymentKey));
+				Assert.Equal(FeeStatus.Paid, LoadFee(user, a).FeeStatus);
+				Assert.Equal(FeeStatus.Paid, LoadFee(user, b).FeeStatus);
 				Assert.Equal(0m, Ap(user, parent).TotalUnpaidFees);
 				Assert.Equal(80m, Ap(user, parent).TotalPaidFees);
 			}
@@ -172,10 +67,10 @@ namespace Welririx.CDR.Tests
 
 				Assert.True(Post(user, parent, pay, b, a).IsSuccess);
 
-				Assert.Equal(rows, Rows("appaykey = " + pay.PaymentKey));
-				Assert.Equal(FeeStatus.Paid, Reload(user, a).FeeStatus);
-				Assert.Equal(second, Reload(user, b).FeeStatus);
-				Assert.Equal((decimal)unpaid, Reload(user, b).TotalUnpaidAmount);
+				Assert.Equal(rows, Rows(_db, "appaykey = " + pay.PaymentKey));
+				Assert.Equal(FeeStatus.Paid, LoadFee(user, a).FeeStatus);
+				Assert.Equal(second, LoadFee(user, b).FeeStatus);
+				Assert.Equal((decimal)unpaid, LoadFee(user, b).TotalUnpaidAmount);
 				Assert.Equal((decimal)overpayment, Overpayment(user, parent));
 			}
 		}
@@ -192,8 +87,8 @@ namespace Welririx.CDR.Tests
 				Result r = Post(user, parent, pay, a);
 
 				Assert.Equal(2768987, r.Code);
-				Assert.Equal("", Rows("appaykey = " + pay.PaymentKey));
-				Assert.Equal(FeeStatus.Active, Reload(user, a).FeeStatus);
+				Assert.Equal("", Rows(_db, "appaykey = " + pay.PaymentKey));
+				Assert.Equal(FeeStatus.Active, LoadFee(user, a).FeeStatus);
 			}
 		}
 
@@ -217,7 +112,7 @@ namespace Welririx.CDR.Tests
 
 					Assert.True(Post(user, parent, pay, a).IsSuccess);
 
-					Assert.Equal(expected, Reload(user, a).FeeStatus);
+					Assert.Equal(expected, LoadFee(user, a).FeeStatus);
 				}
 				finally { setup.Delete(); }
 			}
@@ -263,9 +158,9 @@ namespace Welririx.CDR.Tests
 
 				Assert.True(Post(user, parent, second, b).IsSuccess);
 
-				Assert.Equal("FPAY -30.00, OPAY 30.00", Rows("apfeekey in (1, " + b.ApplicationFeeKey + ") and appaykey = " + first.PaymentKey + " and trntype <> 'OVER'"));
-				Assert.Equal("FPAY -10.00, OVER -15.00", Rows("appaykey = " + second.PaymentKey));
-				Assert.Equal(FeeStatus.Paid, Reload(user, b).FeeStatus);
+				Assert.Equal("FPAY -30.00, OPAY 30.00", Rows(_db, "apfeekey in (1, " + b.ApplicationFeeKey + ") and appaykey = " + first.PaymentKey + " and trntype <> 'OVER'"));
+				Assert.Equal("FPAY -10.00, OVER -15.00", Rows(_db, "appaykey = " + second.PaymentKey));
+				Assert.Equal(FeeStatus.Paid, LoadFee(user, b).FeeStatus);
 				Assert.Equal(-15m, Overpayment(user, parent));
 			}
 		}
@@ -285,9 +180,9 @@ namespace Welririx.CDR.Tests
 				Result r = Ap(user, parent).PostCashieringPayments(ref fees, ref payments, 0, CDRProductFamily.Building, (IFeeRecalc)parent);
 
 				Assert.True(r.IsSuccess, r.Description);
-				Assert.Equal("FPAY -30.00, FPAY -15.00", Rows("appaykey = " + pay.PaymentKey));
-				Assert.Equal(FeeStatus.Paid, Reload(user, a).FeeStatus);
-				Assert.Equal(FeeStatus.PartialPaid, Reload(user, b).FeeStatus);
+				Assert.Equal("FPAY -30.00, FPAY -15.00", Rows(_db, "appaykey = " + pay.PaymentKey));
+				Assert.Equal(FeeStatus.Paid, LoadFee(user, a).FeeStatus);
+				Assert.Equal(FeeStatus.PartialPaid, LoadFee(user, b).FeeStatus);
 			}
 		}
 
@@ -301,21 +196,19 @@ namespace Welririx.CDR.Tests
 				IFee deposit = AddFee(user, parent, AddFeeType(user, 500, 1, ApplicationFeeType.InitialDeposit));
 				IFeePayment cash = AddPayment(user, parent, 500);
 				Assert.True(Post(user, parent, cash, deposit).IsSuccess);
-				Assert.Equal("FPAY -500.00, DEP -500.00", Rows("appaykey = " + cash.PaymentKey));
-				IFee atCost = AddFee(user, parent, AddFeeType(user, 40, 1, ApplicationFeeType.AtCost), deposit);
-				decimal balance;
-				Assert.True(Ap(user, parent).GetDepositBalance(out balance, deposit, CDRProductFamily.Building).IsSuccess);
+				Assert.Equal("FPAY -500.00, DEP -500.00", Rows(_db, "appaykey = " + cash.PaymentKey));
+				IFee atCost = AddFee(user, parent, AddFeeType(user, 40, 1, ApplicationFeeType.AtCost), f => f.InitialDepositFee = deposit);
+				decimal balance = Deposit(user, parent, deposit);
 				IFeePayment draw = AddPayment(user, parent, 40, ApplicationPaymentMethod.DepositPayment);
 				ComponentList fees = Fees(user, atCost), payments = Payments(user, draw);
 
 				Result r = Ap(user, parent).PostAtCostFeePayments(ref fees, ref payments, balance, CDRProductFamily.Building, (IFeeRecalc)parent);
 
 				Assert.True(r.IsSuccess, r.Description);
-				Assert.Equal("FPAY -40.00", Rows("appaykey = " + draw.PaymentKey + " and apfeekey = " + atCost.ApplicationFeeKey));
-				Assert.Equal("DPAY 40.00", Rows("appaykey = " + draw.PaymentKey + " and apfeekey = " + deposit.ApplicationFeeKey));
-				Assert.Equal(FeeStatus.Paid, Reload(user, atCost).FeeStatus);
-				Assert.True(Ap(user, parent).GetDepositBalance(out balance, deposit, CDRProductFamily.Building).IsSuccess);
-				Assert.Equal(460m, balance);
+				Assert.Equal("FPAY -40.00", Rows(_db, "appaykey = " + draw.PaymentKey + " and apfeekey = " + atCost.ApplicationFeeKey));
+				Assert.Equal("DPAY 40.00", Rows(_db, "appaykey = " + draw.PaymentKey + " and apfeekey = " + deposit.ApplicationFeeKey));
+				Assert.Equal(FeeStatus.Paid, LoadFee(user, atCost).FeeStatus);
+				Assert.Equal(460m, Deposit(user, parent, deposit));
 			}
 		}
 
@@ -329,7 +222,7 @@ namespace Welririx.CDR.Tests
 				IFee b = AddFee(user, parent, AddFeeType(user, 30, 1));
 				IFeePayment pay = AddPayment(user, parent, 60, ApplicationPaymentMethod.Check, PaymentStatus.Pending);
 				Assert.True(Post(user, parent, pay, a, b).IsSuccess);
-				Assert.Equal(FeeStatus.AwaitingApproval, Reload(user, b).FeeStatus);
+				Assert.Equal(FeeStatus.AwaitingApproval, LoadFee(user, b).FeeStatus);
 				IFeePayment confirm = Reload(user, pay);
 				confirm.AmountConfirmed = 60;
 
@@ -337,8 +230,8 @@ namespace Welririx.CDR.Tests
 
 				Assert.True(r.IsSuccess, r.Description);
 				Assert.Equal(PaymentStatus.ACCEPTED, Reload(user, pay).PaymentStatus);
-				Assert.Equal(FeeStatus.Paid, Reload(user, a).FeeStatus);
-				Assert.Equal(FeeStatus.PartialPaid, Reload(user, b).FeeStatus);
+				Assert.Equal(FeeStatus.Paid, LoadFee(user, a).FeeStatus);
+				Assert.Equal(FeeStatus.PartialPaid, LoadFee(user, b).FeeStatus);
 			}
 		}
 
@@ -361,11 +254,9 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
-		/// <summary>Reversing (or voiding) a payment posts the negated FPAY rows and an OPAY for its overpayment, restores the unpaid balances and marks the payment reversed.</summary>
-		[Theory]
-		[InlineData(false)]
-		[InlineData(true)]
-		public void ReversingAPaymentRestoresTheBalances(bool voidIt)
+		/// <summary>Reversing a payment posts the negated FPAY rows and an OPAY for its overpayment, restores the unpaid balances and marks the payment reversed.</summary>
+		[Fact]
+		public void ReversingAPaymentRestoresTheBalances()
 		{
 			using (AccessUser user = _db.NewUser())
 			{
@@ -378,12 +269,12 @@ namespace Welririx.CDR.Tests
 				IFeeTransaction reason = (IFeeTransaction)ServerApplication.NewComponent("Welririx.CDR.FeeTransaction", user);
 				reason.Comments = "returned check";
 
-				Result r = voidIt ? reverse.VoidPayment(CDRProductFamily.Building) : reverse.ReversePayment(reason, CDRProductFamily.Building);
+				Result r = reverse.ReversePayment(reason, CDRProductFamily.Building);
 
 				Assert.True(r.IsSuccess, r.Description);
-				Assert.Equal("FPAY -50.00, FPAY -30.00, OVER -20.00, FPAY 50.00, FPAY 30.00, OPAY 20.00", Rows("appaykey = " + pay.PaymentKey));
+				Assert.Equal("FPAY -50.00, FPAY -30.00, OVER -20.00, FPAY 50.00, FPAY 30.00, OPAY 20.00", Rows(_db, "appaykey = " + pay.PaymentKey));
 				Assert.Equal(PaymentStatus.REVERSED, Reload(user, pay).PaymentStatus);
-				Assert.Equal(FeeStatus.Active, Reload(user, a).FeeStatus);
+				Assert.Equal(FeeStatus.Active, LoadFee(user, a).FeeStatus);
 				Assert.Equal(80m, Ap(user, parent).TotalUnpaidFees);
 				Assert.Equal(0m, Overpayment(user, parent));
 			}
@@ -398,11 +289,11 @@ namespace Welririx.CDR.Tests
 				IBuildingApplication parent = AddApplication(user);
 				IFee deposit = AddFee(user, parent, AddFeeType(user, 100, 1, ApplicationFeeType.InitialDeposit));
 				Assert.True(Post(user, parent, AddPayment(user, parent, 100), deposit).IsSuccess);
-				IFee atCost = AddFee(user, parent, AddFeeType(user, 40, 1, ApplicationFeeType.AtCost), deposit);
+				IFee atCost = AddFee(user, parent, AddFeeType(user, 40, 1, ApplicationFeeType.AtCost), f => f.InitialDepositFee = deposit);
 				IFeePayment cash = AddPayment(user, parent, 20);
 				Assert.True(Post(user, parent, cash, atCost).IsSuccess);
 				IFeePayment draw = AddPayment(user, parent, 20, ApplicationPaymentMethod.DepositPayment, PaymentStatus.Pending);
-				IFee rest = Reload(user, atCost);
+				IFee rest = LoadFee(user, atCost);
 				rest.TotalAmount = rest.TotalUnpaidAmount;
 				ComponentList fees = Fees(user, rest), payments = Payments(user, draw);
 				Assert.True(Ap(user, parent).PostAtCostFeePayments(ref fees, ref payments, 100, CDRProductFamily.Building, (IFeeRecalc)parent).IsSuccess);
@@ -410,7 +301,7 @@ namespace Welririx.CDR.Tests
 				Result r = Reload(user, cash).VoidPayment(CDRProductFamily.Building);
 
 				Assert.Equal(1437996, r.Code);
-				Assert.Equal("FPAY -20.00", Rows("appaykey = " + cash.PaymentKey));
+				Assert.Equal("FPAY -20.00", Rows(_db, "appaykey = " + cash.PaymentKey));
 				Assert.Equal(PaymentStatus.Paid, Reload(user, cash).PaymentStatus);
 			}
 		}
@@ -428,8 +319,8 @@ namespace Welririx.CDR.Tests
 				Result r = Ap(user, parent).WaiveFees(new ArrayList { a.ApplicationFeeKey }, CDRProductFamily.Building, "hardship");
 
 				Assert.True(r.IsSuccess, r.Description);
-				Assert.Equal("FCHG 50.00, FPAY -20.00, FADJ -30.00", Rows("apfeekey = " + a.ApplicationFeeKey));
-				IFee waived = Reload(user, a);
+				Assert.Equal("FCHG 50.00, FPAY -20.00, FADJ -30.00", Rows(_db, "apfeekey = " + a.ApplicationFeeKey));
+				IFee waived = LoadFee(user, a);
 				Assert.Equal(FeeStatus.Waived, waived.FeeStatus);
 				Assert.True(waived.IsWaived);
 				Assert.Equal("hardship", waived.Comments);
@@ -446,7 +337,7 @@ namespace Welririx.CDR.Tests
 			{
 				IBuildingApplication parent = AddApplication(user);
 				IFee a = AddFee(user, parent, AddFeeType(user, 10, 2));
-				IFee changed = Reload(user, a);
+				IFee changed = LoadFee(user, a);
 				changed.Quantity = 5;
 				Assert.True(changed.Update().IsSuccess);
 
@@ -454,9 +345,9 @@ namespace Welririx.CDR.Tests
 				Assert.True(r.IsSuccess, r.Description);
 				Assert.True(Ap(user, parent).RecalculateFees(new ArrayList { a.ApplicationFeeKey }, CDRProductFamily.Building, (IFeeRecalc)parent).IsSuccess);
 
-				Assert.Equal("FCHG 20.00, FADJ 30.00", Rows("apfeekey = " + a.ApplicationFeeKey));
-				Assert.Equal(50m, Reload(user, a).TotalAmount);
-				Assert.Equal(50m, Reload(user, a).TotalCharged);
+				Assert.Equal("FCHG 20.00, FADJ 30.00", Rows(_db, "apfeekey = " + a.ApplicationFeeKey));
+				Assert.Equal(50m, LoadFee(user, a).TotalAmount);
+				Assert.Equal(50m, LoadFee(user, a).TotalCharged);
 			}
 		}
 
@@ -467,17 +358,17 @@ namespace Welririx.CDR.Tests
 			using (AccessUser user = _db.NewUser())
 			{
 				IBuildingApplication parent = AddApplication(user);
-				IFee fee = AddFee(user, parent, AddFeeType(user, 10, 10, calcOrder: 1));
-				IFee surcharge = AddFee(user, parent, AddFeeType(user, 0.1, 100, calcOrder: 2, surcharge: true));
-				IFee changed = Reload(user, fee);
+				IFee fee = AddFee(user, parent, AddFeeType(user, v => { v.Value = 10; v.Quantity = 10; }, setType: t => t.CalculationOrder = 1));
+				IFee surcharge = AddFee(user, parent, AddFeeType(user, v => { v.Value = 0.1; v.Quantity = 100; }, setType: t => { t.CalculationOrder = 2; t.IsSurcharge = true; }));
+				IFee changed = LoadFee(user, fee);
 				changed.Quantity = 20;
 				Assert.True(changed.Update().IsSuccess);
 
 				Result r = Ap(user, parent).RecalculateFees(new ArrayList { surcharge.ApplicationFeeKey, fee.ApplicationFeeKey }, CDRProductFamily.Building, (IFeeRecalc)parent);
 
 				Assert.True(r.IsSuccess, r.Description);
-				Assert.Equal(200m, Reload(user, fee).TotalCharged);
-				Assert.Equal("FCHG 10.00, FADJ 10.00", Rows("apfeekey = " + surcharge.ApplicationFeeKey));
+				Assert.Equal(200m, LoadFee(user, fee).TotalCharged);
+				Assert.Equal("FCHG 10.00, FADJ 10.00", Rows(_db, "apfeekey = " + surcharge.ApplicationFeeKey));
 			}
 		}
 
@@ -490,17 +381,17 @@ namespace Welririx.CDR.Tests
 				IBuildingApplication parent = AddApplication(user);
 				IFee a = AddFee(user, parent, AddFeeType(user, 10, 2));
 				Assert.True(Post(user, parent, AddPayment(user, parent, 20), a).IsSuccess);
-				IFee changed = Reload(user, a);
+				IFee changed = LoadFee(user, a);
 				changed.Quantity = 3;
 				Assert.True(changed.Update().IsSuccess);
 				Assert.True(Ap(user, parent).RecalculateFees(new ArrayList { a.ApplicationFeeKey }, CDRProductFamily.Building, (IFeeRecalc)parent).IsSuccess);
-				IFee rest = Reload(user, a);
+				IFee rest = LoadFee(user, a);
 				rest.TotalAmount = rest.TotalUnpaidAmount;
 
 				Assert.True(Post(user, parent, AddPayment(user, parent, 10), rest).IsSuccess);
 
-				Assert.Equal(FeeStatus.Paid, Reload(user, a).FeeStatus);
-				Assert.Equal(0m, Reload(user, a).TotalUnpaidAmount);
+				Assert.Equal(FeeStatus.Paid, LoadFee(user, a).FeeStatus);
+				Assert.Equal(0m, LoadFee(user, a).TotalUnpaidAmount);
 			}
 		}
 

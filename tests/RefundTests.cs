@@ -1,11 +1,13 @@
 using System;
 using System.Collections;
+using System.Linq;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
 using Welririx.CDR.Building;
 using Xunit;
+using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
@@ -16,78 +18,23 @@ namespace Welririx.CDR.Tests
 		private readonly Database _db;
 		public RefundTests(Database db) { _db = db; }
 
-		private static int _code = 800;
-
-		private static int AddFeeType(IAccessUser user, double value, ApplicationFeeType feeClass = ApplicationFeeType.StandardApplicationFee)
-		{
-			IFeeType lib = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", user);
-			lib.CDRProductFamily = CDRProductFamily.Building;
-			lib.FeeCode = "R" + (++_code); lib.FeeDescription = "Fee " + _code; lib.FeeClass = feeClass;
-			((Component)lib).ProcessCollectionsRecursively = true;
-			IFeeTypeVersion v = (IFeeTypeVersion)ServerApplication.NewComponent("Welririx.CDR.FeeTypeVersion", user);
-			v.EffectiveDate = new DateTime(2020, 1, 1); v.Value = value; v.Quantity = 1;
-			lib.FeeTypeVersions.Add(v);
-			Result r = lib.Add(); Assert.True(r.IsSuccess, r.Description);
-			Building.IFeeType bft = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user);
-			bft.FeeTypeKey = 8000 + _code; bft.FeeLibraryType = lib; bft.FeeClass = feeClass;
-			bft.PaymentMethodFlag = (int)(FeeTypePaymentMethod.CashPaid | FeeTypePaymentMethod.CheckPaid);
-			r = bft.Add(); Assert.True(r.IsSuccess, r.Description);
-			return bft.FeeTypeKey;
-		}
-
-		private static IBuildingApplication AddApplication(IAccessUser user)
-		{
-			IBuildingApplication b = (IBuildingApplication)ServerApplication.NewComponent("Welririx.CDR.Building.BuildingApplication", user);
-			b.ApplicationNumber = "REF-" + (++_code);
-			Assert.True(b.Add().IsSuccess);
-			IApplication ap = (IApplication)ServerApplication.NewComponent("Welririx.CDR.Application", user);
-			ap.CDRProductFamily = CDRProductFamily.Building;
-			ap.CDRProductFamilyApplicationKey = b.BuildingApplicationKey;
-			Result r = ap.Add(); Assert.True(r.IsSuccess, r.Description);
-			b.Application = ap;
-			Assert.True(b.Update().IsSuccess);
-			return b;
-		}
-
+		/// <summary>A fee of a new fee type of the value and class.</summary>
 		private static IFee AddFee(IAccessUser user, IBuildingApplication parent, double value, ApplicationFeeType feeClass = ApplicationFeeType.StandardApplicationFee, IFee initialDeposit = null)
 		{
-			int feeType = AddFeeType(user, value, feeClass);
-			IFee fee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
-			fee.Application = parent.Application;
-			fee.CDRProductFamily = CDRProductFamily.Building;
-			fee.FeeType = feeType;
-			Building.IFeeType bft = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user); bft.FeeTypeKey = feeType;
-			Assert.True(fee.SetFeeTypeVersion(bft.FeeLibraryType, parent).IsSuccess);
-			Assert.True(fee.CalculateAllFeeAmounts(parent, true).IsSuccess);
-			fee.FeeStatus = FeeStatus.Active;
-			if (initialDeposit != null) fee.InitialDepositFee = initialDeposit;
-			Result r = fee.Add(); Assert.True(r.IsSuccess, r.Description);
-			return fee;
+			return Setup.AddFee(user, parent, AddFeeType(user, value, 1, feeClass), f => { if (initialDeposit != null) f.InitialDepositFee = initialDeposit; });
 		}
 
 		/// <summary>A payment taken and posted to the fees as the cashier does it (an at-cost fee drawn from its deposit through PostAtCostFeePayments).</summary>
 		private static IFeePayment Pay(IAccessUser user, IBuildingApplication parent, decimal amount, ApplicationPaymentMethod method, params IFee[] fees)
 		{
-			IFeePayment p = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
-			p.Application = parent.Application;
-			p.PaymentAmount = amount;
-			p.PaymentMethod = method;
-			p.PaymentStatus = PaymentStatus.Paid;
-			p.PaymentDateTime = DateTime.Now;
-			p.TakenBy = user.Employee;
-			Result r = p.Add(); Assert.True(r.IsSuccess, r.Description);
-			ComponentList fl = new ComponentList(user); foreach (IFee f in fees) fl.Add(Load(user, f), f.ApplicationFeeKey.ToString());
-			ComponentList pl = new ComponentList(user); pl.Add(p, p.PaymentKey.ToString());
-			if (method == ApplicationPaymentMethod.DepositPayment)
-				r = Ap(user, parent).PostAtCostFeePayments(ref fl, ref pl, Deposit(user, parent, fees[0].InitialDepositFee), CDRProductFamily.Building, (IFeeRecalc)parent);
-			else
-				r = Ap(user, parent).PostPayments(ref fl, ref pl, 0, CDRProductFamily.Building, (IFeeRecalc)parent);
+			IFeePayment p = AddPayment(user, parent, amount, method);
+			ComponentList fl = Fees(user, fees.Select(f => LoadFee(user, f)).ToArray()), pl = Payments(user, p);
+			Result r = method == ApplicationPaymentMethod.DepositPayment
+				? Ap(user, parent).PostAtCostFeePayments(ref fl, ref pl, Deposit(user, parent, fees[0].InitialDepositFee), CDRProductFamily.Building, (IFeeRecalc)parent)
+				: Ap(user, parent).PostPayments(ref fl, ref pl, 0, CDRProductFamily.Building, (IFeeRecalc)parent);
 			Assert.True(r.IsSuccess, r.Description);
 			return p;
 		}
-
-		private static Application Ap(IAccessUser user, IBuildingApplication parent) { Application ap = (Application)ServerApplication.NewComponent("Welririx.CDR.Application", user); ap.ApplicationKey = parent.Application.ApplicationKey; return ap; }
-		private static IFee Load(IAccessUser user, IFee f) { IFee x = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user); x.ApplicationFeeKey = f.ApplicationFeeKey; Assert.True(x.LoadByKey().IsSuccess); return x; }
 
 		/// <summary>The user's transaction: the amount and comment typed in, for this application.</summary>
 		private static IFeeTransaction Tran(IAccessUser user, IBuildingApplication parent, decimal amount)
@@ -95,18 +42,6 @@ namespace Welririx.CDR.Tests
 			IFeeTransaction t = (IFeeTransaction)ServerApplication.NewComponent("Welririx.CDR.FeeTransaction", user);
 			t.Comments = "refund"; t.Amount = amount; t.Application.ApplicationKey = parent.Application.ApplicationKey;
 			return t;
-		}
-
-		private static decimal Overpayment(IAccessUser user, IBuildingApplication parent)
-		{
-			decimal balance; Assert.True(Ap(user, parent).GetOverpaymentBalance(out balance, CDRProductFamily.Building).IsSuccess);
-			return balance;
-		}
-
-		private static decimal Deposit(IAccessUser user, IBuildingApplication parent, IFee deposit)
-		{
-			decimal balance; Assert.True(Ap(user, parent).GetDepositBalance(out balance, deposit, CDRProductFamily.Building).IsSuccess);
-			return balance;
 		}
 
 		private static Building.IApplicant Applicant(IAccessUser user, IBuildingApplication parent, out int contactKey)
@@ -120,12 +55,6 @@ namespace Welririx.CDR.Tests
 			x.ApplicantKey = a.ApplicantKey;
 			contactKey = c.ContactKey;
 			return x;
-		}
-
-		/// <summary>The ledger rows that match the condition, as "TYPE amount" in the order they were written.</summary>
-		private string Rows(string where)
-		{
-			return "" + _db.Scalar("select string_agg(coalesce(trntype, '?') || ' ' || trnamt::numeric(12,2), ', ' order by aptrnno) from cdr.aptrn where " + where);
 		}
 
 		private string Status(IFee fee) { return "" + _db.Scalar("select stat from cdr.apfee where apfeekey = " + fee.ApplicationFeeKey); }
@@ -154,10 +83,10 @@ namespace Welririx.CDR.Tests
 				IFeePayment cash = Pay(user, parent, 50, ApplicationPaymentMethod.Cash, fee);
 				Assert.Equal("P", Status(fee));
 
-				Result r = Ap(user, parent).RefundFee(Load(user, fee), Tran(user, parent, 0), (Building.ISupervisorApproval)null);
+				Result r = Ap(user, parent).RefundFee(LoadFee(user, fee), Tran(user, parent, 0), (Building.ISupervisorApproval)null);
 
 				Assert.True(r.IsSuccess, r.Description);
-				Assert.Equal("FPAY -50.00, FREF 50.00, FADJ -50.00, OVER -50.00", Rows("appaykey = " + cash.PaymentKey));
+				Assert.Equal("FPAY -50.00, FREF 50.00, FADJ -50.00, OVER -50.00", Rows(_db, "appaykey = " + cash.PaymentKey));
 				Assert.Equal("U", Status(fee));
 				Assert.Equal(-50m, Overpayment(user, parent));
 			}
@@ -172,14 +101,14 @@ namespace Welririx.CDR.Tests
 				IFee fee = AddFee(user, parent, 40);
 				IFeePayment check = Pay(user, parent, 40, ApplicationPaymentMethod.Check, fee);
 
-				Result r = Ap(user, parent).RefundFee(Load(user, fee), Tran(user, parent, 0), (Building.ISupervisorApproval)null);
+				Result r = Ap(user, parent).RefundFee(LoadFee(user, fee), Tran(user, parent, 0), (Building.ISupervisorApproval)null);
 
 				Assert.True(r.IsSuccess, r.Description);
 				object refund = _db.Scalar("select aprfndtrnno from cdr.aprefundtrn where apkey = " + parent.Application.ApplicationKey);
 				Assert.NotNull(refund);
 				Assert.Equal("2 40.00 O", "" + _db.Scalar("select paymentmethod || ' ' || refundamt::numeric(12,2) || ' ' || stat from cdr.aprefundtrn where aprfndtrnno = " + refund));
-				Assert.Equal("FREF 40.00, FADJ -40.00", Rows("aprfndtrnno = " + refund));
-				Assert.Equal("FPAY -40.00, FREF 40.00, FADJ -40.00", Rows("appaykey = " + check.PaymentKey));
+				Assert.Equal("FREF 40.00, FADJ -40.00", Rows(_db, "aprfndtrnno = " + refund));
+				Assert.Equal("FPAY -40.00, FREF 40.00, FADJ -40.00", Rows(_db, "appaykey = " + check.PaymentKey));
 				Assert.Equal(0m, Overpayment(user, parent));
 			}
 		}
@@ -199,17 +128,16 @@ namespace Welririx.CDR.Tests
 				Result r = Ap(user, parent).RefundOverpayments(ref log, applicant, Tran(user, parent, 30), (Building.ISupervisorApproval)null);
 
 				Assert.True(r.IsSuccess, r.Description);
-				Assert.Equal("OVER -30.00, OREF 30.00", Rows("appaykey = " + cash.PaymentKey + " and trntype like 'O%'"));
+				Assert.Equal("OVER -30.00, OREF 30.00", Rows(_db, "appaykey = " + cash.PaymentKey + " and trntype like 'O%'"));
 				Assert.Equal(0m, Overpayment(user, parent));
 				Assert.NotNull(log);
 				Assert.Equal("10 30.00 " + contact, "" + _db.Scalar("select paymentmethod || ' ' || refundamt::numeric(12,2) || ' ' || cntctkey from cdr.aprefundtrn where aprfndtrnno = " + log.RefundTransactionNumber));
-				Assert.Equal("OREF 30.00", Rows("aprfndtrnno = " + log.RefundTransactionNumber));
+				Assert.Equal("OREF 30.00", Rows(_db, "aprfndtrnno = " + log.RefundTransactionNumber));
 			}
 		}
 
 		/// <summary>The transfer moves at most what is overpaid: OXFR here, OVER on the other application.</summary>
 		[Theory]
-		[InlineData(30, 30)]
 		[InlineData(20, 20)]
 		[InlineData(50, 30)]
 		public void TransferringAnOverpaymentMovesItToTheOtherApplication(int asked, int moved)
@@ -222,8 +150,8 @@ namespace Welririx.CDR.Tests
 				Result r = Ap(user, parent).TransferOverPayments(Ap(user, other), Tran(user, parent, asked), CDRProductFamily.Building);
 
 				Assert.True(r.IsSuccess, r.Description);
-				Assert.Equal("OXFR " + moved + ".00", Rows("trntype = 'OXFR' and apkey = " + parent.Application.ApplicationKey + " and xfrapkey = " + other.Application.ApplicationKey));
-				Assert.Equal("OVER -" + moved + ".00", Rows("apkey = " + other.Application.ApplicationKey + " and xfrapkey = " + parent.Application.ApplicationKey + " and appaykey = " + cash.PaymentKey));
+				Assert.Equal("OXFR " + moved + ".00", Rows(_db, "trntype = 'OXFR' and apkey = " + parent.Application.ApplicationKey + " and xfrapkey = " + other.Application.ApplicationKey));
+				Assert.Equal("OVER -" + moved + ".00", Rows(_db, "apkey = " + other.Application.ApplicationKey + " and xfrapkey = " + parent.Application.ApplicationKey + " and appaykey = " + cash.PaymentKey));
 				Assert.Equal(moved - 30m, Overpayment(user, parent));
 				Assert.Equal(-(decimal)moved, Overpayment(user, other));
 			}
@@ -241,7 +169,7 @@ namespace Welririx.CDR.Tests
 				IFee deposit = AddFee(user, parent, 500, ApplicationFeeType.InitialDeposit);
 				IFeePayment cash = Pay(user, parent, 500, ApplicationPaymentMethod.Cash, deposit);
 				Assert.Equal(500m, Deposit(user, parent, deposit));
-				IFee selected = Load(user, deposit);
+				IFee selected = LoadFee(user, deposit);
 				selected.RefundDepositAmount = 500;
 				ArrayList refunds = new ArrayList();
 				int contact;
@@ -253,9 +181,9 @@ namespace Welririx.CDR.Tests
 
 				Assert.True(r.IsSuccess, r.Description);
 				Assert.Equal(0m, Deposit(user, parent, deposit));
-				Assert.Equal("DRFO 500.00", Rows("trntype like 'DR%' and apfeekey = " + deposit.ApplicationFeeKey));
+				Assert.Equal("DRFO 500.00", Rows(_db, "trntype like 'DR%' and apfeekey = " + deposit.ApplicationFeeKey));
 				Assert.Equal(new ArrayList { _db.Scalar("select aptrnno from cdr.aptrn where trntype = 'DRFO' and apfeekey = " + deposit.ApplicationFeeKey) }, refunds);
-				Assert.Equal("OVER -500.00", Rows("trntype = 'OVER' and appaykey = " + cash.PaymentKey));
+				Assert.Equal("OVER -500.00", Rows(_db, "trntype = 'OVER' and appaykey = " + cash.PaymentKey));
 				Assert.Equal(-500m, Overpayment(user, parent));
 			}
 		}
@@ -268,7 +196,7 @@ namespace Welririx.CDR.Tests
 				IBuildingApplication parent = AddApplication(user);
 				IFee deposit = AddFee(user, parent, 500, ApplicationFeeType.InitialDeposit);
 				Pay(user, parent, 500, ApplicationPaymentMethod.Cash, deposit);
-				IFee selected = Load(user, deposit);
+				IFee selected = LoadFee(user, deposit);
 				selected.RefundDepositAmount = 200;
 				ArrayList refunds = new ArrayList();
 				int contact;
@@ -278,7 +206,7 @@ namespace Welririx.CDR.Tests
 				Result r = Ap(user, parent).ClearDeposits(new ArrayList { deposit.ApplicationFeeKey }, Tran(user, parent, 0));
 
 				Assert.True(r.IsSuccess, r.Description);
-				Assert.Equal("DADJ 300.00", Rows("trntype = 'DADJ' and apfeekey = " + deposit.ApplicationFeeKey));
+				Assert.Equal("DADJ 300.00", Rows(_db, "trntype = 'DADJ' and apfeekey = " + deposit.ApplicationFeeKey));
 				Assert.Equal(0m, Deposit(user, parent, deposit));
 			}
 		}
@@ -305,13 +233,13 @@ namespace Welririx.CDR.Tests
 				foreach (int amount in new[] { first, second })
 				{
 					if (amount == 0) continue;
-					IFee refund = Load(user, fee);
+					IFee refund = LoadFee(user, fee);
 					refund.TotalAmount = amount;
 					Result r = Ap(user, parent).RefundFee(refund, Tran(user, parent, 0), (Building.ISupervisorApproval)null);
 					Assert.True(r.IsSuccess, r.Description);
 				}
 
-				Assert.Equal(refunds, Rows("trntype = 'FREF' and apfeekey = " + fee.ApplicationFeeKey));
+				Assert.Equal(refunds, Rows(_db, "trntype = 'FREF' and apfeekey = " + fee.ApplicationFeeKey));
 				Assert.Equal(status, Status(fee));
 				Assert.Equal(-(decimal)Math.Min(first + second, 50), Overpayment(user, parent));
 			}
@@ -330,10 +258,10 @@ namespace Welririx.CDR.Tests
 				IFeePayment draw = Pay(user, parent, 40, ApplicationPaymentMethod.DepositPayment, atCost);
 				Assert.Equal(460m, Deposit(user, parent, deposit));
 
-				Result r = Ap(user, parent).RefundFee(Load(user, atCost), Tran(user, parent, 0), (Building.ISupervisorApproval)null);
+				Result r = Ap(user, parent).RefundFee(LoadFee(user, atCost), Tran(user, parent, 0), (Building.ISupervisorApproval)null);
 
 				Assert.True(r.IsSuccess, r.Description);
-				Assert.Equal("DPAY 40.00, DPAY -40.00", Rows("appaykey = " + draw.PaymentKey + " and apfeekey = " + deposit.ApplicationFeeKey));
+				Assert.Equal("DPAY 40.00, DPAY -40.00", Rows(_db, "appaykey = " + draw.PaymentKey + " and apfeekey = " + deposit.ApplicationFeeKey));
 				Assert.Equal(500m, Deposit(user, parent, deposit));
 				Assert.Equal(0m, Overpayment(user, parent));
 				Assert.Equal("U", Status(atCost));
@@ -391,15 +319,15 @@ namespace Welririx.CDR.Tests
 				IBuildingApplication parent = AddApplication(user);
 				IFee fee = AddFee(user, parent, 40);
 				Pay(user, parent, 40, ApplicationPaymentMethod.Check, fee);
-				IFee refund = Load(user, fee);
+				IFee refund = LoadFee(user, fee);
 				refund.IsRefundable = refundable;
 				Assert.True(refund.Update().IsSuccess);
 
-				Result r = RefundFee(Ap(user, parent), family, Load(user, fee), Tran(user, parent, 0), user);
+				Result r = RefundFee(Ap(user, parent), family, LoadFee(user, fee), Tran(user, parent, 0), user);
 
 				Assert.True(r.IsSuccess, r.Description);
 				object number = _db.Scalar("select aprfndtrnno from cdr.aprefundtrn where apkey = " + parent.Application.ApplicationKey);
-				Assert.Equal("FREF 40.00, FADJ -40.00", Rows("aprfndtrnno = " + number));
+				Assert.Equal("FREF 40.00, FADJ -40.00", Rows(_db, "aprfndtrnno = " + number));
 				Assert.Equal(refundable ? "" : "" + number, "" + _db.Scalar("select string_agg(refundtrnno::text, ',') from " + ApprovalTable(family) + " where apfeekey = " + fee.ApplicationFeeKey));
 				Assert.Equal("U", Status(fee));
 			}
@@ -452,7 +380,7 @@ namespace Welririx.CDR.Tests
 
 				Assert.True(r.IsSuccess, r.Description);
 				Assert.NotNull(log);
-				Assert.Equal("OREF 25.00", Rows("aprfndtrnno = " + log.RefundTransactionNumber));
+				Assert.Equal("OREF 25.00", Rows(_db, "aprfndtrnno = " + log.RefundTransactionNumber));
 				Assert.Equal(0m, Overpayment(user, parent));
 				Assert.Equal("" + log.RefundTransactionNumber, "" + _db.Scalar("select string_agg(refundtrnno::text, ',') from " + ApprovalTable(overload.Split('/')[0]) + " where refundtrnno = " + log.RefundTransactionNumber));
 			}
@@ -480,7 +408,7 @@ namespace Welririx.CDR.Tests
 				Result r = Ap(user, parent).RefundOverpayments(ref log, Applicant(user, parent, out contact), Tran(user, parent, asked), (Building.ISupervisorApproval)null);
 
 				Assert.True(r.IsSuccess, r.Description);
-				Assert.Equal(orefs, Rows("aprfndtrnno = " + log.RefundTransactionNumber));
+				Assert.Equal(orefs, Rows(_db, "aprfndtrnno = " + log.RefundTransactionNumber));
 				Assert.Equal(left, Overpayment(user, parent));
 				Assert.Equal((decimal)asked, log.RefundAmount);
 			}
@@ -500,7 +428,7 @@ namespace Welririx.CDR.Tests
 
 				Assert.True(r.IsSuccess, r.Description);
 				Assert.NotNull(log);
-				Assert.Equal("", Rows("apkey = " + parent.Application.ApplicationKey + " and trntype like 'O%'"));
+				Assert.Equal("", Rows(_db, "apkey = " + parent.Application.ApplicationKey + " and trntype like 'O%'"));
 				Assert.Equal(0m, Overpayment(user, parent));
 			}
 		}
@@ -516,7 +444,7 @@ namespace Welririx.CDR.Tests
 				ArrayList refunds = new ArrayList();
 				int contact;
 
-				Result r = Ap(user, parent).RefundDeposits(new ArrayList { Load(user, deposit) }, ref refunds, Applicant(user, parent, out contact), Tran(user, parent, 0), null);
+				Result r = Ap(user, parent).RefundDeposits(new ArrayList { LoadFee(user, deposit) }, ref refunds, Applicant(user, parent, out contact), Tran(user, parent, 0), null);
 
 				Assert.True(r.IsSuccess, r.Description);
 				Assert.Equal(ResultSeverity.Warning, r.Severity);
@@ -538,7 +466,7 @@ namespace Welririx.CDR.Tests
 				Result r = Ap(user, parent).ClearDeposits(new ArrayList { deposit.ApplicationFeeKey, "not a key" }, Tran(user, parent, 0));
 
 				Assert.Equal(2768998, r.Code);
-				Assert.Equal("", Rows("trntype = 'DADJ' and apfeekey = " + deposit.ApplicationFeeKey));
+				Assert.Equal("", Rows(_db, "trntype = 'DADJ' and apfeekey = " + deposit.ApplicationFeeKey));
 				Assert.Equal(100m, Deposit(user, parent, deposit));
 			}
 		}

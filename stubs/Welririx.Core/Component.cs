@@ -1,10 +1,13 @@
 // Stand-in for the framework's business component (Welririx.Core.Business.Component): persists any
-// generated entity from its own SchemaTable and data store on PostgreSQL. Written from its callers.
+// generated entity from its own SchemaTable and data store on PostgreSQL, keeps the keys of its child
+// components in step, runs named and unnamed transactions and formats the framework's strings.
+// Written from its callers.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
@@ -48,6 +51,20 @@ namespace Welririx.Core.Business
 		DataProvider GetProvider();
 		Result Load();
 		Result Clear();
+	}
+
+	/// <summary>Flags a component carries while the framework batches work for it.</summary>
+	[Flags]
+	public enum ComponentBatchFlags
+	{
+		None = 0,
+		BatchUpdateEntityBalances = 1
+	}
+
+	public static class ComponentBatchFlagsExtensions
+	{
+		public static ComponentBatchFlags Add(this ComponentBatchFlags flags, ComponentBatchFlags flag) { return flags | flag; }
+		public static ComponentBatchFlags Remove(this ComponentBatchFlags flags, ComponentBatchFlags flag) { return flags & ~flag; }
 	}
 
 	public interface INonValidateComponent { }
@@ -120,6 +137,8 @@ namespace Welririx.Core.Business
 		private bool _loadTried;
 		private bool _loading;
 		private readonly Dictionary<string, IComponent> _children = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
+		/// <summary>Per child property: the key its column and the child held when GetChild last gave it.</summary>
+		private readonly Dictionary<string, string> _childKeys = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
 		protected Component() { }
 		protected Component(SerializationInfo info, StreamingContext context) { }
@@ -138,6 +157,8 @@ namespace Welririx.Core.Business
 		public string MonikerName { get { return GetType().FullName; } }
 		public virtual string SystemLicense { get { return "ANY"; } }
 		public virtual IComponentData UnderlyingDataStore { get { return null; } }
+		/// <summary>The batch flags raised on this component (FeePayment raises them around its base insert and update).</summary>
+		public ComponentBatchFlags BatchFlags { get; set; }
 
 		protected virtual Result GetTheSchemaTable(out SchemaTable oTable) { oTable = null; return Result.Success; }
 		protected Result AppendParentClassColumnsToSchema(ref SchemaTable oTable) { return Result.Success; }
@@ -372,15 +393,23 @@ namespace Welririx.Core.Business
 			return KeysSet() || IDColumns.Count == 0 ? LoadByKey() : LoadByID();
 		}
 
-		/// <summary>Loads the first row of this component's table that the conditions select.</summary>
-		public virtual Result Load(DBOperativeCollection where)
+		/// <summary>Loads what the conditions select (for a component, its first row), as Load(select, where, orderBy) does with no order.</summary>
+		public virtual Result Load(DBOperativeCollection where) { return Load(null, where, null); }
+
+		/// <summary>
+		/// Loads the first row of this component's table that the conditions select, in the given
+		/// order. The select list (first argument) is not used: the component's own columns are read.
+		/// </summary>
+		public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy)
 		{
 			if (UserInfo == null) return new Result(2000, ResultSeverity.Error, "The component has no user session.");
 			try
 			{
 				using (NpgsqlCommand cmd = GetProvider().CreateCommand(null))
 				{
-					cmd.CommandText = SelectRows(new SqlQuery(cmd), where) + " LIMIT 1";
+					SqlQuery q = new SqlQuery(cmd);
+					string sql = SelectRows(q, where);
+					cmd.CommandText = sql + q.OrderBy(orderBy) + " LIMIT 1";
 					using (NpgsqlDataReader reader = cmd.ExecuteReader())
 					{
 						if (!reader.Read()) return Result.NoDataFound;
@@ -636,6 +665,29 @@ namespace Welririx.Core.Business
 			try { GetProvider().RollBackTransaction(name); return Result.Success; }
 			catch (Exception ex) { return new Result(2037, ResultSeverity.Error, ex); }
 		}
+
+		/// <summary>Name an unnamed transaction is opened under.</summary>
+		public const string UnnamedTransaction = "Transaction";
+
+		public Result BeginTransaction() { return BeginTransaction(UnnamedTransaction); }
+
+		/// <summary>Commits the innermost open transaction of the user's session.</summary>
+		public Result CommitTransaction()
+		{
+			if (UserInfo == null) return new Result(2000, ResultSeverity.Error, "The component has no user session.");
+			string name = GetProvider().CurrentTransactionName;
+			if (name == null) return new Result(2036, ResultSeverity.Error, "No transaction is open.");
+			return CommitTransaction(name);
+		}
+
+		/// <summary>Rolls back the innermost open transaction of the user's session.</summary>
+		public Result RollBackTransaction()
+		{
+			if (UserInfo == null) return new Result(2000, ResultSeverity.Error, "The component has no user session.");
+			string name = GetProvider().CurrentTransactionName;
+			if (name == null) return new Result(2037, ResultSeverity.Error, "No transaction is open.");
+			return RollBackTransaction(name);
+		}
 		#endregion
 
 		#region Children and properties
@@ -666,6 +718,78 @@ namespace Welririx.Core.Business
 		{
 			child = null;
 			return GetChild(moniker, propertyName, ref child, true);
+		}
+
+		/// <summary>
+		/// True when a caller has put another key on the child since GetChild last gave it (see
+		/// GivenChildKey); the column is then marked dirty, as it takes the child's key. Otherwise the
+		/// column's key is remembered, since the caller puts it on the child.
+		/// </summary>
+		private bool ChildKeyWasGiven(string propertyName, IComponent child, bool created)
+		{
+			SchemaTable table;
+			GetTheSchemaTable(out table);
+			SchemaColumn column = ChildColumn(table, propertyName);
+			Component c = child as Component;
+			if (column == null || c == null || UnderlyingDataStore == null) return false;
+			object given = created ? null : GivenChildKey(propertyName, column, c);
+			if (given != null)
+			{
+				_childKeys[propertyName] = KeyText(given);
+				UnderlyingDataStore.SetDirty(column.Name);
+				return true;
+			}
+			_childKeys[propertyName] = KeyText(GetStoredValue(column.Name));
+			return false;
+		}
+
+		/// <summary>
+		/// Before a save, the foreign-key columns take the keys that callers have since put on the
+		/// child components (for example a child that was just added, as PlanCopy.Add does with its
+		/// CommonPlanCopy), as the framework's own checks of the children do when they read each child
+		/// property: such a column takes the child's key and is marked dirty.
+		/// </summary>
+		protected void PullChildKeys()
+		{
+			SchemaTable table;
+			GetTheSchemaTable(out table);
+			if (table == null || UnderlyingDataStore == null) return;
+			foreach (KeyValuePair<string, IComponent> child in _children.ToList())
+			{
+				SchemaColumn column = ChildColumn(table, child.Key);
+				Component c = child.Value as Component;
+				if (column == null || c == null || DataField(column.Name) == null) continue;
+				object given = GivenChildKey(child.Key, column, c);
+				if (given == null) continue;
+				SetStoredValue(column.Name, given);
+				UnderlyingDataStore.SetDirty(column.Name);
+				_childKeys[child.Key] = KeyText(given);
+			}
+		}
+
+		/// <summary>The column of a child property: the foreign-key column whose CommonID is the property name.</summary>
+		private static SchemaColumn ChildColumn(SchemaTable table, string propertyName)
+		{
+			return table == null ? null : table.Columns.Values.FirstOrDefault(col =>
+				!string.IsNullOrEmpty(col.FKey) && string.Equals(col.CommonID, propertyName, StringComparison.OrdinalIgnoreCase));
+		}
+
+		/// <summary>
+		/// The key a caller has put on the child since GetChild last gave it, while the column still
+		/// holds the key it held then; null when there is none.
+		/// </summary>
+		private object GivenChildKey(string propertyName, SchemaColumn column, Component child)
+		{
+			string last;
+			if (!_childKeys.TryGetValue(propertyName, out last)) return null;
+			object childKey = child.GetStoredValue(string.IsNullOrEmpty(column.FKeyColName) ? column.Name : column.FKeyColName);
+			string key = KeyText(GetStoredValue(column.Name)), given = KeyText(childKey);
+			return given == null || key != last || given == key ? null : childKey;
+		}
+
+		private static string KeyText(object value)
+		{
+			return value == null || value is DBNull ? null : Convert.ToString(value, CultureInfo.InvariantCulture);
 		}
 
 		protected void SetChild(string moniker, string propertyName, IComponent child) { _children[propertyName] = child; _childKeys.Remove(propertyName); }
@@ -710,9 +834,30 @@ namespace Welririx.Core.Business
 		}
 		#endregion
 
+		/// <summary>The framework's string for the key, formatted with the arguments (the key itself when there is none).</summary>
 		public string LoadLocalString(string key, params string[] args)
 		{
 			return ServerApplication.Strings.LoadLocalString(key, args);
+		}
+
+		/// <summary>
+		/// Replaces text by the string registered under the key when there is one, then formats it with
+		/// the arguments when any are given; gives back the resulting text.
+		/// </summary>
+		public string LoadLocalString(ref string text, string key, params object[] args)
+		{
+			string local = ServerApplication.Strings.LoadLocalString(key);
+			if (!string.IsNullOrEmpty(local) && local != key) text = local;
+			if (text != null && args != null && args.Length > 0)
+				text = string.Format(CultureInfo.CurrentCulture, text, args);
+			return text;
+		}
+
+		/// <summary>As the form above, but text keeps its value, unformatted, when no string is registered under the key.</summary>
+		public void LoadLocalString(ref string text, string key, string[] args)
+		{
+			string local = ServerApplication.Strings.LoadLocalString(key);
+			if (!string.IsNullOrEmpty(local) && local != key) LoadLocalString(ref text, key, (object[])args);
 		}
 
 		public virtual void Dispose() { }

@@ -1,11 +1,9 @@
 // Stands in for the framework (Welririx.Core.Business.Component): the save hooks that a component
-// overrides to validate itself before it is inserted or updated (FeeType, FeeTypeVersion), the
-// load with conditions and a sort order (FeeTypeCollection.Load), and the recursive save of the
-// child collections (ProcessCollectionsRecursively).
+// overrides to validate itself before it is inserted or updated (FeeType, FeeTypeVersion), and the
+// recursive save of the child collections (ProcessCollectionsRecursively).
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Npgsql;
 using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
@@ -18,40 +16,6 @@ namespace Welririx.Core.Business
 		/// <summary>Validation run before the row is updated; a failed result stops the update.</summary>
 		protected virtual Result CheckBeforeUpdate() { return Result.Success; }
 
-		/// <summary>
-		/// Loads the first row of this component's table that the conditions select, in the given
-		/// order. The select list (first argument) is not used: the component's own columns are read.
-		/// </summary>
-		public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy)
-		{
-			if (UserInfo == null) return new Result(2000, ResultSeverity.Error, "The component has no user session.");
-			try
-			{
-				using (NpgsqlCommand cmd = GetProvider().CreateCommand(null))
-				{
-					SqlQuery q = new SqlQuery(cmd);
-					string sql = SelectRows(q, where);
-					cmd.CommandText = sql + q.OrderBy(orderBy) + " LIMIT 1";
-					using (NpgsqlDataReader reader = cmd.ExecuteReader())
-					{
-						if (!reader.Read()) return Result.NoDataFound;
-						Populate(reader);
-					}
-				}
-				return Result.Success;
-			}
-			catch (Exception ex)
-			{
-				return new Result(2034, ResultSeverity.Error, ex);
-			}
-		}
-	}
-}
-
-namespace Welririx.Core.Business
-{
-	public abstract partial class Component
-	{
 		/// <summary>
 		/// The recursive save: when ProcessCollectionsRecursively is set, once this component's row is
 		/// written the items held in its child collections are saved with it. A new item (never

@@ -1,8 +1,10 @@
 // Stand-in for the framework's ComponentCollection (Welririx.Core.Business): loads the rows of its
-// item's table that match the filter properties set on it, as components created by ChildMoniker.
+// item's table that match the filter properties set on it (or that conditions select), as components
+// created by ChildMoniker.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
@@ -27,6 +29,12 @@ namespace Welririx.Core.Business
 		public int Count { get { if (!IsLoaded && _items.Count == 0 && UserInfo != null) Load(); return _items.Count; } }
 		/// <summary>The items held now, with no load.</summary>
 		internal List<IComponent> HeldItems { get { return _items; } }
+		/// <summary>
+		/// Whether the collection is bound to its parent's keys. Load filters only by the filter
+		/// properties set on the collection (the generated parent getters set them), so the flag is
+		/// kept for its callers and changes no load.
+		/// </summary>
+		public bool UseParentLineage { get; set; } = true;
 		public IComponent this[int index] { get { return _items[index]; } }
 
 		/// <summary>Loads the items whose columns equal the filter properties set on the collection.</summary>
@@ -58,15 +66,17 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>Loads the rows of the item table that the conditions select.</summary>
-		public override Result Load(DBOperativeCollection where)
+		/// <summary>Loads the rows of the item table that the conditions select, in the given order (the select list is not used).</summary>
+		public override Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy)
 		{
 			if (UserInfo == null) return new Result(2000, ResultSeverity.Error, "The component has no user session.");
 			try
 			{
 				using (NpgsqlCommand cmd = GetProvider().CreateCommand(null))
 				{
-					cmd.CommandText = SelectRows(new SqlQuery(cmd), where);
+					SqlQuery q = new SqlQuery(cmd);
+					string sql = SelectRows(q, where);
+					cmd.CommandText = sql + q.OrderBy(orderBy);
 					return LoadItems(cmd);
 				}
 			}
@@ -79,15 +89,24 @@ namespace Welririx.Core.Business
 		/// <summary>Runs the select and makes one ChildMoniker component of each row.</summary>
 		protected Result LoadItems(NpgsqlCommand cmd)
 		{
-			_items.Clear();
 			using (NpgsqlDataReader reader = cmd.ExecuteReader())
+				return LoadItems(reader);
+		}
+
+		/// <summary>
+		/// Makes one ChildMoniker component of each row of the reader, with the columns of the row set
+		/// by name; the collection then counts as loaded. Result: Success, NoDataFound for no rows, or
+		/// an error when no component can be created for the moniker.
+		/// </summary>
+		internal Result LoadItems(IDataReader reader)
+		{
+			_items.Clear();
+			while (reader.Read())
 			{
-				while (reader.Read())
-				{
-					IComponent item = ServerApplication.NewComponent(ChildMoniker, this, UserInfo);
-					((Component)item).Populate(reader);
-					_items.Add(item);
-				}
+				Component item = ServerApplication.NewComponent(ChildMoniker, this, UserInfo) as Component;
+				if (item == null) return new Result(2010, ResultSeverity.Error, "No component for moniker " + ChildMoniker);
+				item.Populate(reader);
+				_items.Add(item);
 			}
 			IsLoaded = true;
 			return _items.Count == 0 ? Result.NoDataFound : Result.Success;

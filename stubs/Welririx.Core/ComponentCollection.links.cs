@@ -1,5 +1,5 @@
-// Stands in for the framework's ComponentCollection (Welririx.Core.Business): the moniker of the
-// collection's items (for the data-reader mapper), paging switch and event, and SetClean.
+// Stands in for the framework's ComponentCollection (Welririx.Core.Business): the paging switch and
+// event, and SetClean.
 using System;
 using Welririx.Core.Data.Paging;
 
@@ -7,9 +7,6 @@ namespace Welririx.Core.Business
 {
 	public abstract partial class ComponentCollection
 	{
-		/// <summary>The moniker of the components this collection holds (its ChildMoniker).</summary>
-		internal string ItemMoniker { get { return ChildMoniker; } }
-
 		/// <summary>Whether walking past the loaded rows fetches the next page. The stand-in loads
 		/// every row at once, so there is never a further page.</summary>
 		public bool AutoPage { get; set; } = true;

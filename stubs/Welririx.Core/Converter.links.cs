@@ -1,11 +1,12 @@
 // Stands in for the framework's value converter (Welririx.Core.Converter): lenient casts of
-// database and property values, where null, DBNull or an unreadable value gives the type's default.
+// database and property values, where null, DBNull or an unreadable value gives the type's default;
+// and ResultToString, a result's items as one line of text.
 using System;
 using System.Globalization;
 
 namespace Welririx.Core
 {
-	public static partial class Converter
+	public static class Converter
 	{
 		private static bool IsEmpty(object value)
 		{
@@ -78,5 +79,7 @@ namespace Welririx.Core
 			if (value is DateTime d) return d.ToString(CultureInfo.InvariantCulture);
 			return Convert.ToString(value, CultureInfo.InvariantCulture);
 		}
+
+		public static string ResultToString(Result result) { return result == null ? "" : result.ToString(); }
 	}
 }

@@ -44,7 +44,7 @@ namespace Welririx.Core.Business
 {
 	public abstract partial class Component
 	{
-		/// <summary>The columns this component takes from its parent component (see ApplyParentLinkages).</summary>
+		/// <summary>The columns this component takes from its parent component (see TakeLinkedColumns).</summary>
 		protected List<DBParentLinkage> ParentLinkages = new List<DBParentLinkage>();
 
 		/// <summary>True while the component checks its values before a save.</summary>
@@ -52,25 +52,6 @@ namespace Welririx.Core.Business
 
 		/// <summary>When true, the child collections are saved together with this component.</summary>
 		public bool ProcessCollectionsRecursively { get; set; }
-
-		/// <summary>
-		/// Copies into this component the linked columns of its parent, when the parent's table is
-		/// the one a linkage names and the column is not set here yet.
-		/// </summary>
-		protected void ApplyParentLinkages()
-		{
-			Component parent = Parent as Component;
-			if (parent == null || parent.UnderlyingDataStore == null || UnderlyingDataStore == null) return;
-			SchemaTable parentTable = parent.Schema;
-			foreach (DBParentLinkage link in ParentLinkages)
-			{
-				if (parentTable == null || !string.Equals(parentTable.Name, link.ParentTable, StringComparison.OrdinalIgnoreCase)) continue;
-				object value = parent.GetStoredValue(link.ParentColumn);
-				if (IsEmptyValue(value) || !IsEmptyValue(GetStoredValue(link.ChildColumn))) continue;
-				SetStoredValue(link.ChildColumn, value);
-				UnderlyingDataStore.SetDirty(link.ChildColumn);
-			}
-		}
 
 		/// <summary>
 		/// The value of a column as the database holds it now, before this component's unsaved
@@ -82,7 +63,7 @@ namespace Welririx.Core.Business
 			SchemaTable table = Schema;
 			if (table == null || UserInfo == null) return null;
 			SchemaColumn column = table.Columns.Values.FirstOrDefault(c => string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase))
-				?? table.Columns.Values.FirstOrDefault(c => string.Equals(c.CommonID, name, StringComparison.OrdinalIgnoreCase));
+				?? table.ColumnByCommonID(name);
 			if (column == null || table.PrimaryKeyColl.Count == 0) return null;
 			using (NpgsqlCommand cmd = GetProvider().CreateCommand(null))
 			{

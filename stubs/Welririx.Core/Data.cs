@@ -57,6 +57,9 @@ namespace Welririx.Core.Data
 
 		public bool InTransaction { get { return _transaction != null; } }
 
+		/// <summary>The name of the innermost open transaction or savepoint; null when none is open.</summary>
+		public string CurrentTransactionName { get { return _savepoints.Count == 0 ? null : _savepoints[_savepoints.Count - 1]; } }
+
 		public void BeginTransaction(string name)
 		{
 			if (_transaction == null)

@@ -29,22 +29,10 @@ namespace Welririx.Data.Mapping
 			ComponentCollection target = collection as ComponentCollection;
 			if (target == null)
 				return new Result(2034, ResultSeverity.Error, "The collection " + collection.GetType().FullName + " cannot hold mapped rows.");
-			int rows = 0;
 			try
 			{
 				target.Reset();
-				string moniker = target.ItemMoniker;
-				while (reader.Read())
-				{
-					IComponent item = ServerApplication.NewComponent(moniker, target, target.UserInfo);
-					Component component = item as Component;
-					if (component == null)
-						return new Result(2010, ResultSeverity.Error, "No component for moniker " + moniker);
-					component.Populate(reader);
-					target.Add(item);
-					rows++;
-				}
-				target.IsLoaded = true;
+				return target.LoadItems(reader);
 			}
 			catch (Exception ex)
 			{
@@ -55,7 +43,6 @@ namespace Welririx.Data.Mapping
 				reader.Close();
 				reader.Dispose();
 			}
-			return rows == 0 ? Result.NoDataFound : Result.Success;
 		}
 	}
 }

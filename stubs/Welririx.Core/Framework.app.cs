@@ -1,7 +1,6 @@
 // Stands in for framework members that Application uses (Welririx.Core): Globals, Moniker,
-// and on Component: CurrencyDecimal, DataSrc, PrimaryKey, the ref forms of
-// LoadLocalString; on collections MaxRecords and Load<T>(lambda); the session's Employee; the
-// name enumerator of a schema's columns.
+// and on Component: CurrencyDecimal, DataSrc, PrimaryKey, CopyFrom; on collections MaxRecords and
+// Load<T>(lambda); the session's Employee; the name enumerator of a schema's columns.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -156,20 +155,6 @@ namespace Welririx.Core.Business
 				if (from.UnderlyingDataStore.IsNull(f.Name)) target.SetNull(f.Name); else target.SetNotNull(f.Name);
 				target.SetDirty(f.Name);
 			}
-		}
-
-		/// <summary>Puts the framework's string for the key into text; text keeps its value when there is no such string.</summary>
-		public void LoadLocalString(ref string text, string key)
-		{
-			LoadLocalString(ref text, key, null);
-		}
-
-		/// <summary>Puts the framework's string for the key, formatted with the arguments, into text; text keeps its value when there is no such string.</summary>
-		public void LoadLocalString(ref string text, string key, string[] args)
-		{
-			string found = ServerApplication.Strings.LoadLocalString(key);
-			if (string.IsNullOrEmpty(found) || found == key) return;
-			text = args == null || args.Length == 0 ? found : ServerApplication.Strings.LoadLocalString(key, args);
 		}
 	}
 

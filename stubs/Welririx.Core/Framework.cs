@@ -1,5 +1,5 @@
-// Stand-in for further framework pieces (Welririx.Core): result codes, link and transient
-// components, the component list, event handlers (formulas), configuration and agency components.
+// Stand-in for further framework pieces (Welririx.Core): link and transient components, the
+// component list, event handlers (formulas), configuration and agency components.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -11,26 +11,6 @@ using Welririx.Core.Data;
 
 namespace Welririx.Core
 {
-	/// <summary>Framework result codes. A child getter's result carries 30 (see Component.GetChild).</summary>
-	public static partial class ResultCode
-	{
-		public const long COMPONENT = Result.NoChildComponent;
-		public const long ITEM = Result.NoChildComponent;
-		public const long UnregisteredChild = Result.NoChildComponent;
-		public const long ChildNoAssociatedItem = Result.NoChildComponent;
-		public const long ComponentInvalidValue = aeResult.Error_InvalidValue;
-	}
-
-	public static partial class ResultCodes
-	{
-		public const long COMPONENT = Result.NoChildComponent;
-		public const long ERRORRECORDNOTEFFECTIVE = 2029;
-	}
-
-	public static partial class ResultConstants { public const long COMPONENT = Result.NoChildComponent; }
-	public static partial class CoreResultCodes { public const long Component = Result.NoChildComponent; }
-	public static class ComponentLoad { public const long CHILD = Result.NoChildComponent; public const long CHILD_NEW_COMPONENT = Result.NoChildComponent; }
-
 	public partial interface IEventHandlerBase : IComponent
 	{
 		int HandlerKey { get; set; }

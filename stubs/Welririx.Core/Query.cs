@@ -106,7 +106,7 @@ namespace Welririx.Core.Data
 				{
 					if (_entries != null) return _entries;
 					List<Entry> list = new List<Entry>();
-					foreach (Type t in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(SafeTypes))
+					foreach (Type t in ServerApplication.LoadedTypes())
 					{
 						if (t.IsAbstract || t.IsGenericTypeDefinition || !typeof(Component).IsAssignableFrom(t) || typeof(ComponentCollection).IsAssignableFrom(t)) continue;
 						SchemaTable table = Component.SchemaOf(t);
@@ -115,11 +115,6 @@ namespace Welririx.Core.Data
 					return _entries = list;
 				}
 			}
-		}
-
-		private static IEnumerable<Type> SafeTypes(Assembly a)
-		{
-			try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }
 		}
 
 		private static string Norm(string s) { return (s ?? "").Replace(".", "").Replace("_", "").ToUpperInvariant(); }

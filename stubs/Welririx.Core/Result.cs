@@ -1,5 +1,6 @@
 // Stand-in for the framework's Welririx.Core.Result (the product's framework is not available):
-// a list of coded items with severities; written from its callers.
+// a list of coded items with severities, code lookup, localised descriptions and Assert (which throws
+// a ResultException when the result has failed); written from its callers.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -32,7 +33,7 @@ namespace Welririx.Core
 	}
 
 	[Serializable]
-	public partial class Result : IEnumerable<ResultItem>
+	public class Result : IEnumerable<ResultItem>
 	{
 		/// <summary>Code of the result a child getter returns: the child was created or re-keyed.</summary>
 		public const long NoChildComponent = 30;
@@ -51,9 +52,21 @@ namespace Welririx.Core
 		public Result(long code, ResultSeverity severity, Exception ex) : this(null, code, severity, ex == null ? null : ex.Message, ex) { }
 		public Result(long code, ResultSeverity severity, string description, Exception ex) : this(null, code, severity, description, ex) { }
 		public Result(IComponent component, long code, ResultSeverity severity, string description) : this(component, code, severity, description, null) { }
+		public Result(IComponent component, long code, ResultSeverity severity, Exception ex) : this(component, code, severity, ex == null ? null : ex.Message, ex) { }
 		public Result(IComponent component, long code, ResultSeverity severity, string description, Exception ex)
 		{
 			_items.Add(new ResultItem { Code = code, Severity = severity, Description = description ?? (ex == null ? null : ex.ToString()), Exception = ex, Component = component });
+		}
+
+		/// <summary>
+		/// An error result whose description is the framework's message for the code, formatted
+		/// with the arguments (for 28011: name, type, value). An unknown code joins the arguments.
+		/// </summary>
+		public Result(long code, params string[] args)
+			: this(code, ResultSeverity.Error, code == aeResult.Error_InvalidValue
+				? ServerApplication.Strings.LoadLocalString("Component_ErrorInvalidValue", args)
+				: string.Join(" ", args ?? new string[0]))
+		{
 		}
 
 		public static Result NewErrorResult(long code, ResultSeverity severity, string description) { return new Result(code, severity, description); }
@@ -78,6 +91,34 @@ namespace Welririx.Core
 		public bool IsSuccess { get { return Severity < ResultSeverity.Error; } }
 		public bool HasFailed { get { return !IsSuccess; } }
 		public bool IsNoDataFound { get { return IsSuccess && _items.Any(i => i.Code == NoDataFoundCode); } }
+
+		/// <summary>True if any item of the result carries the code.</summary>
+		public bool HasCode(long code)
+		{
+			return _items.Any(i => i.Code == code);
+		}
+
+		/// <summary>Throws a ResultException carrying this result when it has failed.</summary>
+		public void Assert(string message = null)
+		{
+			if (HasFailed)
+				throw new ResultException(this, string.IsNullOrEmpty(message) ? Description : message + ": " + Description);
+		}
+
+		/// <summary>
+		/// Replaces the main item's description by the module's string registered under the key
+		/// (formatted with the arguments), and gives back this result. Without such a string the
+		/// description stays as it was. The shared results are never changed.
+		/// </summary>
+		public Result LocalizeDescription(string module, string key, params string[] args)
+		{
+			if (_shared || string.IsNullOrEmpty(key)) return this;
+			string text = ServerApplication.Strings.LoadLocalString(key, args);
+			if (string.IsNullOrEmpty(text) || text == key) return this;
+			ResultItem main = Main;
+			if (_items.Contains(main)) main.Description = text;
+			return this;
+		}
 
 		/// <summary>Adds the items of other; a shared instance is never changed, a new result comes back instead.</summary>
 		public Result Add(Result other)
@@ -113,5 +154,14 @@ namespace Welririx.Core
 
 		public IEnumerator<ResultItem> GetEnumerator() { return _items.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return _items.GetEnumerator(); }
+	}
+
+	/// <summary>Thrown by Result.Assert: the failed result travels in Result.</summary>
+	[Serializable]
+	public class ResultException : Exception
+	{
+		public ResultException(Result result) : this(result, result == null ? null : result.Description) { }
+		public ResultException(Result result, string message) : base(message) { Result = result; }
+		public Result Result { get; private set; }
 	}
 }

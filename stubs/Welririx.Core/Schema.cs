@@ -17,6 +17,12 @@ namespace Welririx.Core.Data
 		Generic = 1, CDRBased = 1
 	}
 
+	/// <summary>A column's place in the search and display order (0 = not used).</summary>
+	public enum SearchOrder : short
+	{
+		None = 0
+	}
+
 	public partial class SchemaColumn
 	{
 		public string Name;
@@ -49,6 +55,8 @@ namespace Welririx.Core.Data
 		public TableType TableType;
 		public Dictionary<string, SchemaColumn> Columns = new Dictionary<string, SchemaColumn>(StringComparer.OrdinalIgnoreCase);
 		public List<string> PrimaryKeyColl = new List<string>();
+		/// <summary>The common ids of the columns that together form the table's unique (natural) key.</summary>
+		public List<string> UniqueConstraintColl = new List<string>();
 
 		/// <summary>The schema-qualified name used in SQL.</summary>
 		public string FullName { get { return string.IsNullOrEmpty(Owner) ? Name : Owner + "." + Name; } }
