@@ -205,6 +205,11 @@ namespace Welririx.CDR.Tests
 				Assert.True(((Application)Load(user, ap.ApplicationKey)).GetUnpaidFees(out fees, CDRProductFamily.Building, false).IsSuccess);
 				Assert.Equal(1, fees.Count);
 				Assert.Equal(new[] { feeKeys[1] }, fees.Cast<IFee>().Select(f => f.ApplicationFeeKey));
+
+				// An application without fees gets an empty list, not every fee of the ledger.
+				IApplication none = AddApplication(user, CDRProductFamily.Building, 0);
+				Assert.True(((Application)Load(user, none.ApplicationKey)).GetUnpaidFees(out fees, CDRProductFamily.Building, false).IsSuccess);
+				Assert.Equal(0, fees.Count);
 			}
 		}
 	}

@@ -25,8 +25,24 @@ namespace Welririx.Core.Business
 		protected virtual string ChildMoniker { get { return null; } }
 		internal string ChildMonikerName { get { return ChildMoniker; } }
 
-		/// <summary>The number of items; like enumerating, it loads the collection first when it is neither loaded nor filled.</summary>
-		public int Count { get { if (!IsLoaded && _items.Count == 0 && UserInfo != null) Load(); return _items.Count; } }
+		/// <summary>The number of items; like enumerating, it loads the collection first (see LoadsOnFirstUse).</summary>
+		public int Count { get { if (LoadsOnFirstUse) Load(); return _items.Count; } }
+
+		/// <summary>
+		/// A collection that is neither loaded nor filled loads on first use when it is a child of a
+		/// component or has a filter property set; one that code makes to fill itself does not.
+		/// </summary>
+		private bool LoadsOnFirstUse
+		{
+			get
+			{
+				if (IsLoaded || _items.Count > 0 || UserInfo == null) return false;
+				if (Parent != null) return true;
+				SchemaTable table;
+				GetTheSchemaTable(out table);
+				return table != null && UnderlyingDataStore != null && table.Columns.Keys.Any(c => IsDirty(c) && !IsNull(c));
+			}
+		}
 		/// <summary>The items held now, with no load.</summary>
 		internal List<IComponent> HeldItems { get { return _items; } }
 		/// <summary>
@@ -118,7 +134,7 @@ namespace Welririx.Core.Business
 
 		public IEnumerator GetEnumerator()
 		{
-			if (!IsLoaded && _items.Count == 0 && UserInfo != null) Load();
+			if (LoadsOnFirstUse) Load();
 			return _items.ToList().GetEnumerator();
 		}
 
