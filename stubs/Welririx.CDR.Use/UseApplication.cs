@@ -119,24 +119,10 @@ namespace Welririx.CDR.Use
 		ICommonApplicationType ICommonApplication.CommonApplicationType { get { return ApplicationType as ICommonApplicationType; } }
 
 		/// <summary>The application fee type of the family's fee type; left as it is when the fee type is not found.</summary>
-		public Result GetApplicationFeeType(ref Welririx.CDR.ApplicationFeeType feeType, int feeTypeKey)
-		{
-			FeeType ft = (FeeType)ServerApplication.NewComponent("Welririx.CDR.Use.FeeType", this, UserInfo);
-			ft.FeeTypeKey = feeTypeKey;
-			Result res = ft.LoadByKey();
-			if (res.IsSuccess && !res.IsNoDataFound && ft.FeeClass != Welririx.CDR.ApplicationFeeType.Unknown) feeType = ft.FeeClass;
-			return res.IsNoDataFound ? Result.Success : res;
-		}
+		public Result GetApplicationFeeType(ref Welririx.CDR.ApplicationFeeType feeType, int feeTypeKey) { return FamilyFeeType.GetApplicationFeeType(this, "Welririx.CDR.Use.FeeType", ref feeType, feeTypeKey); }
 
 		/// <summary>The code prefix of the family's fee type; left as it is when the fee type is not found.</summary>
-		public Result GetFeeTypePrefix(ref string prefix, int feeTypeKey)
-		{
-			FeeType ft = (FeeType)ServerApplication.NewComponent("Welririx.CDR.Use.FeeType", this, UserInfo);
-			ft.FeeTypeKey = feeTypeKey;
-			Result res = ft.LoadByKey();
-			if (res.IsSuccess && !res.IsNoDataFound) prefix = ft.FeeTypePrefix;
-			return res.IsNoDataFound ? Result.Success : res;
-		}
+		public Result GetFeeTypePrefix(ref string prefix, int feeTypeKey) { return FamilyFeeType.GetFeeTypePrefix(this, "Welririx.CDR.Use.FeeType", ref prefix, feeTypeKey); }
 
 		/// <summary>Moves the application to the next state of its process and saves it.</summary>
 		public Result ProcessNextState()
@@ -157,12 +143,7 @@ namespace Welririx.CDR.Use
 		/// </summary>
 		public Result SetAccountParams(out GetActiveBillingAccountParameters accountParams, ICommonApplicant applicant)
 		{
-			accountParams = new GetActiveBillingAccountParameters();
-			if (applicant != null && applicant.Contact != null && applicant.Contact.ContactKey > 1)
-			{
-				accountParams.contactKey = applicant.Contact.ContactKey;
-				if (applicant.Contact.Identity != null && applicant.Contact.Identity.IdentityKey > 1) accountParams.nIdentityKey = applicant.Contact.Identity.IdentityKey;
-			}
+			accountParams = FamilyApplicationRules.AccountParams(applicant);
 			if (Get(_data.ADDRKEY, "ADDRKEY") > 1) accountParams.nAddressKey = _data.ADDRKEY;
 			if (Get(_data.PRCLKEY, "PRCLKEY") > 1) accountParams.nParcelKey = _data.PRCLKEY;
 			if (Get(_data.PROPKEY, "PROPKEY") > 1) accountParams.nPropertyKey = _data.PROPKEY;
@@ -173,31 +154,13 @@ namespace Welririx.CDR.Use
 		}
 
 		/// <summary>The applicant marked primary, or null (NoDataFound).</summary>
-		public Result GetPrimaryApplicant(ref ICommonApplicant primaryApplicant)
-		{
-			primaryApplicant = null;
-			foreach (ICommonApplicant a in Applicants)
-				if (a.IsPrimary) { primaryApplicant = a; break; }
-			return primaryApplicant == null ? Result.NoDataFound : Result.Success;
-		}
+		public Result GetPrimaryApplicant(ref ICommonApplicant primaryApplicant) { return FamilyApplicationRules.FindApplicant(Applicants, a => a.IsPrimary, ref primaryApplicant); }
 
 		/// <summary>The applicant marked responsible account holder, or null (NoDataFound).</summary>
-		public Result GetRespAccountHolder(ref ICommonApplicant respAccountHolder)
-		{
-			respAccountHolder = null;
-			foreach (ICommonApplicant a in Applicants)
-				if (a.IsRespAccountHolder) { respAccountHolder = a; break; }
-			return respAccountHolder == null ? Result.NoDataFound : Result.Success;
-		}
+		public Result GetRespAccountHolder(ref ICommonApplicant respAccountHolder) { return FamilyApplicationRules.FindApplicant(Applicants, a => a.IsRespAccountHolder, ref respAccountHolder); }
 
 		/// <summary>A warning when another applicant of the application has the same contact.</summary>
-		public Result IsDuplicateApplicant(ICommonApplicant applicant)
-		{
-			foreach (ICommonApplicant a in Applicants)
-				if (!ReferenceEquals(a, applicant) && a.CompareApplicant(applicant) && !(applicant is IApplicant other && other.ApplicantKey == ((IApplicant)a).ApplicantKey))
-					return new Result(2290984, ResultSeverity.Warning, "The applicant is already on the application.");
-			return Result.Success;
-		}
+		public Result IsDuplicateApplicant(ICommonApplicant applicant) { return FamilyApplicationRules.CheckDuplicate(Applicants, applicant, (a, b) => b is IApplicant other && other.ApplicantKey == ((IApplicant)a).ApplicantKey); }
 	}
 
 	[Serializable]
@@ -263,51 +226,18 @@ namespace Welririx.CDR.Use
 	}
 
 	[Serializable]
-	public partial class ProcessState : ModuleComponent, IProcessState
+	public partial class ProcessState : FamilyProcessState<ProcessState.ProcessStateData>, IProcessState
 	{
 		[Serializable]
-		public class ProcessStateData : ComponentData<ProcessStateData>
+		public class ProcessStateData : FamilyProcessStateData<ProcessStateData>
 		{
 			public int APUSEPROCESSSTATEKEY;
-			public string CODE = "";
-			public string DESCRIPT = "";
-			public int NEXTSTATEKEY;
-			public bool COMPLETEDSTATEFLAG;
-			public ProcessStateData() : base(5) { }
 		}
 
-		private static SchemaTable s_table;
-		private readonly ProcessStateData _data = new ProcessStateData();
-
-		public ProcessState() { }
-		public ProcessState(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_USE", "USEPROCESSSTATE", "CDR.Use", "ProcessState", true)
-					.Key("APUSEPROCESSSTATEKEY", "I", "ProcessStateKey", "ZEQ_USEPROCESSSTATE")
-					.Col("CODE", "V", 30, "Code")
-					.Col("DESCRIPT", "V", 300, "Description")
-					.Col("NEXTSTATEKEY", "I", 0, "NextStateKey")
-					.Col("COMPLETEDSTATEFLAG", "V", 1, "IsCompletedState"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
+		public ProcessState() : base("CDR_USE", "USEPROCESSSTATE", "CDR.Use", "APUSEPROCESSSTATEKEY") { }
+		public ProcessState(SerializationInfo info, StreamingContext context) : this() { }
 
 		public int ProcessStateKey { get { return _data.APUSEPROCESSSTATEKEY; } set { Set(ref _data.APUSEPROCESSSTATEKEY, value, "APUSEPROCESSSTATEKEY"); IsLoaded = false; } }
-		public string Code { get { return Get(_data.CODE, "CODE"); } set { Set(ref _data.CODE, value ?? "", "CODE"); } }
-		public string Description { get { return Get(_data.DESCRIPT, "DESCRIPT"); } set { Set(ref _data.DESCRIPT, value ?? "", "DESCRIPT"); } }
-		public int NextStateKey { get { return Get(_data.NEXTSTATEKEY, "NEXTSTATEKEY"); } set { Set(ref _data.NEXTSTATEKEY, value, "NEXTSTATEKEY"); } }
-		public bool IsCompletedState { get { return Get(_data.COMPLETEDSTATEFLAG, "COMPLETEDSTATEFLAG"); } set { Set(ref _data.COMPLETEDSTATEFLAG, value, "COMPLETEDSTATEFLAG"); } }
 	}
 
 	[Serializable]
@@ -472,136 +402,25 @@ namespace Welririx.CDR.Use
 	}
 
 	[Serializable]
-	public partial class SupervisorApproval : ModuleComponent, ISupervisorApproval
+	public partial class SupervisorApproval : FamilySupervisorApproval<SupervisorApproval.SupervisorApprovalData, SupervisorOverType>, ISupervisorApproval
 	{
 		[Serializable]
-		public class SupervisorApprovalData : ComponentData<SupervisorApprovalData>
+		public class SupervisorApprovalData : FamilySupervisorApprovalData<SupervisorApprovalData, SupervisorOverType>
 		{
 			public int USESUPERAPPROVALKEY;
-			public SupervisorOverType APPROVALTYPE;
-			public int APFEEKEY;
-			public int REFUNDTRNNO;
-			public string APPROVEDBY = "";
-			public DateTime APPROVALDTTM;
-			public SupervisorApprovalData() : base(6) { }
 		}
 
-		private static SchemaTable s_table;
-		private readonly SupervisorApprovalData _data = new SupervisorApprovalData();
-
-		public SupervisorApproval() { }
-		public SupervisorApproval(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_USE", "USESUPERAPPROVAL", "CDR.Use", "SupervisorApproval", false)
-					.Key("USESUPERAPPROVALKEY", "I", "SupervisorApprovalKey", "ZEQ_USESUPERAPPROVAL")
-					.Col("APPROVALTYPE", "I", 0, "ApprovalType")
-					.Col("APFEEKEY", "I", 0, "Fee", "CDR.APFEE", "CDR.Fee")
-					.Col("REFUNDTRNNO", "I", 0, "RefundTransaction", "CDR.APREFUNDTRN", "CDR.RefundTransaction", "APRFNDTRNNO")
-					.Col("APPROVEDBY", "V", 30, "ApprovedBy", "RESOURCES.EMPLOYEE", "Resources.Employee", "EMPID")
-					.Col("APPROVALDTTM", "T", 0, "ApprovalDateTime"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
+		public SupervisorApproval() : base("CDR_USE", "USESUPERAPPROVAL", "CDR.Use", "USESUPERAPPROVALKEY") { }
+		public SupervisorApproval(SerializationInfo info, StreamingContext context) : this() { }
 
 		public int SupervisorApprovalKey { get { return _data.USESUPERAPPROVALKEY; } set { Set(ref _data.USESUPERAPPROVALKEY, value, "USESUPERAPPROVALKEY"); IsLoaded = false; } }
-		public SupervisorOverType ApprovalType { get { return Get(_data.APPROVALTYPE, "APPROVALTYPE"); } set { Set(ref _data.APPROVALTYPE, value, "APPROVALTYPE"); } }
-		public Welririx.CDR.IFee Fee
-		{
-			get { return Child<Welririx.CDR.IFee>("Welririx.CDR.Fee", "Fee", "APFEEKEY", "ApplicationFeeKey"); }
-			set { SetChildOf("Welririx.CDR.Fee", "Fee", ref _data.APFEEKEY, "APFEEKEY", value, "ApplicationFeeKey"); }
-		}
-		public Welririx.CDR.IRefundTransaction RefundTransaction
-		{
-			get { return Child<Welririx.CDR.IRefundTransaction>("Welririx.CDR.RefundTransaction", "RefundTransaction", "REFUNDTRNNO", "RefundTransactionNumber"); }
-			set { SetChildOf("Welririx.CDR.RefundTransaction", "RefundTransaction", ref _data.REFUNDTRNNO, "REFUNDTRNNO", value, "RefundTransactionNumber"); }
-		}
-		public Welririx.Resources.IEmployee ApprovedBy
-		{
-			get { return Child<Welririx.Resources.IEmployee>("Welririx.Resources.Employee", "ApprovedBy", "APPROVEDBY", "EmployeeID"); }
-			set { SetChildOf("Welririx.Resources.Employee", "ApprovedBy", ref _data.APPROVEDBY, "APPROVEDBY", value, "EmployeeID"); }
-		}
-		public DateTime ApprovalDateTime { get { return Get(_data.APPROVALDTTM, "APPROVALDTTM"); } set { Set(ref _data.APPROVALDTTM, value, "APPROVALDTTM"); } }
-
-		/// <summary>Records the approval, stamped with the approving user and the time when not given.</summary>
-		public override Result Add()
-		{
-			if (string.IsNullOrEmpty(_data.APPROVEDBY) && UserInfo != null) Set(ref _data.APPROVEDBY, UserInfo.UserID ?? "", "APPROVEDBY");
-			if (_data.APPROVALDTTM == DateTime.MinValue) Set(ref _data.APPROVALDTTM, ServerApplication.GetDateNow(), "APPROVALDTTM");
-			return AddInternal();
-		}
 	}
 
 	[Serializable]
-	public partial class FeeType : ModuleComponent, IFeeType, IFeeTypeCommon
+	public partial class FeeType : FamilyFeeType, IFeeType, IFeeTypeCommon
 	{
-		[Serializable]
-		public class FeeTypeData : ComponentData<FeeTypeData>
-		{
-			public int FEETYPEKEY;
-			public int LIBFEETYPEKEY;
-			public ApplicationFeeType FEECLASS;
-			public string FEEPREFIX = "";
-			public string FEEGROUP = "";
-			public int PAYMETHODFLAG;
-			public decimal MINBALANCE;
-			public FeeTypeData() : base(7) { }
-		}
-
-		private static SchemaTable s_table;
-		private readonly FeeTypeData _data = new FeeTypeData();
-
-		public FeeType() { }
-		public FeeType(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_USE", "USEFEETYPE", "CDR.Use", "FeeType", true)
-					.Key("FEETYPEKEY", "I", "FeeTypeKey")
-					.Col("LIBFEETYPEKEY", "I", 0, "FeeLibraryType", "CDR.FEETYPE", "CDR.FeeType", "FEETYPEKEY")
-					.Col("FEECLASS", "I", 0, "FeeClass")
-					.Col("FEEPREFIX", "V", 10, "FeeTypePrefix")
-					.Col("FEEGROUP", "V", 30, "FeeGroup", "CDR.FEEGROUP", "CDR.FeeGroup", "CODE")
-					.Col("PAYMETHODFLAG", "I", 0, "PaymentMethodFlag")
-					.Col("MINBALANCE", "C", 0, "MinimumBalance"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int FeeTypeKey { get { return _data.FEETYPEKEY; } set { Set(ref _data.FEETYPEKEY, value, "FEETYPEKEY"); IsLoaded = false; } }
-		public Welririx.CDR.IFeeType FeeLibraryType
-		{
-			get { return Child<Welririx.CDR.IFeeType>("Welririx.CDR.FeeType", "FeeLibraryType", "LIBFEETYPEKEY", "FeeTypeKey"); }
-			set { SetChildOf("Welririx.CDR.FeeType", "FeeLibraryType", ref _data.LIBFEETYPEKEY, "LIBFEETYPEKEY", value, "FeeTypeKey"); }
-		}
-		public ApplicationFeeType FeeClass { get { return Get(_data.FEECLASS, "FEECLASS"); } set { Set(ref _data.FEECLASS, value, "FEECLASS"); } }
-		public string FeeTypePrefix { get { return Get(_data.FEEPREFIX, "FEEPREFIX"); } set { Set(ref _data.FEEPREFIX, value ?? "", "FEEPREFIX"); } }
-		public Welririx.CDR.IFeeGroup FeeGroup
-		{
-			get { return Child<Welririx.CDR.IFeeGroup>("Welririx.CDR.FeeGroup", "FeeGroup", "FEEGROUP", "Code"); }
-			set { SetChildOf("Welririx.CDR.FeeGroup", "FeeGroup", ref _data.FEEGROUP, "FEEGROUP", value, "Code"); }
-		}
-		public int PaymentMethodFlag { get { return Get(_data.PAYMETHODFLAG, "PAYMETHODFLAG"); } set { Set(ref _data.PAYMETHODFLAG, value, "PAYMETHODFLAG"); } }
-		public decimal MinimumBalance { get { return Get(_data.MINBALANCE, "MINBALANCE"); } set { Set(ref _data.MINBALANCE, value, "MINBALANCE"); } }
+		public FeeType() : base("CDR_USE", "USEFEETYPE", "CDR.Use") { }
+		public FeeType(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
