@@ -10,726 +10,275 @@ using Welririx.Resources;
 namespace Welririx.CDR.Project
 {
 	[Serializable]
-	public partial class FilterGroup : ModuleComponent
+	public partial class FilterGroup : FamilyFilterGroup<FilterGroup.FilterGroupData>
 	{
 		[Serializable]
-		public class FilterGroupData : ComponentData<FilterGroupData>
+		public class FilterGroupData : FamilyFilterGroupData<FilterGroupData>
 		{
 			public int PROJFILTERGRPKEY;
-			public string CODE = "";
-			public string DESCRIPT = "";
-			public CDRFilterCodeGroupType GROUPTYPE;
-			public bool SHOWALLCODE;
-			public FilterGroupData() : base(5) { }
+			public override ref int GroupKey { get { return ref PROJFILTERGRPKEY; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly FilterGroupData _data = new FilterGroupData();
+		public FilterGroup() : base(FamilyFilterGroups.Project) { }
+		public FilterGroup(SerializationInfo info, StreamingContext context) : this() { }
 
-		public FilterGroup() { }
-		public FilterGroup(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_PROJECT", "PROJFILTERGRP", "CDR.Project", "FilterGroup", true)
-					.Key("PROJFILTERGRPKEY", "I", "FilterGroupKey", "ZEQ_PROJFILTERGRP")
-					.Col("CODE", "V", 30, "Code")
-					.Col("DESCRIPT", "V", 300, "Description")
-					.Col("GROUPTYPE", "I", 0, "GroupType")
-					.Col("SHOWALLCODE", "V", 1, "ShowAllCode"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.PROJFILTERGRPKEY; } set { Set(ref _data.PROJFILTERGRPKEY, value, "PROJFILTERGRPKEY"); IsLoaded = false; } }
-		public string Code { get { return Get(_data.CODE, "CODE"); } set { Set(ref _data.CODE, value ?? "", "CODE"); } }
-		public string Description { get { return Get(_data.DESCRIPT, "DESCRIPT"); } set { Set(ref _data.DESCRIPT, value ?? "", "DESCRIPT"); } }
-		public CDRFilterCodeGroupType GroupType { get { return Get(_data.GROUPTYPE, "GROUPTYPE"); } set { Set(ref _data.GROUPTYPE, value, "GROUPTYPE"); } }
-		public bool ShowAllCode { get { return Get(_data.SHOWALLCODE, "SHOWALLCODE"); } set { Set(ref _data.SHOWALLCODE, value, "SHOWALLCODE"); } }
-		public WorkTypeGroupLinkCollection WorkTypeLinks { get { return ChildCollection<WorkTypeGroupLinkCollection>("Welririx.CDR.Project.WorkTypeGroupLinkCollection", "WorkTypeLinks", "FilterGroupKey", _data.PROJFILTERGRPKEY); } }
-		public OccupancyTypeGroupLinkCollection OccupancyTypeLinks { get { return ChildCollection<OccupancyTypeGroupLinkCollection>("Welririx.CDR.Project.OccupancyTypeGroupLinkCollection", "OccupancyTypeLinks", "FilterGroupKey", _data.PROJFILTERGRPKEY); } }
-		public InspectionResultGroupLinkCollection InspectionResultLinks { get { return ChildCollection<InspectionResultGroupLinkCollection>("Welririx.CDR.Project.InspectionResultGroupLinkCollection", "InspectionResultLinks", "FilterGroupKey", _data.PROJFILTERGRPKEY); } }
-		public ReviewResultGroupLinkCollection ReviewResultLinks { get { return ChildCollection<ReviewResultGroupLinkCollection>("Welririx.CDR.Project.ReviewResultGroupLinkCollection", "ReviewResultLinks", "FilterGroupKey", _data.PROJFILTERGRPKEY); } }
-		public ApplicationTypeGroupLinkCollection ApplicationTypeLinks { get { return ChildCollection<ApplicationTypeGroupLinkCollection>("Welririx.CDR.Project.ApplicationTypeGroupLinkCollection", "ApplicationTypeLinks", "FilterGroupKey", _data.PROJFILTERGRPKEY); } }
-		public ApplWorkGroupLinkCollection WorkOccRelationships { get { return ChildCollection<ApplWorkGroupLinkCollection>("Welririx.CDR.Project.ApplWorkGroupLinkCollection", "WorkOccRelationships", "ApplicationWorkGroupKey", _data.PROJFILTERGRPKEY); } }
+		public WorkTypeGroupLinkCollection WorkTypeLinks { get { return Links<WorkTypeGroupLinkCollection>("WorkTypeLinks"); } }
+		public OccupancyTypeGroupLinkCollection OccupancyTypeLinks { get { return Links<OccupancyTypeGroupLinkCollection>("OccupancyTypeLinks"); } }
+		public InspectionResultGroupLinkCollection InspectionResultLinks { get { return Links<InspectionResultGroupLinkCollection>("InspectionResultLinks"); } }
+		public ReviewResultGroupLinkCollection ReviewResultLinks { get { return Links<ReviewResultGroupLinkCollection>("ReviewResultLinks"); } }
+		public ApplicationTypeGroupLinkCollection ApplicationTypeLinks { get { return Links<ApplicationTypeGroupLinkCollection>("ApplicationTypeLinks"); } }
+		public ApplWorkGroupLinkCollection WorkOccRelationships { get { return Links<ApplWorkGroupLinkCollection>("WorkOccRelationships", "ApplicationWorkGroupKey"); } }
 	}
 
 	[Serializable]
-	public partial class WorkTypeGroupLink : ModuleComponent
+	public partial class WorkTypeGroupLink : FamilyGroupLink<WorkTypeGroupLink.WorkTypeGroupLinkData, string>
 	{
 		[Serializable]
-		public class WorkTypeGroupLinkData : ComponentData<WorkTypeGroupLinkData>
+		public class WorkTypeGroupLinkData : FamilyGroupLinkData<WorkTypeGroupLinkData, string>
 		{
 			public int PROJWORKTYPEGRPLINKKEY;
-			public int FILTERGRP;
 			public string WORKTYPE = "";
-			public WorkTypeGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref PROJWORKTYPEGRPLINKKEY; } }
+			public override ref string Linked { get { return ref WORKTYPE; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly WorkTypeGroupLinkData _data = new WorkTypeGroupLinkData();
+		public WorkTypeGroupLink() : base(FamilyFilterGroups.Project, "PROJWORKTYPEGRPLINK", "PROJWORKTYPEGRPLINKKEY", "WorkType", "WORKTYPE", "WorkType", "PROJWORKTYPE", "CODE", "Code") { }
+		public WorkTypeGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public WorkTypeGroupLink() { }
-		public WorkTypeGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_PROJECT", "PROJWORKTYPEGRPLINK", "CDR.Project", "WorkTypeGroupLink", false)
-					.Key("PROJWORKTYPEGRPLINKKEY", "I", "WorkTypeGroupLinkKey", "ZEQ_PROJWORKTYPEGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_PROJECT.PROJFILTERGRP", "CDR.Project.FilterGroup", "PROJFILTERGRPKEY")
-					.Col("WORKTYPE", "V", 30, "WorkType", "CDR_PROJECT.PROJWORKTYPE", "CDR.Project.WorkType", "CODE"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int WorkTypeGroupLinkKey { get { return _data.PROJWORKTYPEGRPLINKKEY; } set { Set(ref _data.PROJWORKTYPEGRPLINKKEY, value, "PROJWORKTYPEGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.Project.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.Project.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponentCode WorkType
-		{
-			get { return Child<IComponentCode>("Welririx.CDR.Project.WorkType", "WorkType", "WORKTYPE", "Code"); }
-			set { SetChildOf("Welririx.CDR.Project.WorkType", "WorkType", ref _data.WORKTYPE, "WORKTYPE", value, "Code"); }
-		}
+		public int WorkTypeGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponentCode WorkType { get { return GetLinked<IComponentCode>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class OccupancyTypeGroupLink : ModuleComponent
+	public partial class OccupancyTypeGroupLink : FamilyGroupLink<OccupancyTypeGroupLink.OccupancyTypeGroupLinkData, string>
 	{
 		[Serializable]
-		public class OccupancyTypeGroupLinkData : ComponentData<OccupancyTypeGroupLinkData>
+		public class OccupancyTypeGroupLinkData : FamilyGroupLinkData<OccupancyTypeGroupLinkData, string>
 		{
 			public int PROJOCCTYPEGRPLINKKEY;
-			public int FILTERGRP;
 			public string OCCTYPE = "";
-			public OccupancyTypeGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref PROJOCCTYPEGRPLINKKEY; } }
+			public override ref string Linked { get { return ref OCCTYPE; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly OccupancyTypeGroupLinkData _data = new OccupancyTypeGroupLinkData();
+		public OccupancyTypeGroupLink() : base(FamilyFilterGroups.Project, "PROJOCCTYPEGRPLINK", "PROJOCCTYPEGRPLINKKEY", "OccupancyType", "OCCTYPE", "OccupancyType", "PROJOCCUPANCYTYPE", "CODE", "Code") { }
+		public OccupancyTypeGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public OccupancyTypeGroupLink() { }
-		public OccupancyTypeGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_PROJECT", "PROJOCCTYPEGRPLINK", "CDR.Project", "OccupancyTypeGroupLink", false)
-					.Key("PROJOCCTYPEGRPLINKKEY", "I", "OccupancyTypeGroupLinkKey", "ZEQ_PROJOCCTYPEGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_PROJECT.PROJFILTERGRP", "CDR.Project.FilterGroup", "PROJFILTERGRPKEY")
-					.Col("OCCTYPE", "V", 30, "OccupancyType", "CDR_PROJECT.PROJOCCUPANCYTYPE", "CDR.Project.OccupancyType", "CODE"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int OccupancyTypeGroupLinkKey { get { return _data.PROJOCCTYPEGRPLINKKEY; } set { Set(ref _data.PROJOCCTYPEGRPLINKKEY, value, "PROJOCCTYPEGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.Project.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.Project.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponentCode OccupancyType
-		{
-			get { return Child<IComponentCode>("Welririx.CDR.Project.OccupancyType", "OccupancyType", "OCCTYPE", "Code"); }
-			set { SetChildOf("Welririx.CDR.Project.OccupancyType", "OccupancyType", ref _data.OCCTYPE, "OCCTYPE", value, "Code"); }
-		}
+		public int OccupancyTypeGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponentCode OccupancyType { get { return GetLinked<IComponentCode>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class InspectionResultGroupLink : ModuleComponent
+	public partial class InspectionResultGroupLink : FamilyGroupLink<InspectionResultGroupLink.InspectionResultGroupLinkData, string>
 	{
 		[Serializable]
-		public class InspectionResultGroupLinkData : ComponentData<InspectionResultGroupLinkData>
+		public class InspectionResultGroupLinkData : FamilyGroupLinkData<InspectionResultGroupLinkData, string>
 		{
 			public int PROJINSPRESGRPLINKKEY;
-			public int FILTERGRP;
 			public string INSPRES = "";
-			public InspectionResultGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref PROJINSPRESGRPLINKKEY; } }
+			public override ref string Linked { get { return ref INSPRES; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly InspectionResultGroupLinkData _data = new InspectionResultGroupLinkData();
+		public InspectionResultGroupLink() : base(FamilyFilterGroups.Project, "PROJINSPRESGRPLINK", "PROJINSPRESGRPLINKKEY", "InspectionResult", "INSPRES", "InspectionResult", "PROJINSPRESULT", "CODE", "Code") { }
+		public InspectionResultGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public InspectionResultGroupLink() { }
-		public InspectionResultGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_PROJECT", "PROJINSPRESGRPLINK", "CDR.Project", "InspectionResultGroupLink", false)
-					.Key("PROJINSPRESGRPLINKKEY", "I", "InspectionResultGroupLinkKey", "ZEQ_PROJINSPRESGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_PROJECT.PROJFILTERGRP", "CDR.Project.FilterGroup", "PROJFILTERGRPKEY")
-					.Col("INSPRES", "V", 30, "InspectionResult", "CDR_PROJECT.PROJINSPRESULT", "CDR.Project.InspectionResult", "CODE"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int InspectionResultGroupLinkKey { get { return _data.PROJINSPRESGRPLINKKEY; } set { Set(ref _data.PROJINSPRESGRPLINKKEY, value, "PROJINSPRESGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.Project.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.Project.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponentCode InspectionResult
-		{
-			get { return Child<IComponentCode>("Welririx.CDR.Project.InspectionResult", "InspectionResult", "INSPRES", "Code"); }
-			set { SetChildOf("Welririx.CDR.Project.InspectionResult", "InspectionResult", ref _data.INSPRES, "INSPRES", value, "Code"); }
-		}
+		public int InspectionResultGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponentCode InspectionResult { get { return GetLinked<IComponentCode>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class ReviewResultGroupLink : ModuleComponent
+	public partial class ReviewResultGroupLink : FamilyGroupLink<ReviewResultGroupLink.ReviewResultGroupLinkData, string>
 	{
 		[Serializable]
-		public class ReviewResultGroupLinkData : ComponentData<ReviewResultGroupLinkData>
+		public class ReviewResultGroupLinkData : FamilyGroupLinkData<ReviewResultGroupLinkData, string>
 		{
 			public int PROJREVRESGRPLINKKEY;
-			public int FILTERGRP;
 			public string REVRES = "";
-			public ReviewResultGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref PROJREVRESGRPLINKKEY; } }
+			public override ref string Linked { get { return ref REVRES; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly ReviewResultGroupLinkData _data = new ReviewResultGroupLinkData();
+		public ReviewResultGroupLink() : base(FamilyFilterGroups.Project, "PROJREVRESGRPLINK", "PROJREVRESGRPLINKKEY", "ReviewResult", "REVRES", "ReviewResult", "PROJREVRESULT", "CODE", "Code") { }
+		public ReviewResultGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public ReviewResultGroupLink() { }
-		public ReviewResultGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_PROJECT", "PROJREVRESGRPLINK", "CDR.Project", "ReviewResultGroupLink", false)
-					.Key("PROJREVRESGRPLINKKEY", "I", "ReviewResultGroupLinkKey", "ZEQ_PROJREVRESGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_PROJECT.PROJFILTERGRP", "CDR.Project.FilterGroup", "PROJFILTERGRPKEY")
-					.Col("REVRES", "V", 30, "ReviewResult", "CDR_PROJECT.PROJREVRESULT", "CDR.Project.ReviewResult", "CODE"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int ReviewResultGroupLinkKey { get { return _data.PROJREVRESGRPLINKKEY; } set { Set(ref _data.PROJREVRESGRPLINKKEY, value, "PROJREVRESGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.Project.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.Project.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponentCode ReviewResult
-		{
-			get { return Child<IComponentCode>("Welririx.CDR.Project.ReviewResult", "ReviewResult", "REVRES", "Code"); }
-			set { SetChildOf("Welririx.CDR.Project.ReviewResult", "ReviewResult", ref _data.REVRES, "REVRES", value, "Code"); }
-		}
+		public int ReviewResultGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponentCode ReviewResult { get { return GetLinked<IComponentCode>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class ApplicationTypeGroupLink : ModuleComponent
+	public partial class ApplicationTypeGroupLink : FamilyGroupLink<ApplicationTypeGroupLink.ApplicationTypeGroupLinkData, int>
 	{
 		[Serializable]
-		public class ApplicationTypeGroupLinkData : ComponentData<ApplicationTypeGroupLinkData>
+		public class ApplicationTypeGroupLinkData : FamilyGroupLinkData<ApplicationTypeGroupLinkData, int>
 		{
 			public int PROJAPPLTYPEGRPLINKKEY;
-			public int FILTERGRP;
 			public int APPLTYPEKEY;
-			public ApplicationTypeGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref PROJAPPLTYPEGRPLINKKEY; } }
+			public override ref int Linked { get { return ref APPLTYPEKEY; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly ApplicationTypeGroupLinkData _data = new ApplicationTypeGroupLinkData();
+		public ApplicationTypeGroupLink() : base(FamilyFilterGroups.Project, "PROJAPPLTYPEGRPLINK", "PROJAPPLTYPEGRPLINKKEY", "ApplicationType", "APPLTYPEKEY", "ApplicationType", "PROJAPPLTYPE", "APPROJDEFNKEY", "ApplicationTypeKey") { }
+		public ApplicationTypeGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public ApplicationTypeGroupLink() { }
-		public ApplicationTypeGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_PROJECT", "PROJAPPLTYPEGRPLINK", "CDR.Project", "ApplicationTypeGroupLink", false)
-					.Key("PROJAPPLTYPEGRPLINKKEY", "I", "ApplicationTypeGroupLinkKey", "ZEQ_PROJAPPLTYPEGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_PROJECT.PROJFILTERGRP", "CDR.Project.FilterGroup", "PROJFILTERGRPKEY")
-					.Col("APPLTYPEKEY", "I", 0, "ApplicationType", "CDR_PROJECT.PROJAPPLTYPE", "CDR.Project.ApplicationType", "APPROJDEFNKEY"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int ApplicationTypeGroupLinkKey { get { return _data.PROJAPPLTYPEGRPLINKKEY; } set { Set(ref _data.PROJAPPLTYPEGRPLINKKEY, value, "PROJAPPLTYPEGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.Project.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.Project.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponent ApplicationType
-		{
-			get { return Child<IComponent>("Welririx.CDR.Project.ApplicationType", "ApplicationType", "APPLTYPEKEY", "ApplicationTypeKey"); }
-			set { SetChildOf("Welririx.CDR.Project.ApplicationType", "ApplicationType", ref _data.APPLTYPEKEY, "APPLTYPEKEY", value, "ApplicationTypeKey"); }
-		}
+		public int ApplicationTypeGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponent ApplicationType { get { return GetLinked<IComponent>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class InspectionTypeGroupLink : ModuleComponent
+	public partial class InspectionTypeGroupLink : FamilyGroupLink<InspectionTypeGroupLink.InspectionTypeGroupLinkData, int>
 	{
 		[Serializable]
-		public class InspectionTypeGroupLinkData : ComponentData<InspectionTypeGroupLinkData>
+		public class InspectionTypeGroupLinkData : FamilyGroupLinkData<InspectionTypeGroupLinkData, int>
 		{
 			public int PROJINSPTYPEGRPLINKKEY;
-			public int FILTERGRP;
 			public int INSPTYPE;
-			public InspectionTypeGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref PROJINSPTYPEGRPLINKKEY; } }
+			public override ref int Linked { get { return ref INSPTYPE; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly InspectionTypeGroupLinkData _data = new InspectionTypeGroupLinkData();
+		public InspectionTypeGroupLink() : base(FamilyFilterGroups.Project, "PROJINSPTYPEGRPLINK", "PROJINSPTYPEGRPLINKKEY", "InspectionType", "INSPTYPE", "InspectionType", "PROJINSPTYPE", "APPROJINSPTYPEKEY", "InspectionTypeKey") { }
+		public InspectionTypeGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public InspectionTypeGroupLink() { }
-		public InspectionTypeGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_PROJECT", "PROJINSPTYPEGRPLINK", "CDR.Project", "InspectionTypeGroupLink", false)
-					.Key("PROJINSPTYPEGRPLINKKEY", "I", "InspectionTypeGroupLinkKey", "ZEQ_PROJINSPTYPEGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_PROJECT.PROJFILTERGRP", "CDR.Project.FilterGroup", "PROJFILTERGRPKEY")
-					.Col("INSPTYPE", "I", 0, "InspectionType", "CDR_PROJECT.PROJINSPTYPE", "CDR.Project.InspectionType", "APPROJINSPTYPEKEY"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int InspectionTypeGroupLinkKey { get { return _data.PROJINSPTYPEGRPLINKKEY; } set { Set(ref _data.PROJINSPTYPEGRPLINKKEY, value, "PROJINSPTYPEGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.Project.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.Project.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponent InspectionType
-		{
-			get { return Child<IComponent>("Welririx.CDR.Project.InspectionType", "InspectionType", "INSPTYPE", "InspectionTypeKey"); }
-			set { SetChildOf("Welririx.CDR.Project.InspectionType", "InspectionType", ref _data.INSPTYPE, "INSPTYPE", value, "InspectionTypeKey"); }
-		}
+		public int InspectionTypeGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponent InspectionType { get { return GetLinked<IComponent>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class ReviewTypeGroupLink : ModuleComponent
+	public partial class ReviewTypeGroupLink : FamilyGroupLink<ReviewTypeGroupLink.ReviewTypeGroupLinkData, int>
 	{
 		[Serializable]
-		public class ReviewTypeGroupLinkData : ComponentData<ReviewTypeGroupLinkData>
+		public class ReviewTypeGroupLinkData : FamilyGroupLinkData<ReviewTypeGroupLinkData, int>
 		{
 			public int PROJREVTYPEGRPLINKKEY;
-			public int FILTERGRP;
 			public int REVTYPE;
-			public ReviewTypeGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref PROJREVTYPEGRPLINKKEY; } }
+			public override ref int Linked { get { return ref REVTYPE; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly ReviewTypeGroupLinkData _data = new ReviewTypeGroupLinkData();
+		public ReviewTypeGroupLink() : base(FamilyFilterGroups.Project, "PROJREVTYPEGRPLINK", "PROJREVTYPEGRPLINKKEY", "ReviewType", "REVTYPE", "ReviewType", "PROJREVIEWTYPE", "APPROJREVIEWTYPEKEY", "ReviewTypeKey") { }
+		public ReviewTypeGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public ReviewTypeGroupLink() { }
-		public ReviewTypeGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_PROJECT", "PROJREVTYPEGRPLINK", "CDR.Project", "ReviewTypeGroupLink", false)
-					.Key("PROJREVTYPEGRPLINKKEY", "I", "ReviewTypeGroupLinkKey", "ZEQ_PROJREVTYPEGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_PROJECT.PROJFILTERGRP", "CDR.Project.FilterGroup", "PROJFILTERGRPKEY")
-					.Col("REVTYPE", "I", 0, "ReviewType", "CDR_PROJECT.PROJREVIEWTYPE", "CDR.Project.ReviewType", "APPROJREVIEWTYPEKEY"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int ReviewTypeGroupLinkKey { get { return _data.PROJREVTYPEGRPLINKKEY; } set { Set(ref _data.PROJREVTYPEGRPLINKKEY, value, "PROJREVTYPEGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.Project.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.Project.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponent ReviewType
-		{
-			get { return Child<IComponent>("Welririx.CDR.Project.ReviewType", "ReviewType", "REVTYPE", "ReviewTypeKey"); }
-			set { SetChildOf("Welririx.CDR.Project.ReviewType", "ReviewType", ref _data.REVTYPE, "REVTYPE", value, "ReviewTypeKey"); }
-		}
+		public int ReviewTypeGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponent ReviewType { get { return GetLinked<IComponent>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class ApplWorkGroupLink : ModuleComponent
+	public partial class ApplWorkGroupLink : FamilyApplWorkGroupLink<ApplWorkGroupLink.ApplWorkGroupLinkData>
 	{
 		[Serializable]
-		public class ApplWorkGroupLinkData : ComponentData<ApplWorkGroupLinkData>
+		public class ApplWorkGroupLinkData : FamilyApplWorkGroupLinkData<ApplWorkGroupLinkData>
 		{
 			public int PROJAPPLWORKGRPLINKKEY;
-			public int APPLWORKGRP;
-			public int WORKOCCFILTERGRP;
-			public ApplWorkGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref PROJAPPLWORKGRPLINKKEY; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly ApplWorkGroupLinkData _data = new ApplWorkGroupLinkData();
-
-		public ApplWorkGroupLink() { }
-		public ApplWorkGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_PROJECT", "PROJAPPLWORKGRPLINK", "CDR.Project", "ApplWorkGroupLink", false)
-					.Key("PROJAPPLWORKGRPLINKKEY", "I", "ApplWorkGroupLinkKey", "ZEQ_PROJAPPLWORKGRPLINK")
-					.Col("APPLWORKGRP", "I", 0, "ApplicationWorkGroup", "CDR_PROJECT.PROJFILTERGRP", "CDR.Project.FilterGroup", "PROJFILTERGRPKEY")
-					.Col("WORKOCCFILTERGRP", "I", 0, "WorkOccGroup", "CDR_PROJECT.PROJFILTERGRP", "CDR.Project.FilterGroup", "PROJFILTERGRPKEY"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int ApplWorkGroupLinkKey { get { return _data.PROJAPPLWORKGRPLINKKEY; } set { Set(ref _data.PROJAPPLWORKGRPLINKKEY, value, "PROJAPPLWORKGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent ApplicationWorkGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.Project.FilterGroup", "ApplicationWorkGroup", "APPLWORKGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.Project.FilterGroup", "ApplicationWorkGroup", ref _data.APPLWORKGRP, "APPLWORKGRP", value, "FilterGroupKey"); }
-		}
-		public IComponent WorkOccGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.Project.FilterGroup", "WorkOccGroup", "WORKOCCFILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.Project.FilterGroup", "WorkOccGroup", ref _data.WORKOCCFILTERGRP, "WORKOCCFILTERGRP", value, "FilterGroupKey"); }
-		}
+		public ApplWorkGroupLink() : base(FamilyFilterGroups.Project, "PROJAPPLWORKGRPLINK", "PROJAPPLWORKGRPLINKKEY") { }
+		public ApplWorkGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public partial class InspectionType : ModuleComponent
+	public partial class InspectionType : FamilyFilteredType<InspectionType.InspectionTypeData, InspectionTypeGroupLinkCollection>
 	{
 		[Serializable]
-		public class InspectionTypeData : ComponentData<InspectionTypeData>
+		public class InspectionTypeData : FamilyFilteredTypeData<InspectionTypeData>
 		{
 			public int APPROJINSPTYPEKEY;
 			public string INSPTYPE = "";
-			public string DESCRIPT = "";
-			public InspectionTypeData() : base(3) { }
+			public override ref int TypeKey { get { return ref APPROJINSPTYPEKEY; } }
+			public override ref string TypeName { get { return ref INSPTYPE; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly InspectionTypeData _data = new InspectionTypeData();
+		public InspectionType() : base(FamilyFilterGroups.Project, "PROJINSPTYPE", "InspectionType", "APPROJINSPTYPEKEY", "InspectionTypeKey", "INSPTYPE", "InspectionType") { }
+		public InspectionType(SerializationInfo info, StreamingContext context) : this() { }
 
-		public InspectionType() { }
-		public InspectionType(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_PROJECT", "PROJINSPTYPE", "CDR.Project", "InspectionType", true)
-					.Key("APPROJINSPTYPEKEY", "I", "InspectionTypeKey", "ZEQ_PROJINSPTYPE")
-					.Col("INSPTYPE", "V", 30, "InspectionType")
-					.Col("DESCRIPT", "V", 300, "Description"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int InspectionTypeKey { get { return _data.APPROJINSPTYPEKEY; } set { Set(ref _data.APPROJINSPTYPEKEY, value, "APPROJINSPTYPEKEY"); IsLoaded = false; } }
+		public int InspectionTypeKey { get { return TypeKey; } set { TypeKey = value; } }
 		// InspectionType is reached by the common id of column INSPTYPE.
-		public string Description { get { return Get(_data.DESCRIPT, "DESCRIPT"); } set { Set(ref _data.DESCRIPT, value ?? "", "DESCRIPT"); } }
-		public InspectionTypeGroupLinkCollection FilterGroupLinks { get { return ChildCollection<InspectionTypeGroupLinkCollection>("Welririx.CDR.Project.InspectionTypeGroupLinkCollection", "FilterGroupLinks", "InspectionTypeKey", _data.APPROJINSPTYPEKEY); } }
 	}
 
 	[Serializable]
-	public partial class ReviewType : ModuleComponent
+	public partial class ReviewType : FamilyFilteredType<ReviewType.ReviewTypeData, ReviewTypeGroupLinkCollection>
 	{
 		[Serializable]
-		public class ReviewTypeData : ComponentData<ReviewTypeData>
+		public class ReviewTypeData : FamilyFilteredTypeData<ReviewTypeData>
 		{
 			public int APPROJREVIEWTYPEKEY;
 			public string REVIEWTYPE = "";
-			public string DESCRIPT = "";
-			public ReviewTypeData() : base(3) { }
+			public override ref int TypeKey { get { return ref APPROJREVIEWTYPEKEY; } }
+			public override ref string TypeName { get { return ref REVIEWTYPE; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly ReviewTypeData _data = new ReviewTypeData();
+		public ReviewType() : base(FamilyFilterGroups.Project, "PROJREVIEWTYPE", "ReviewType", "APPROJREVIEWTYPEKEY", "ReviewTypeKey", "REVIEWTYPE", "ReviewType") { }
+		public ReviewType(SerializationInfo info, StreamingContext context) : this() { }
 
-		public ReviewType() { }
-		public ReviewType(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_PROJECT", "PROJREVIEWTYPE", "CDR.Project", "ReviewType", true)
-					.Key("APPROJREVIEWTYPEKEY", "I", "ReviewTypeKey", "ZEQ_PROJREVIEWTYPE")
-					.Col("REVIEWTYPE", "V", 30, "ReviewType")
-					.Col("DESCRIPT", "V", 300, "Description"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int ReviewTypeKey { get { return _data.APPROJREVIEWTYPEKEY; } set { Set(ref _data.APPROJREVIEWTYPEKEY, value, "APPROJREVIEWTYPEKEY"); IsLoaded = false; } }
+		public int ReviewTypeKey { get { return TypeKey; } set { TypeKey = value; } }
 		// ReviewType is reached by the common id of column REVIEWTYPE.
-		public string Description { get { return Get(_data.DESCRIPT, "DESCRIPT"); } set { Set(ref _data.DESCRIPT, value ?? "", "DESCRIPT"); } }
-		public ReviewTypeGroupLinkCollection FilterGroupLinks { get { return ChildCollection<ReviewTypeGroupLinkCollection>("Welririx.CDR.Project.ReviewTypeGroupLinkCollection", "FilterGroupLinks", "ReviewTypeKey", _data.APPROJREVIEWTYPEKEY); } }
 	}
 
 	[Serializable]
-	public partial class FilterGroupCollection : ModuleCollection
+	public partial class FilterGroupCollection : FamilyFilterGroupCollection<FilterGroup, FilterGroup.FilterGroupData>
 	{
-		private readonly FilterGroup.FilterGroupData _data = new FilterGroup.FilterGroupData();
-
 		public FilterGroupCollection() { }
-		public FilterGroupCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.Project.FilterGroup"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = FilterGroup.TableSchema;
-			return Result.Success;
-		}
-
-		public CDRFilterCodeGroupType GroupType { get { return _data.GROUPTYPE; } set { Filter(ref _data.GROUPTYPE, value, "GROUPTYPE"); } }
+		public FilterGroupCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public partial class WorkTypeGroupLinkCollection : ModuleCollection
+	public partial class WorkTypeGroupLinkCollection : FamilyGroupLinkCollection<WorkTypeGroupLink, WorkTypeGroupLink.WorkTypeGroupLinkData, string>
 	{
-		private readonly WorkTypeGroupLink.WorkTypeGroupLinkData _data = new WorkTypeGroupLink.WorkTypeGroupLinkData();
-
 		public WorkTypeGroupLinkCollection() { }
-		public WorkTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.Project.WorkTypeGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = WorkTypeGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public WorkTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public partial class OccupancyTypeGroupLinkCollection : ModuleCollection
+	public partial class OccupancyTypeGroupLinkCollection : FamilyGroupLinkCollection<OccupancyTypeGroupLink, OccupancyTypeGroupLink.OccupancyTypeGroupLinkData, string>
 	{
-		private readonly OccupancyTypeGroupLink.OccupancyTypeGroupLinkData _data = new OccupancyTypeGroupLink.OccupancyTypeGroupLinkData();
-
 		public OccupancyTypeGroupLinkCollection() { }
-		public OccupancyTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.Project.OccupancyTypeGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = OccupancyTypeGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public OccupancyTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public partial class InspectionResultGroupLinkCollection : ModuleCollection
+	public partial class InspectionResultGroupLinkCollection : FamilyGroupLinkCollection<InspectionResultGroupLink, InspectionResultGroupLink.InspectionResultGroupLinkData, string>
 	{
-		private readonly InspectionResultGroupLink.InspectionResultGroupLinkData _data = new InspectionResultGroupLink.InspectionResultGroupLinkData();
-
 		public InspectionResultGroupLinkCollection() { }
-		public InspectionResultGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.Project.InspectionResultGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = InspectionResultGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public InspectionResultGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public partial class ReviewResultGroupLinkCollection : ModuleCollection
+	public partial class ReviewResultGroupLinkCollection : FamilyGroupLinkCollection<ReviewResultGroupLink, ReviewResultGroupLink.ReviewResultGroupLinkData, string>
 	{
-		private readonly ReviewResultGroupLink.ReviewResultGroupLinkData _data = new ReviewResultGroupLink.ReviewResultGroupLinkData();
-
 		public ReviewResultGroupLinkCollection() { }
-		public ReviewResultGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.Project.ReviewResultGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = ReviewResultGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public ReviewResultGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public partial class ApplicationTypeGroupLinkCollection : ModuleCollection
+	public partial class ApplicationTypeGroupLinkCollection : FamilyGroupLinkCollection<ApplicationTypeGroupLink, ApplicationTypeGroupLink.ApplicationTypeGroupLinkData, int>
 	{
-		private readonly ApplicationTypeGroupLink.ApplicationTypeGroupLinkData _data = new ApplicationTypeGroupLink.ApplicationTypeGroupLinkData();
-
 		public ApplicationTypeGroupLinkCollection() { }
-		public ApplicationTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.Project.ApplicationTypeGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = ApplicationTypeGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public ApplicationTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 		public int ApplicationTypeKey { get { return _data.APPLTYPEKEY; } set { Filter(ref _data.APPLTYPEKEY, value, "APPLTYPEKEY"); } }
 	}
 
 	[Serializable]
-	public partial class InspectionTypeGroupLinkCollection : ModuleCollection
+	public partial class InspectionTypeGroupLinkCollection : FamilyGroupLinkCollection<InspectionTypeGroupLink, InspectionTypeGroupLink.InspectionTypeGroupLinkData, int>
 	{
-		private readonly InspectionTypeGroupLink.InspectionTypeGroupLinkData _data = new InspectionTypeGroupLink.InspectionTypeGroupLinkData();
-
 		public InspectionTypeGroupLinkCollection() { }
-		public InspectionTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.Project.InspectionTypeGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = InspectionTypeGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public InspectionTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 		public int InspectionTypeKey { get { return _data.INSPTYPE; } set { Filter(ref _data.INSPTYPE, value, "INSPTYPE"); } }
 	}
 
 	[Serializable]
-	public partial class ReviewTypeGroupLinkCollection : ModuleCollection
+	public partial class ReviewTypeGroupLinkCollection : FamilyGroupLinkCollection<ReviewTypeGroupLink, ReviewTypeGroupLink.ReviewTypeGroupLinkData, int>
 	{
-		private readonly ReviewTypeGroupLink.ReviewTypeGroupLinkData _data = new ReviewTypeGroupLink.ReviewTypeGroupLinkData();
-
 		public ReviewTypeGroupLinkCollection() { }
-		public ReviewTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.Project.ReviewTypeGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = ReviewTypeGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public ReviewTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 		public int ReviewTypeKey { get { return _data.REVTYPE; } set { Filter(ref _data.REVTYPE, value, "REVTYPE"); } }
 	}
 
 	[Serializable]
-	public partial class ApplWorkGroupLinkCollection : ModuleCollection
+	public partial class ApplWorkGroupLinkCollection : FamilyApplWorkGroupLinkCollection<ApplWorkGroupLink, ApplWorkGroupLink.ApplWorkGroupLinkData>
 	{
-		private readonly ApplWorkGroupLink.ApplWorkGroupLinkData _data = new ApplWorkGroupLink.ApplWorkGroupLinkData();
-
 		public ApplWorkGroupLinkCollection() { }
-		public ApplWorkGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.Project.ApplWorkGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = ApplWorkGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int ApplicationWorkGroupKey { get { return _data.APPLWORKGRP; } set { Filter(ref _data.APPLWORKGRP, value, "APPLWORKGRP"); } }
+		public ApplWorkGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]

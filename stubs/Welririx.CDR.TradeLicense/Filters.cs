@@ -10,583 +10,225 @@ using Welririx.Resources;
 namespace Welririx.CDR.TradeLicense
 {
 	[Serializable]
-	public partial class FilterGroup : ModuleComponent
+	public partial class FilterGroup : FamilyFilterGroup<FilterGroup.FilterGroupData>
 	{
 		[Serializable]
-		public class FilterGroupData : ComponentData<FilterGroupData>
+		public class FilterGroupData : FamilyFilterGroupData<FilterGroupData>
 		{
 			public int TRADEFILTERGRPKEY;
-			public string CODE = "";
-			public string DESCRIPT = "";
-			public CDRFilterCodeGroupType GROUPTYPE;
-			public bool SHOWALLCODE;
-			public FilterGroupData() : base(5) { }
+			public override ref int GroupKey { get { return ref TRADEFILTERGRPKEY; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly FilterGroupData _data = new FilterGroupData();
+		public FilterGroup() : base(FamilyFilterGroups.TradeLicense) { }
+		public FilterGroup(SerializationInfo info, StreamingContext context) : this() { }
 
-		public FilterGroup() { }
-		public FilterGroup(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_TRADELICENSE", "TRADEFILTERGRP", "CDR.TradeLicense", "FilterGroup", true)
-					.Key("TRADEFILTERGRPKEY", "I", "FilterGroupKey", "ZEQ_TRADEFILTERGRP")
-					.Col("CODE", "V", 30, "Code")
-					.Col("DESCRIPT", "V", 300, "Description")
-					.Col("GROUPTYPE", "I", 0, "GroupType")
-					.Col("SHOWALLCODE", "V", 1, "ShowAllCode"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.TRADEFILTERGRPKEY; } set { Set(ref _data.TRADEFILTERGRPKEY, value, "TRADEFILTERGRPKEY"); IsLoaded = false; } }
-		public string Code { get { return Get(_data.CODE, "CODE"); } set { Set(ref _data.CODE, value ?? "", "CODE"); } }
-		public string Description { get { return Get(_data.DESCRIPT, "DESCRIPT"); } set { Set(ref _data.DESCRIPT, value ?? "", "DESCRIPT"); } }
-		public CDRFilterCodeGroupType GroupType { get { return Get(_data.GROUPTYPE, "GROUPTYPE"); } set { Set(ref _data.GROUPTYPE, value, "GROUPTYPE"); } }
-		public bool ShowAllCode { get { return Get(_data.SHOWALLCODE, "SHOWALLCODE"); } set { Set(ref _data.SHOWALLCODE, value, "SHOWALLCODE"); } }
-		public InspectionResultGroupLinkCollection InspectionResultLinks { get { return ChildCollection<InspectionResultGroupLinkCollection>("Welririx.CDR.TradeLicense.InspectionResultGroupLinkCollection", "InspectionResultLinks", "FilterGroupKey", _data.TRADEFILTERGRPKEY); } }
-		public ReviewResultGroupLinkCollection ReviewResultLinks { get { return ChildCollection<ReviewResultGroupLinkCollection>("Welririx.CDR.TradeLicense.ReviewResultGroupLinkCollection", "ReviewResultLinks", "FilterGroupKey", _data.TRADEFILTERGRPKEY); } }
-		public LicenseCategoryGroupLinkCollection LicenseCategoryLinks { get { return ChildCollection<LicenseCategoryGroupLinkCollection>("Welririx.CDR.TradeLicense.LicenseCategoryGroupLinkCollection", "LicenseCategoryLinks", "FilterGroupKey", _data.TRADEFILTERGRPKEY); } }
-		public LicenseTypeGroupLinkCollection LicenseTypeLinks { get { return ChildCollection<LicenseTypeGroupLinkCollection>("Welririx.CDR.TradeLicense.LicenseTypeGroupLinkCollection", "LicenseTypeLinks", "FilterGroupKey", _data.TRADEFILTERGRPKEY); } }
+		public InspectionResultGroupLinkCollection InspectionResultLinks { get { return Links<InspectionResultGroupLinkCollection>("InspectionResultLinks"); } }
+		public ReviewResultGroupLinkCollection ReviewResultLinks { get { return Links<ReviewResultGroupLinkCollection>("ReviewResultLinks"); } }
+		public LicenseCategoryGroupLinkCollection LicenseCategoryLinks { get { return Links<LicenseCategoryGroupLinkCollection>("LicenseCategoryLinks"); } }
+		public LicenseTypeGroupLinkCollection LicenseTypeLinks { get { return Links<LicenseTypeGroupLinkCollection>("LicenseTypeLinks"); } }
 	}
 
 	[Serializable]
-	public partial class InspectionResultGroupLink : ModuleComponent
+	public partial class InspectionResultGroupLink : FamilyGroupLink<InspectionResultGroupLink.InspectionResultGroupLinkData, string>
 	{
 		[Serializable]
-		public class InspectionResultGroupLinkData : ComponentData<InspectionResultGroupLinkData>
+		public class InspectionResultGroupLinkData : FamilyGroupLinkData<InspectionResultGroupLinkData, string>
 		{
 			public int TRADEINSPRESGRPLINKKEY;
-			public int FILTERGRP;
 			public string INSPRES = "";
-			public InspectionResultGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref TRADEINSPRESGRPLINKKEY; } }
+			public override ref string Linked { get { return ref INSPRES; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly InspectionResultGroupLinkData _data = new InspectionResultGroupLinkData();
+		public InspectionResultGroupLink() : base(FamilyFilterGroups.TradeLicense, "TRADEINSPRESGRPLINK", "TRADEINSPRESGRPLINKKEY", "InspectionResult", "INSPRES", "InspectionResult", "TRADEINSPRESULT", "CODE", "Code") { }
+		public InspectionResultGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public InspectionResultGroupLink() { }
-		public InspectionResultGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_TRADELICENSE", "TRADEINSPRESGRPLINK", "CDR.TradeLicense", "InspectionResultGroupLink", false)
-					.Key("TRADEINSPRESGRPLINKKEY", "I", "InspectionResultGroupLinkKey", "ZEQ_TRADEINSPRESGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_TRADELICENSE.TRADEFILTERGRP", "CDR.TradeLicense.FilterGroup", "TRADEFILTERGRPKEY")
-					.Col("INSPRES", "V", 30, "InspectionResult", "CDR_TRADELICENSE.TRADEINSPRESULT", "CDR.TradeLicense.InspectionResult", "CODE"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int InspectionResultGroupLinkKey { get { return _data.TRADEINSPRESGRPLINKKEY; } set { Set(ref _data.TRADEINSPRESGRPLINKKEY, value, "TRADEINSPRESGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.TradeLicense.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponentCode InspectionResult
-		{
-			get { return Child<IComponentCode>("Welririx.CDR.TradeLicense.InspectionResult", "InspectionResult", "INSPRES", "Code"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.InspectionResult", "InspectionResult", ref _data.INSPRES, "INSPRES", value, "Code"); }
-		}
+		public int InspectionResultGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponentCode InspectionResult { get { return GetLinked<IComponentCode>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class ReviewResultGroupLink : ModuleComponent
+	public partial class ReviewResultGroupLink : FamilyGroupLink<ReviewResultGroupLink.ReviewResultGroupLinkData, string>
 	{
 		[Serializable]
-		public class ReviewResultGroupLinkData : ComponentData<ReviewResultGroupLinkData>
+		public class ReviewResultGroupLinkData : FamilyGroupLinkData<ReviewResultGroupLinkData, string>
 		{
 			public int TRADEREVRESGRPLINKKEY;
-			public int FILTERGRP;
 			public string REVRES = "";
-			public ReviewResultGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref TRADEREVRESGRPLINKKEY; } }
+			public override ref string Linked { get { return ref REVRES; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly ReviewResultGroupLinkData _data = new ReviewResultGroupLinkData();
+		public ReviewResultGroupLink() : base(FamilyFilterGroups.TradeLicense, "TRADEREVRESGRPLINK", "TRADEREVRESGRPLINKKEY", "ReviewResult", "REVRES", "ReviewResult", "TRADEREVRESULT", "CODE", "Code") { }
+		public ReviewResultGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public ReviewResultGroupLink() { }
-		public ReviewResultGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_TRADELICENSE", "TRADEREVRESGRPLINK", "CDR.TradeLicense", "ReviewResultGroupLink", false)
-					.Key("TRADEREVRESGRPLINKKEY", "I", "ReviewResultGroupLinkKey", "ZEQ_TRADEREVRESGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_TRADELICENSE.TRADEFILTERGRP", "CDR.TradeLicense.FilterGroup", "TRADEFILTERGRPKEY")
-					.Col("REVRES", "V", 30, "ReviewResult", "CDR_TRADELICENSE.TRADEREVRESULT", "CDR.TradeLicense.ReviewResult", "CODE"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int ReviewResultGroupLinkKey { get { return _data.TRADEREVRESGRPLINKKEY; } set { Set(ref _data.TRADEREVRESGRPLINKKEY, value, "TRADEREVRESGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.TradeLicense.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponentCode ReviewResult
-		{
-			get { return Child<IComponentCode>("Welririx.CDR.TradeLicense.ReviewResult", "ReviewResult", "REVRES", "Code"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.ReviewResult", "ReviewResult", ref _data.REVRES, "REVRES", value, "Code"); }
-		}
+		public int ReviewResultGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponentCode ReviewResult { get { return GetLinked<IComponentCode>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class LicenseCategoryGroupLink : ModuleComponent
+	public partial class LicenseCategoryGroupLink : FamilyGroupLink<LicenseCategoryGroupLink.LicenseCategoryGroupLinkData, string>
 	{
 		[Serializable]
-		public class LicenseCategoryGroupLinkData : ComponentData<LicenseCategoryGroupLinkData>
+		public class LicenseCategoryGroupLinkData : FamilyGroupLinkData<LicenseCategoryGroupLinkData, string>
 		{
 			public int TRADELICCATGRPLINKKEY;
-			public int FILTERGRP;
 			public string LICENSECATEGORY = "";
-			public LicenseCategoryGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref TRADELICCATGRPLINKKEY; } }
+			public override ref string Linked { get { return ref LICENSECATEGORY; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly LicenseCategoryGroupLinkData _data = new LicenseCategoryGroupLinkData();
+		public LicenseCategoryGroupLink() : base(FamilyFilterGroups.TradeLicense, "TRADELICCATGRPLINK", "TRADELICCATGRPLINKKEY", "LicenseCategory", "LICENSECATEGORY", "LicenseCategory", "TRADELICCATEGORY", "CODE", "Code") { }
+		public LicenseCategoryGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public LicenseCategoryGroupLink() { }
-		public LicenseCategoryGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_TRADELICENSE", "TRADELICCATGRPLINK", "CDR.TradeLicense", "LicenseCategoryGroupLink", false)
-					.Key("TRADELICCATGRPLINKKEY", "I", "LicenseCategoryGroupLinkKey", "ZEQ_TRADELICCATGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_TRADELICENSE.TRADEFILTERGRP", "CDR.TradeLicense.FilterGroup", "TRADEFILTERGRPKEY")
-					.Col("LICENSECATEGORY", "V", 30, "LicenseCategory", "CDR_TRADELICENSE.TRADELICCATEGORY", "CDR.TradeLicense.LicenseCategory", "CODE"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int LicenseCategoryGroupLinkKey { get { return _data.TRADELICCATGRPLINKKEY; } set { Set(ref _data.TRADELICCATGRPLINKKEY, value, "TRADELICCATGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.TradeLicense.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponentCode LicenseCategory
-		{
-			get { return Child<IComponentCode>("Welririx.CDR.TradeLicense.LicenseCategory", "LicenseCategory", "LICENSECATEGORY", "Code"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.LicenseCategory", "LicenseCategory", ref _data.LICENSECATEGORY, "LICENSECATEGORY", value, "Code"); }
-		}
+		public int LicenseCategoryGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponentCode LicenseCategory { get { return GetLinked<IComponentCode>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class LicenseTypeGroupLink : ModuleComponent
+	public partial class LicenseTypeGroupLink : FamilyGroupLink<LicenseTypeGroupLink.LicenseTypeGroupLinkData, int>
 	{
 		[Serializable]
-		public class LicenseTypeGroupLinkData : ComponentData<LicenseTypeGroupLinkData>
+		public class LicenseTypeGroupLinkData : FamilyGroupLinkData<LicenseTypeGroupLinkData, int>
 		{
 			public int TRADELICTYPEGRPLINKKEY;
-			public int FILTERGRP;
 			public int LICTYPEKEY;
-			public LicenseTypeGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref TRADELICTYPEGRPLINKKEY; } }
+			public override ref int Linked { get { return ref LICTYPEKEY; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly LicenseTypeGroupLinkData _data = new LicenseTypeGroupLinkData();
+		public LicenseTypeGroupLink() : base(FamilyFilterGroups.TradeLicense, "TRADELICTYPEGRPLINK", "TRADELICTYPEGRPLINKKEY", "LicenseType", "LICTYPEKEY", "LicenseType", "TRADELICTYPE", "APTRADEDEFNKEY", "LicenseTypeKey") { }
+		public LicenseTypeGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public LicenseTypeGroupLink() { }
-		public LicenseTypeGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_TRADELICENSE", "TRADELICTYPEGRPLINK", "CDR.TradeLicense", "LicenseTypeGroupLink", false)
-					.Key("TRADELICTYPEGRPLINKKEY", "I", "LicenseTypeGroupLinkKey", "ZEQ_TRADELICTYPEGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_TRADELICENSE.TRADEFILTERGRP", "CDR.TradeLicense.FilterGroup", "TRADEFILTERGRPKEY")
-					.Col("LICTYPEKEY", "I", 0, "LicenseType", "CDR_TRADELICENSE.TRADELICTYPE", "CDR.TradeLicense.LicenseType", "APTRADEDEFNKEY"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int LicenseTypeGroupLinkKey { get { return _data.TRADELICTYPEGRPLINKKEY; } set { Set(ref _data.TRADELICTYPEGRPLINKKEY, value, "TRADELICTYPEGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.TradeLicense.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponent LicenseType
-		{
-			get { return Child<IComponent>("Welririx.CDR.TradeLicense.LicenseType", "LicenseType", "LICTYPEKEY", "LicenseTypeKey"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.LicenseType", "LicenseType", ref _data.LICTYPEKEY, "LICTYPEKEY", value, "LicenseTypeKey"); }
-		}
+		public int LicenseTypeGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponent LicenseType { get { return GetLinked<IComponent>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class InspectionTypeGroupLink : ModuleComponent
+	public partial class InspectionTypeGroupLink : FamilyGroupLink<InspectionTypeGroupLink.InspectionTypeGroupLinkData, int>
 	{
 		[Serializable]
-		public class InspectionTypeGroupLinkData : ComponentData<InspectionTypeGroupLinkData>
+		public class InspectionTypeGroupLinkData : FamilyGroupLinkData<InspectionTypeGroupLinkData, int>
 		{
 			public int TRADEINSPTYPEGRPLINKKEY;
-			public int FILTERGRP;
 			public int INSPTYPE;
-			public InspectionTypeGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref TRADEINSPTYPEGRPLINKKEY; } }
+			public override ref int Linked { get { return ref INSPTYPE; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly InspectionTypeGroupLinkData _data = new InspectionTypeGroupLinkData();
+		public InspectionTypeGroupLink() : base(FamilyFilterGroups.TradeLicense, "TRADEINSPTYPEGRPLINK", "TRADEINSPTYPEGRPLINKKEY", "InspectionType", "INSPTYPE", "InspectionType", "TRADEINSPTYPE", "APTRADEINSPTYPEKEY", "InspectionTypeKey") { }
+		public InspectionTypeGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public InspectionTypeGroupLink() { }
-		public InspectionTypeGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_TRADELICENSE", "TRADEINSPTYPEGRPLINK", "CDR.TradeLicense", "InspectionTypeGroupLink", false)
-					.Key("TRADEINSPTYPEGRPLINKKEY", "I", "InspectionTypeGroupLinkKey", "ZEQ_TRADEINSPTYPEGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_TRADELICENSE.TRADEFILTERGRP", "CDR.TradeLicense.FilterGroup", "TRADEFILTERGRPKEY")
-					.Col("INSPTYPE", "I", 0, "InspectionType", "CDR_TRADELICENSE.TRADEINSPTYPE", "CDR.TradeLicense.InspectionType", "APTRADEINSPTYPEKEY"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int InspectionTypeGroupLinkKey { get { return _data.TRADEINSPTYPEGRPLINKKEY; } set { Set(ref _data.TRADEINSPTYPEGRPLINKKEY, value, "TRADEINSPTYPEGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.TradeLicense.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponent InspectionType
-		{
-			get { return Child<IComponent>("Welririx.CDR.TradeLicense.InspectionType", "InspectionType", "INSPTYPE", "InspectionTypeKey"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.InspectionType", "InspectionType", ref _data.INSPTYPE, "INSPTYPE", value, "InspectionTypeKey"); }
-		}
+		public int InspectionTypeGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponent InspectionType { get { return GetLinked<IComponent>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class ReviewTypeGroupLink : ModuleComponent
+	public partial class ReviewTypeGroupLink : FamilyGroupLink<ReviewTypeGroupLink.ReviewTypeGroupLinkData, int>
 	{
 		[Serializable]
-		public class ReviewTypeGroupLinkData : ComponentData<ReviewTypeGroupLinkData>
+		public class ReviewTypeGroupLinkData : FamilyGroupLinkData<ReviewTypeGroupLinkData, int>
 		{
 			public int TRADEREVTYPEGRPLINKKEY;
-			public int FILTERGRP;
 			public int REVTYPE;
-			public ReviewTypeGroupLinkData() : base(3) { }
+			public override ref int LinkKey { get { return ref TRADEREVTYPEGRPLINKKEY; } }
+			public override ref int Linked { get { return ref REVTYPE; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly ReviewTypeGroupLinkData _data = new ReviewTypeGroupLinkData();
+		public ReviewTypeGroupLink() : base(FamilyFilterGroups.TradeLicense, "TRADEREVTYPEGRPLINK", "TRADEREVTYPEGRPLINKKEY", "ReviewType", "REVTYPE", "ReviewType", "TRADEREVIEWTYPE", "APTRADEREVIEWTYPEKEY", "ReviewTypeKey") { }
+		public ReviewTypeGroupLink(SerializationInfo info, StreamingContext context) : this() { }
 
-		public ReviewTypeGroupLink() { }
-		public ReviewTypeGroupLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_TRADELICENSE", "TRADEREVTYPEGRPLINK", "CDR.TradeLicense", "ReviewTypeGroupLink", false)
-					.Key("TRADEREVTYPEGRPLINKKEY", "I", "ReviewTypeGroupLinkKey", "ZEQ_TRADEREVTYPEGRPLINK")
-					.Col("FILTERGRP", "I", 0, "FilterGroup", "CDR_TRADELICENSE.TRADEFILTERGRP", "CDR.TradeLicense.FilterGroup", "TRADEFILTERGRPKEY")
-					.Col("REVTYPE", "I", 0, "ReviewType", "CDR_TRADELICENSE.TRADEREVIEWTYPE", "CDR.TradeLicense.ReviewType", "APTRADEREVIEWTYPEKEY"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int ReviewTypeGroupLinkKey { get { return _data.TRADEREVTYPEGRPLINKKEY; } set { Set(ref _data.TRADEREVTYPEGRPLINKKEY, value, "TRADEREVTYPEGRPLINKKEY"); IsLoaded = false; } }
-		public IComponent FilterGroup
-		{
-			get { return Child<IComponent>("Welririx.CDR.TradeLicense.FilterGroup", "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.FilterGroup", "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
-		}
-		public IComponent ReviewType
-		{
-			get { return Child<IComponent>("Welririx.CDR.TradeLicense.ReviewType", "ReviewType", "REVTYPE", "ReviewTypeKey"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.ReviewType", "ReviewType", ref _data.REVTYPE, "REVTYPE", value, "ReviewTypeKey"); }
-		}
+		public int ReviewTypeGroupLinkKey { get { return LinkKey; } set { LinkKey = value; } }
+		public IComponent ReviewType { get { return GetLinked<IComponent>(); } set { SetLinked(value); } }
 	}
 
 	[Serializable]
-	public partial class InspectionType : ModuleComponent
+	public partial class InspectionType : FamilyFilteredType<InspectionType.InspectionTypeData, InspectionTypeGroupLinkCollection>
 	{
 		[Serializable]
-		public class InspectionTypeData : ComponentData<InspectionTypeData>
+		public class InspectionTypeData : FamilyFilteredTypeData<InspectionTypeData>
 		{
 			public int APTRADEINSPTYPEKEY;
 			public string INSPTYPE = "";
-			public string DESCRIPT = "";
-			public InspectionTypeData() : base(3) { }
+			public override ref int TypeKey { get { return ref APTRADEINSPTYPEKEY; } }
+			public override ref string TypeName { get { return ref INSPTYPE; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly InspectionTypeData _data = new InspectionTypeData();
+		public InspectionType() : base(FamilyFilterGroups.TradeLicense, "TRADEINSPTYPE", "InspectionType", "APTRADEINSPTYPEKEY", "InspectionTypeKey", "INSPTYPE", "InspectionType") { }
+		public InspectionType(SerializationInfo info, StreamingContext context) : this() { }
 
-		public InspectionType() { }
-		public InspectionType(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_TRADELICENSE", "TRADEINSPTYPE", "CDR.TradeLicense", "InspectionType", true)
-					.Key("APTRADEINSPTYPEKEY", "I", "InspectionTypeKey", "ZEQ_TRADEINSPTYPE")
-					.Col("INSPTYPE", "V", 30, "InspectionType")
-					.Col("DESCRIPT", "V", 300, "Description"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int InspectionTypeKey { get { return _data.APTRADEINSPTYPEKEY; } set { Set(ref _data.APTRADEINSPTYPEKEY, value, "APTRADEINSPTYPEKEY"); IsLoaded = false; } }
+		public int InspectionTypeKey { get { return TypeKey; } set { TypeKey = value; } }
 		// InspectionType is reached by the common id of column INSPTYPE.
-		public string Description { get { return Get(_data.DESCRIPT, "DESCRIPT"); } set { Set(ref _data.DESCRIPT, value ?? "", "DESCRIPT"); } }
-		public InspectionTypeGroupLinkCollection FilterGroupLinks { get { return ChildCollection<InspectionTypeGroupLinkCollection>("Welririx.CDR.TradeLicense.InspectionTypeGroupLinkCollection", "FilterGroupLinks", "InspectionTypeKey", _data.APTRADEINSPTYPEKEY); } }
 	}
 
 	[Serializable]
-	public partial class ReviewType : ModuleComponent
+	public partial class ReviewType : FamilyFilteredType<ReviewType.ReviewTypeData, ReviewTypeGroupLinkCollection>
 	{
 		[Serializable]
-		public class ReviewTypeData : ComponentData<ReviewTypeData>
+		public class ReviewTypeData : FamilyFilteredTypeData<ReviewTypeData>
 		{
 			public int APTRADEREVIEWTYPEKEY;
 			public string REVIEWTYPE = "";
-			public string DESCRIPT = "";
-			public ReviewTypeData() : base(3) { }
+			public override ref int TypeKey { get { return ref APTRADEREVIEWTYPEKEY; } }
+			public override ref string TypeName { get { return ref REVIEWTYPE; } }
 		}
 
-		private static SchemaTable s_table;
-		private readonly ReviewTypeData _data = new ReviewTypeData();
+		public ReviewType() : base(FamilyFilterGroups.TradeLicense, "TRADEREVIEWTYPE", "ReviewType", "APTRADEREVIEWTYPEKEY", "ReviewTypeKey", "REVIEWTYPE", "ReviewType") { }
+		public ReviewType(SerializationInfo info, StreamingContext context) : this() { }
 
-		public ReviewType() { }
-		public ReviewType(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-		internal static SchemaTable TableSchema
-		{
-			get
-			{
-				return s_table ?? (s_table = ModuleSchema.Table("CDR_TRADELICENSE", "TRADEREVIEWTYPE", "CDR.TradeLicense", "ReviewType", true)
-					.Key("APTRADEREVIEWTYPEKEY", "I", "ReviewTypeKey", "ZEQ_TRADEREVIEWTYPE")
-					.Col("REVIEWTYPE", "V", 30, "ReviewType")
-					.Col("DESCRIPT", "V", 300, "Description"));
-			}
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TableSchema;
-			return Result.Success;
-		}
-
-		public int ReviewTypeKey { get { return _data.APTRADEREVIEWTYPEKEY; } set { Set(ref _data.APTRADEREVIEWTYPEKEY, value, "APTRADEREVIEWTYPEKEY"); IsLoaded = false; } }
+		public int ReviewTypeKey { get { return TypeKey; } set { TypeKey = value; } }
 		// ReviewType is reached by the common id of column REVIEWTYPE.
-		public string Description { get { return Get(_data.DESCRIPT, "DESCRIPT"); } set { Set(ref _data.DESCRIPT, value ?? "", "DESCRIPT"); } }
-		public ReviewTypeGroupLinkCollection FilterGroupLinks { get { return ChildCollection<ReviewTypeGroupLinkCollection>("Welririx.CDR.TradeLicense.ReviewTypeGroupLinkCollection", "FilterGroupLinks", "ReviewTypeKey", _data.APTRADEREVIEWTYPEKEY); } }
 	}
 
 	[Serializable]
-	public partial class FilterGroupCollection : ModuleCollection
+	public partial class FilterGroupCollection : FamilyFilterGroupCollection<FilterGroup, FilterGroup.FilterGroupData>
 	{
-		private readonly FilterGroup.FilterGroupData _data = new FilterGroup.FilterGroupData();
-
 		public FilterGroupCollection() { }
-		public FilterGroupCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.TradeLicense.FilterGroup"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = FilterGroup.TableSchema;
-			return Result.Success;
-		}
-
-		public CDRFilterCodeGroupType GroupType { get { return _data.GROUPTYPE; } set { Filter(ref _data.GROUPTYPE, value, "GROUPTYPE"); } }
+		public FilterGroupCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public partial class InspectionResultGroupLinkCollection : ModuleCollection
+	public partial class InspectionResultGroupLinkCollection : FamilyGroupLinkCollection<InspectionResultGroupLink, InspectionResultGroupLink.InspectionResultGroupLinkData, string>
 	{
-		private readonly InspectionResultGroupLink.InspectionResultGroupLinkData _data = new InspectionResultGroupLink.InspectionResultGroupLinkData();
-
 		public InspectionResultGroupLinkCollection() { }
-		public InspectionResultGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.TradeLicense.InspectionResultGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = InspectionResultGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public InspectionResultGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public partial class ReviewResultGroupLinkCollection : ModuleCollection
+	public partial class ReviewResultGroupLinkCollection : FamilyGroupLinkCollection<ReviewResultGroupLink, ReviewResultGroupLink.ReviewResultGroupLinkData, string>
 	{
-		private readonly ReviewResultGroupLink.ReviewResultGroupLinkData _data = new ReviewResultGroupLink.ReviewResultGroupLinkData();
-
 		public ReviewResultGroupLinkCollection() { }
-		public ReviewResultGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.TradeLicense.ReviewResultGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = ReviewResultGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public ReviewResultGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public partial class LicenseCategoryGroupLinkCollection : ModuleCollection
+	public partial class LicenseCategoryGroupLinkCollection : FamilyGroupLinkCollection<LicenseCategoryGroupLink, LicenseCategoryGroupLink.LicenseCategoryGroupLinkData, string>
 	{
-		private readonly LicenseCategoryGroupLink.LicenseCategoryGroupLinkData _data = new LicenseCategoryGroupLink.LicenseCategoryGroupLinkData();
-
 		public LicenseCategoryGroupLinkCollection() { }
-		public LicenseCategoryGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.TradeLicense.LicenseCategoryGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = LicenseCategoryGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public LicenseCategoryGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public partial class LicenseTypeGroupLinkCollection : ModuleCollection
+	public partial class LicenseTypeGroupLinkCollection : FamilyGroupLinkCollection<LicenseTypeGroupLink, LicenseTypeGroupLink.LicenseTypeGroupLinkData, int>
 	{
-		private readonly LicenseTypeGroupLink.LicenseTypeGroupLinkData _data = new LicenseTypeGroupLink.LicenseTypeGroupLinkData();
-
 		public LicenseTypeGroupLinkCollection() { }
-		public LicenseTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.TradeLicense.LicenseTypeGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = LicenseTypeGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public LicenseTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 		public int LicenseTypeKey { get { return _data.LICTYPEKEY; } set { Filter(ref _data.LICTYPEKEY, value, "LICTYPEKEY"); } }
 	}
 
 	[Serializable]
-	public partial class InspectionTypeGroupLinkCollection : ModuleCollection
+	public partial class InspectionTypeGroupLinkCollection : FamilyGroupLinkCollection<InspectionTypeGroupLink, InspectionTypeGroupLink.InspectionTypeGroupLinkData, int>
 	{
-		private readonly InspectionTypeGroupLink.InspectionTypeGroupLinkData _data = new InspectionTypeGroupLink.InspectionTypeGroupLinkData();
-
 		public InspectionTypeGroupLinkCollection() { }
-		public InspectionTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.TradeLicense.InspectionTypeGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = InspectionTypeGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public InspectionTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 		public int InspectionTypeKey { get { return _data.INSPTYPE; } set { Filter(ref _data.INSPTYPE, value, "INSPTYPE"); } }
 	}
 
 	[Serializable]
-	public partial class ReviewTypeGroupLinkCollection : ModuleCollection
+	public partial class ReviewTypeGroupLinkCollection : FamilyGroupLinkCollection<ReviewTypeGroupLink, ReviewTypeGroupLink.ReviewTypeGroupLinkData, int>
 	{
-		private readonly ReviewTypeGroupLink.ReviewTypeGroupLinkData _data = new ReviewTypeGroupLink.ReviewTypeGroupLinkData();
-
 		public ReviewTypeGroupLinkCollection() { }
-		public ReviewTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-		protected override string ChildMoniker { get { return "Welririx.CDR.TradeLicense.ReviewTypeGroupLink"; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = ReviewTypeGroupLink.TableSchema;
-			return Result.Success;
-		}
-
-		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
+		public ReviewTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : this() { }
 		public int ReviewTypeKey { get { return _data.REVTYPE; } set { Filter(ref _data.REVTYPE, value, "REVTYPE"); } }
 	}
 

@@ -1,7 +1,9 @@
 // Stand-in helpers shared by the CDR family modules' stand-ins (Building, Planning, Project, Use, CodeEnforcement,
 // BusinessLicense, TradeLicense): the components every family has over its own table with the same columns (fee
-// type, supervisor approval, process state). Each family class gives its table owner and name, its moniker prefix
-// and, where the key column's name differs, its data class with that key. Not product code.
+// type, supervisor approval, process state; in the code filter setup, filter groups, their links to codes, types
+// and other groups, inspection/review/hearing types, and their collections) and the rules of family applicants.
+// Each family class gives its table owner and name, its moniker prefix and, where a column's name differs, its
+// data class with that column. Not product code.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -37,6 +39,30 @@ namespace Welririx.Resources
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
 			oTable = s_tables.GetOrAdd(GetType(), t => BuildSchema(_owner, _table, _family));
+			return Result.Success;
+		}
+
+		/// <summary>The schema of a component class, for its collection: the same table its components use.</summary>
+		public static SchemaTable SchemaOf<TComponent>() where TComponent : FamilyComponent<TData>, new()
+		{
+			return s_tables.GetOrAdd(typeof(TComponent), t => { TComponent c = new TComponent(); return c.BuildSchema(c._owner, c._table, c._family); });
+		}
+	}
+
+	/// <summary>A collection over a family component's table; its data class gives the filter fields.</summary>
+	[Serializable]
+	public abstract class FamilyCollection<TComponent, TData> : ModuleCollection
+		where TComponent : FamilyComponent<TData>, new()
+		where TData : class, IComponentData, new()
+	{
+		protected readonly TData _data = new TData();
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		protected override string ChildMoniker { get { return typeof(TComponent).FullName; } }
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			oTable = FamilyComponent<TData>.SchemaOf<TComponent>();
 			return Result.Success;
 		}
 	}
@@ -223,6 +249,258 @@ namespace Welririx.Resources
 		public string Description { get { return Get(_data.DESCRIPT, "DESCRIPT"); } set { Set(ref _data.DESCRIPT, value ?? "", "DESCRIPT"); } }
 		public int NextStateKey { get { return Get(_data.NEXTSTATEKEY, "NEXTSTATEKEY"); } set { Set(ref _data.NEXTSTATEKEY, value, "NEXTSTATEKEY"); } }
 		public bool IsCompletedState { get { return Get(_data.COMPLETEDSTATEFLAG, "COMPLETEDSTATEFLAG"); } set { Set(ref _data.COMPLETEDSTATEFLAG, value, "COMPLETEDSTATEFLAG"); } }
+	}
+
+	/// <summary>Where a family keeps its filter groups: owner, moniker prefix, the filter group table and its key column.</summary>
+	public sealed class FamilyFilterGroups
+	{
+		public static readonly FamilyFilterGroups Building = new FamilyFilterGroups("CDR_BUILDING", "CDR.Building", "BLDGFILTERGRP", "BLDGFILTERGRPKEY");
+		public static readonly FamilyFilterGroups Planning = new FamilyFilterGroups("CDR_PLANNING", "CDR.Planning", "PLANFILTERGRP", "PLANFILTERGRPKEY");
+		public static readonly FamilyFilterGroups Project = new FamilyFilterGroups("CDR_PROJECT", "CDR.Project", "PROJFILTERGRP", "PROJFILTERGRPKEY");
+		public static readonly FamilyFilterGroups Use = new FamilyFilterGroups("CDR_USE", "CDR.Use", "USEFILTERGRP", "USEFILTERGRPKEY");
+		public static readonly FamilyFilterGroups CodeEnforcement = new FamilyFilterGroups("CDR_CODEENFORCEMENT", "CDR.CodeEnforcement", "CASEFILTERGRP", "CASEFILTERGRPKEY");
+		public static readonly FamilyFilterGroups BusinessLicense = new FamilyFilterGroups("CDR_BUSINESSLICENSE", "CDR.BusinessLicense", "LICFILTERGRP", "LICFILTERGRPKEY");
+		public static readonly FamilyFilterGroups TradeLicense = new FamilyFilterGroups("CDR_TRADELICENSE", "CDR.TradeLicense", "TRADEFILTERGRP", "TRADEFILTERGRPKEY");
+
+		public readonly string Owner, Family, Table, KeyColumn;
+
+		private FamilyFilterGroups(string owner, string family, string table, string keyColumn)
+		{
+			Owner = owner; Family = family; Table = table; KeyColumn = keyColumn;
+		}
+
+		/// <summary>The moniker of the family's filter group component.</summary>
+		public string Moniker { get { return "Welririx." + Family + ".FilterGroup"; } }
+	}
+
+	/// <summary>The columns of a family's filter group but its key (the family's data class adds that and tells which it is).</summary>
+	[Serializable]
+	public abstract class FamilyFilterGroupData<T> : ComponentData<T> where T : FamilyFilterGroupData<T>
+	{
+		public string CODE = "";
+		public string DESCRIPT = "";
+		public CDRFilterCodeGroupType GROUPTYPE;
+		public bool SHOWALLCODE;
+		protected FamilyFilterGroupData() : base(5) { }
+		public abstract ref int GroupKey { get; }
+	}
+
+	/// <summary>
+	/// A family's filter group (CDR_BUILDING.BLDGFILTERGRP, ...): the same columns in every family but the key;
+	/// the family class adds the properties of its link collections.
+	/// </summary>
+	[Serializable]
+	public abstract class FamilyFilterGroup<TData> : FamilyComponent<TData> where TData : FamilyFilterGroupData<TData>, new()
+	{
+		private readonly string _keyColumn;
+
+		protected FamilyFilterGroup(FamilyFilterGroups groups) : base(groups.Owner, groups.Table, groups.Family)
+		{
+			_keyColumn = groups.KeyColumn;
+		}
+
+		protected override SchemaTable BuildSchema(string owner, string table, string family)
+		{
+			return ModuleSchema.Table(owner, table, family, "FilterGroup", true)
+				.Key(_keyColumn, "I", "FilterGroupKey", "ZEQ_" + table)
+				.Col("CODE", "V", 30, "Code")
+				.Col("DESCRIPT", "V", 300, "Description")
+				.Col("GROUPTYPE", "I", 0, "GroupType")
+				.Col("SHOWALLCODE", "V", 1, "ShowAllCode");
+		}
+
+		public int FilterGroupKey { get { return _data.GroupKey; } set { Set(ref _data.GroupKey, value, _keyColumn); IsLoaded = false; } }
+		public string Code { get { return Get(_data.CODE, "CODE"); } set { Set(ref _data.CODE, value ?? "", "CODE"); } }
+		public string Description { get { return Get(_data.DESCRIPT, "DESCRIPT"); } set { Set(ref _data.DESCRIPT, value ?? "", "DESCRIPT"); } }
+		public CDRFilterCodeGroupType GroupType { get { return Get(_data.GROUPTYPE, "GROUPTYPE"); } set { Set(ref _data.GROUPTYPE, value, "GROUPTYPE"); } }
+		public bool ShowAllCode { get { return Get(_data.SHOWALLCODE, "SHOWALLCODE"); } set { Set(ref _data.SHOWALLCODE, value, "SHOWALLCODE"); } }
+
+		/// <summary>The group's rows in a link collection, whose filter property (FilterGroupKey by default) takes the group's key.</summary>
+		protected TCollection Links<TCollection>(string property, string filterProperty = "FilterGroupKey") where TCollection : class
+		{
+			return ChildCollection<TCollection>(typeof(TCollection).FullName, property, filterProperty, _data.GroupKey);
+		}
+	}
+
+	/// <summary>A family's filter groups; GroupType filters them.</summary>
+	[Serializable]
+	public abstract class FamilyFilterGroupCollection<TGroup, TData> : FamilyCollection<TGroup, TData>
+		where TGroup : FamilyFilterGroup<TData>, new()
+		where TData : FamilyFilterGroupData<TData>, new()
+	{
+		public CDRFilterCodeGroupType GroupType { get { return _data.GROUPTYPE; } set { Filter(ref _data.GROUPTYPE, value, "GROUPTYPE"); } }
+	}
+
+	/// <summary>The columns of a family's link between an application work group and a work/occupancy group but its key (the family's data class adds that and tells which it is).</summary>
+	[Serializable]
+	public abstract class FamilyApplWorkGroupLinkData<T> : ComponentData<T> where T : FamilyApplWorkGroupLinkData<T>
+	{
+		public int APPLWORKGRP;
+		public int WORKOCCFILTERGRP;
+		protected FamilyApplWorkGroupLinkData() : base(3) { }
+		public abstract ref int LinkKey { get; }
+	}
+
+	/// <summary>
+	/// A family's link between two of its filter groups, an application work group and a work/occupancy group
+	/// (CDR_BUILDING.BLDGAPPLWORKGRPLINK, ...): the same columns in every family but the key; its sequence is ZEQ_ and the table name.
+	/// </summary>
+	[Serializable]
+	public abstract class FamilyApplWorkGroupLink<TData> : FamilyComponent<TData> where TData : FamilyApplWorkGroupLinkData<TData>, new()
+	{
+		private readonly FamilyFilterGroups _groups;
+		private readonly string _keyColumn;
+
+		protected FamilyApplWorkGroupLink(FamilyFilterGroups groups, string table, string keyColumn) : base(groups.Owner, table, groups.Family)
+		{
+			_groups = groups; _keyColumn = keyColumn;
+		}
+
+		protected override SchemaTable BuildSchema(string owner, string table, string family)
+		{
+			return ModuleSchema.Table(owner, table, family, "ApplWorkGroupLink", false)
+				.Key(_keyColumn, "I", "ApplWorkGroupLinkKey", "ZEQ_" + table)
+				.Col("APPLWORKGRP", "I", 0, "ApplicationWorkGroup", owner + "." + _groups.Table, family + ".FilterGroup", _groups.KeyColumn)
+				.Col("WORKOCCFILTERGRP", "I", 0, "WorkOccGroup", owner + "." + _groups.Table, family + ".FilterGroup", _groups.KeyColumn);
+		}
+
+		public int ApplWorkGroupLinkKey { get { return _data.LinkKey; } set { Set(ref _data.LinkKey, value, _keyColumn); IsLoaded = false; } }
+		public IComponent ApplicationWorkGroup
+		{
+			get { return Child<IComponent>(_groups.Moniker, "ApplicationWorkGroup", "APPLWORKGRP", "FilterGroupKey"); }
+			set { SetChildOf(_groups.Moniker, "ApplicationWorkGroup", ref _data.APPLWORKGRP, "APPLWORKGRP", value, "FilterGroupKey"); }
+		}
+		public IComponent WorkOccGroup
+		{
+			get { return Child<IComponent>(_groups.Moniker, "WorkOccGroup", "WORKOCCFILTERGRP", "FilterGroupKey"); }
+			set { SetChildOf(_groups.Moniker, "WorkOccGroup", ref _data.WORKOCCFILTERGRP, "WORKOCCFILTERGRP", value, "FilterGroupKey"); }
+		}
+	}
+
+	/// <summary>A family's application work group links; ApplicationWorkGroupKey filters them.</summary>
+	[Serializable]
+	public abstract class FamilyApplWorkGroupLinkCollection<TLink, TData> : FamilyCollection<TLink, TData>
+		where TLink : FamilyApplWorkGroupLink<TData>, new()
+		where TData : FamilyApplWorkGroupLinkData<TData>, new()
+	{
+		public int ApplicationWorkGroupKey { get { return _data.APPLWORKGRP; } set { Filter(ref _data.APPLWORKGRP, value, "APPLWORKGRP"); } }
+	}
+
+	/// <summary>
+	/// The columns of a family's inspection, review or hearing type but its key and its type column (the
+	/// family's data class adds those and tells which they are).
+	/// </summary>
+	[Serializable]
+	public abstract class FamilyFilteredTypeData<T> : ComponentData<T> where T : FamilyFilteredTypeData<T>
+	{
+		public string DESCRIPT = "";
+		protected FamilyFilteredTypeData() : base(3) { }
+		public abstract ref int TypeKey { get; }
+		public abstract ref string TypeName { get; }
+	}
+
+	/// <summary>
+	/// A family's inspection, review or hearing type, which filter groups are linked to (TLinks, filtered by the
+	/// type's key property): table, common id, key column and property, and type column (its common id the
+	/// class's common id but for hearing types); its sequence is ZEQ_ and the table name.
+	/// </summary>
+	[Serializable]
+	public abstract class FamilyFilteredType<TData, TLinks> : FamilyComponent<TData>
+		where TData : FamilyFilteredTypeData<TData>, new()
+		where TLinks : class
+	{
+		private readonly string _commonId, _keyColumn, _keyProperty, _typeColumn, _typeCommonId;
+
+		protected FamilyFilteredType(FamilyFilterGroups groups, string table, string commonId, string keyColumn, string keyProperty, string typeColumn, string typeCommonId)
+			: base(groups.Owner, table, groups.Family)
+		{
+			_commonId = commonId; _keyColumn = keyColumn; _keyProperty = keyProperty; _typeColumn = typeColumn; _typeCommonId = typeCommonId;
+		}
+
+		protected override SchemaTable BuildSchema(string owner, string table, string family)
+		{
+			return ModuleSchema.Table(owner, table, family, _commonId, true)
+				.Key(_keyColumn, "I", _keyProperty, "ZEQ_" + table)
+				.Col(_typeColumn, "V", 30, _typeCommonId)
+				.Col("DESCRIPT", "V", 300, "Description");
+		}
+
+		/// <summary>The type's key and its type column (the family class names the properties).</summary>
+		protected int TypeKey { get { return _data.TypeKey; } set { Set(ref _data.TypeKey, value, _keyColumn); IsLoaded = false; } }
+		protected string TypeName { get { return Get(_data.TypeName, _typeColumn); } set { Set(ref _data.TypeName, value ?? "", _typeColumn); } }
+
+		public string Description { get { return Get(_data.DESCRIPT, "DESCRIPT"); } set { Set(ref _data.DESCRIPT, value ?? "", "DESCRIPT"); } }
+		public TLinks FilterGroupLinks { get { return ChildCollection<TLinks>(typeof(TLinks).FullName, "FilterGroupLinks", _keyProperty, _data.TypeKey); } }
+	}
+
+	/// <summary>
+	/// The column of a family's link between a filter group and a code or type but the link's key and the linked
+	/// column (the family's data class adds those, named after their columns, and tells which they are).
+	/// </summary>
+	[Serializable]
+	public abstract class FamilyGroupLinkData<T, TLinked> : ComponentData<T> where T : FamilyGroupLinkData<T, TLinked>
+	{
+		public int FILTERGRP;
+		protected FamilyGroupLinkData() : base(3) { }
+		public abstract ref int LinkKey { get; }
+		public abstract ref TLinked Linked { get; }
+	}
+
+	/// <summary>
+	/// A family's link between a filter group and a code (by CODE, TLinked string) or a type (by its key, TLinked
+	/// int): table and key column, the linked column with its property (common id), and the linked component's
+	/// class, table, key column and key property. Its common id is the class name; its sequence is ZEQ_ and the table name.
+	/// </summary>
+	[Serializable]
+	public abstract class FamilyGroupLink<TData, TLinked> : FamilyComponent<TData> where TData : FamilyGroupLinkData<TData, TLinked>, new()
+	{
+		private readonly FamilyFilterGroups _groups;
+		private readonly string _keyColumn, _property, _column, _linkedClass, _linkedTable, _linkedKeyColumn, _linkedKeyProperty;
+
+		protected FamilyGroupLink(FamilyFilterGroups groups, string table, string keyColumn, string property, string column, string linkedClass, string linkedTable, string linkedKeyColumn, string linkedKeyProperty)
+			: base(groups.Owner, table, groups.Family)
+		{
+			_groups = groups; _keyColumn = keyColumn; _property = property; _column = column;
+			_linkedClass = linkedClass; _linkedTable = linkedTable; _linkedKeyColumn = linkedKeyColumn; _linkedKeyProperty = linkedKeyProperty;
+		}
+
+		protected override SchemaTable BuildSchema(string owner, string table, string family)
+		{
+			bool code = typeof(TLinked) == typeof(string);
+			return ModuleSchema.Table(owner, table, family, GetType().Name, false)
+				.Key(_keyColumn, "I", GetType().Name + "Key", "ZEQ_" + table)
+				.Col("FILTERGRP", "I", 0, "FilterGroup", owner + "." + _groups.Table, family + ".FilterGroup", _groups.KeyColumn)
+				.Col(_column, code ? "V" : "I", code ? 30 : 0, _property, owner + "." + _linkedTable, family + "." + _linkedClass, _linkedKeyColumn);
+		}
+
+		/// <summary>The link's key (the family class names the property).</summary>
+		protected int LinkKey { get { return _data.LinkKey; } set { Set(ref _data.LinkKey, value, _keyColumn); IsLoaded = false; } }
+
+		public IComponent FilterGroup
+		{
+			get { return Child<IComponent>(_groups.Moniker, "FilterGroup", "FILTERGRP", "FilterGroupKey"); }
+			set { SetChildOf(_groups.Moniker, "FilterGroup", ref _data.FILTERGRP, "FILTERGRP", value, "FilterGroupKey"); }
+		}
+
+		/// <summary>The linked code or type (the family class names the property).</summary>
+		protected TChild GetLinked<TChild>() where TChild : class
+		{
+			return Child<TChild>("Welririx." + _groups.Family + "." + _linkedClass, _property, _column, _linkedKeyProperty);
+		}
+
+		protected void SetLinked(IComponent value)
+		{
+			SetChildOf("Welririx." + _groups.Family + "." + _linkedClass, _property, ref _data.Linked, _column, value, _linkedKeyProperty);
+		}
+	}
+
+	/// <summary>The links of a family's filter group to codes or types; FilterGroupKey filters them.</summary>
+	[Serializable]
+	public abstract class FamilyGroupLinkCollection<TLink, TData, TLinked> : FamilyCollection<TLink, TData>
+		where TLink : FamilyGroupLink<TData, TLinked>, new()
+		where TData : FamilyGroupLinkData<TData, TLinked>, new()
+	{
+		public int FilterGroupKey { get { return _data.FILTERGRP; } set { Filter(ref _data.FILTERGRP, value, "FILTERGRP"); } }
 	}
 
 	/// <summary>The rules every family application follows for its applicants (or contacts).</summary>
