@@ -215,6 +215,27 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
+		/// <summary>A version date bound to an agency component that the framework has no table for falls back to today's date.</summary>
+		[Fact]
+		public void GetVersionFallsBackToTodayForAnUnknownAgencyComponent()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				IFeeType ft = NewFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 10), NewVersion(user, new DateTime(2099, 1, 1), 30));
+				ft.VersionDateMoniker = "Welririx.CDR.Building.PermitIssue";
+				ft.VersionDateBind = "PermitIssue.IssueDate";
+				Assert.True(ft.Add().IsSuccess);
+
+				IFeeType read = Load<IFeeType>(user, "Welririx.CDR.FeeType", c => c.FeeTypeKey = ft.FeeTypeKey);
+				BuildingApplication parent = Setup.AddApplication(user);
+				DateTime date;
+				Assert.True(read.GetVersionDate(parent, out date).IsSuccess);
+				Assert.Equal(ServerApplication.GetDateToday(), date);
+				Assert.True(read.GetVersion(parent).IsSuccess);
+				Assert.Equal(10, read.CurrentFeeTypeVersion.Value);
+			}
+		}
+
 		[Fact]
 		public void IsDuplicateVersionFindsASecondVersionOnTheSameDate()
 		{

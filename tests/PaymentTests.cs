@@ -329,25 +329,24 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
-		/// <summary>After a fee's quantity changes, recalculating posts the difference as FADJ and the fee's total follows; a second run posts nothing.</summary>
+		/// <summary>After the fee type's version value is raised, recalculating posts the difference as FADJ and the fee's total follows; a second run posts nothing.</summary>
 		[Fact]
 		public void RecalculatingAFeePostsTheDifference()
 		{
 			using (AccessUser user = _db.NewUser())
 			{
 				IBuildingApplication parent = AddApplication(user);
-				IFee a = AddFee(user, parent, AddFeeType(user, 10, 2));
-				IFee changed = LoadFee(user, a);
-				changed.Quantity = 5;
-				Assert.True(changed.Update().IsSuccess);
+				int type = AddFeeType(user, 40, 2);
+				IFee a = AddFee(user, parent, type);
+				ChangeVersion(user, type, v => v.Value = 55);
 
 				Result r = Ap(user, parent).RecalculateFees(new ArrayList { a.ApplicationFeeKey }, CDRProductFamily.Building, (IFeeRecalc)parent);
 				Assert.True(r.IsSuccess, r.Description);
 				Assert.True(Ap(user, parent).RecalculateFees(new ArrayList { a.ApplicationFeeKey }, CDRProductFamily.Building, (IFeeRecalc)parent).IsSuccess);
 
-				Assert.Equal("FCHG 20.00, FADJ 30.00", Rows(_db, "apfeekey = " + a.ApplicationFeeKey));
-				Assert.Equal(50m, LoadFee(user, a).TotalAmount);
-				Assert.Equal(50m, LoadFee(user, a).TotalCharged);
+				Assert.Equal("FCHG 80.00, FADJ 30.00", Rows(_db, "apfeekey = " + a.ApplicationFeeKey));
+				Assert.Equal(110m, LoadFee(user, a).TotalAmount);
+				Assert.Equal(110m, LoadFee(user, a).TotalCharged);
 			}
 		}
 
@@ -358,11 +357,10 @@ namespace Welririx.CDR.Tests
 			using (AccessUser user = _db.NewUser())
 			{
 				IBuildingApplication parent = AddApplication(user);
-				IFee fee = AddFee(user, parent, AddFeeType(user, v => { v.Value = 10; v.Quantity = 10; }, setType: t => t.CalculationOrder = 1));
+				int type = AddFeeType(user, v => { v.Value = 10; v.Quantity = 10; }, setType: t => t.CalculationOrder = 1);
+				IFee fee = AddFee(user, parent, type);
 				IFee surcharge = AddFee(user, parent, AddFeeType(user, v => { v.Value = 0.1; v.Quantity = 100; }, setType: t => { t.CalculationOrder = 2; t.IsSurcharge = true; }));
-				IFee changed = LoadFee(user, fee);
-				changed.Quantity = 20;
-				Assert.True(changed.Update().IsSuccess);
+				ChangeVersion(user, type, v => v.Quantity = 20);
 
 				Result r = Ap(user, parent).RecalculateFees(new ArrayList { surcharge.ApplicationFeeKey, fee.ApplicationFeeKey }, CDRProductFamily.Building, (IFeeRecalc)parent);
 
@@ -379,13 +377,13 @@ namespace Welririx.CDR.Tests
 			using (AccessUser user = _db.NewUser())
 			{
 				IBuildingApplication parent = AddApplication(user);
-				IFee a = AddFee(user, parent, AddFeeType(user, 10, 2));
+				int type = AddFeeType(user, 10, 2);
+				IFee a = AddFee(user, parent, type);
 				Assert.True(Post(user, parent, AddPayment(user, parent, 20), a).IsSuccess);
-				IFee changed = LoadFee(user, a);
-				changed.Quantity = 3;
-				Assert.True(changed.Update().IsSuccess);
+				ChangeVersion(user, type, v => v.Quantity = 3);
 				Assert.True(Ap(user, parent).RecalculateFees(new ArrayList { a.ApplicationFeeKey }, CDRProductFamily.Building, (IFeeRecalc)parent).IsSuccess);
 				IFee rest = LoadFee(user, a);
+				Assert.Equal(10m, rest.TotalUnpaidAmount);
 				rest.TotalAmount = rest.TotalUnpaidAmount;
 
 				Assert.True(Post(user, parent, AddPayment(user, parent, 10), rest).IsSuccess);

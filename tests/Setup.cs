@@ -81,6 +81,19 @@ namespace Welririx.CDR.Tests
 			return AddFeeType(user, v => { v.Value = value; v.Quantity = quantity; }, feeClass, methods);
 		}
 
+		/// <summary>Changes the version of the Building fee type's library fee type (set) and saves it.</summary>
+		public static void ChangeVersion(IAccessUser user, int feeType, Action<IFeeTypeVersion> set)
+		{
+			Building.IFeeType product = (Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user);
+			product.FeeTypeKey = feeType;
+			foreach (IFeeTypeVersion v in product.FeeLibraryType.FeeTypeVersions)
+			{
+				set(v);
+				Result r = v.Update();
+				Assert.True(r.IsSuccess, r.Description);
+			}
+		}
+
 		/// <summary>A new unpaid fee of the Building fee type on the application, priced from its version.</summary>
 		public static IFee NewFee(IAccessUser user, IBuildingApplication parent, int feeType)
 		{

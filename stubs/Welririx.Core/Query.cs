@@ -444,7 +444,7 @@ namespace Welririx.Core.Data
 		{
 			SchemaRegistry.Entry e = SchemaRegistry.ByReference(tableName, componentName);
 			table = e == null ? null : e.Table;
-			return table == null ? Result.NoDataFound : Result.Success;
+			return table == null ? new Result(2040, ResultSeverity.Error, "No schema for table " + tableName) : Result.Success;
 		}
 	}
 

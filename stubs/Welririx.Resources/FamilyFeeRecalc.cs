@@ -1,7 +1,8 @@
 // Stand-in for the product families' applications as the fee ledger's IFeeRecalc (Welririx.CDR.IFeeRecalc),
 // which each family module implements: the calculation order and surcharge flag of a family fee type
-// come from its library fee type (CDR.FEETYPE), the quantity and value of a fee type from the
-// application's own fee of that type (CDR.APFEE).
+// come from its library fee type (CDR.FEETYPE); the quantity and value of a fee type are what the
+// fee's own calculation (Fee.CalculateQuantity / CalculateValue) gives for the library fee type's
+// version for this application, starting from the application's own fee of that type (CDR.APFEE).
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
@@ -49,18 +50,39 @@ namespace Welririx.Resources
 			return res.IsNoDataFound ? Result.Success : res;
 		}
 
-		public static Result GetFeeQuantity(IApplication ap, ref double quantity, int feeTypeKey)
+		/// <summary>
+		/// A fee of the family fee type priced against the family application: the library fee type's version
+		/// for the application, and the application's own fee's quantity and value where the version computes none.
+		/// </summary>
+		private static Fee FeeNow(IComponent application, string feeTypeMoniker, int feeTypeKey, IApplication ap)
 		{
-			IFee fee = ApplicationFee(ap, feeTypeKey);
-			if (fee != null) quantity = fee.Quantity;
-			return Result.Success;
+			Result res;
+			IFeeType lib = LibraryFeeType(application, feeTypeMoniker, feeTypeKey, out res);
+			if (lib == null) return null;
+			Fee fee = (Fee)ServerApplication.NewComponent("Welririx.CDR.Fee", application.UserInfo);
+			fee.CDRProductFamily = lib.CDRProductFamily;
+			fee.FeeType = feeTypeKey;
+			IFee own = ApplicationFee(ap, feeTypeKey);
+			if (own != null) { fee.Quantity = own.Quantity; fee.Value = own.Value; }
+			return fee.SetFeeTypeVersion(lib, application).IsSuccess ? fee : null;
 		}
 
-		public static Result GetFeeValue(IApplication ap, ref decimal value, int feeTypeKey)
+		public static Result GetFeeQuantity(IComponent application, string feeTypeMoniker, IApplication ap, ref double quantity, int feeTypeKey)
 		{
-			IFee fee = ApplicationFee(ap, feeTypeKey);
-			if (fee != null) value = fee.Value;
-			return Result.Success;
+			Fee fee = FeeNow(application, feeTypeMoniker, feeTypeKey, ap);
+			if (fee == null) return Result.Success;
+			Result res = fee.CalculateQuantity(application);
+			if (res.IsSuccess) quantity = fee.Quantity;
+			return res;
+		}
+
+		public static Result GetFeeValue(IComponent application, string feeTypeMoniker, IApplication ap, ref decimal value, int feeTypeKey)
+		{
+			Fee fee = FeeNow(application, feeTypeMoniker, feeTypeKey, ap);
+			if (fee == null) return Result.Success;
+			Result res = fee.CalculateValue(application);
+			if (res.IsSuccess) value = fee.Value;
+			return res;
 		}
 	}
 }
@@ -71,8 +93,8 @@ namespace Welririx.CDR.Building
 	{
 		public Result GetIsSurcharge(ref bool isSurcharge, int feeTypeKey) { return FamilyFeeRecalc.GetIsSurcharge(this, "Welririx.CDR.Building.FeeType", ref isSurcharge, feeTypeKey); }
 		public Result GetCalculationOrder(ref int calculationOrder, int feeTypeKey) { return FamilyFeeRecalc.GetCalculationOrder(this, "Welririx.CDR.Building.FeeType", ref calculationOrder, feeTypeKey); }
-		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(Application, ref quantity, feeTypeKey); }
-		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(Application, ref value, feeTypeKey); }
+		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(this, "Welririx.CDR.Building.FeeType", Application, ref quantity, feeTypeKey); }
+		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(this, "Welririx.CDR.Building.FeeType", Application, ref value, feeTypeKey); }
 	}
 }
 
@@ -82,8 +104,8 @@ namespace Welririx.CDR.Planning
 	{
 		public Result GetIsSurcharge(ref bool isSurcharge, int feeTypeKey) { return FamilyFeeRecalc.GetIsSurcharge(this, "Welririx.CDR.Planning.FeeType", ref isSurcharge, feeTypeKey); }
 		public Result GetCalculationOrder(ref int calculationOrder, int feeTypeKey) { return FamilyFeeRecalc.GetCalculationOrder(this, "Welririx.CDR.Planning.FeeType", ref calculationOrder, feeTypeKey); }
-		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(Application, ref quantity, feeTypeKey); }
-		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(Application, ref value, feeTypeKey); }
+		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(this, "Welririx.CDR.Planning.FeeType", Application, ref quantity, feeTypeKey); }
+		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(this, "Welririx.CDR.Planning.FeeType", Application, ref value, feeTypeKey); }
 	}
 }
 
@@ -93,8 +115,8 @@ namespace Welririx.CDR.Project
 	{
 		public Result GetIsSurcharge(ref bool isSurcharge, int feeTypeKey) { return FamilyFeeRecalc.GetIsSurcharge(this, "Welririx.CDR.Project.FeeType", ref isSurcharge, feeTypeKey); }
 		public Result GetCalculationOrder(ref int calculationOrder, int feeTypeKey) { return FamilyFeeRecalc.GetCalculationOrder(this, "Welririx.CDR.Project.FeeType", ref calculationOrder, feeTypeKey); }
-		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(Application, ref quantity, feeTypeKey); }
-		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(Application, ref value, feeTypeKey); }
+		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(this, "Welririx.CDR.Project.FeeType", Application, ref quantity, feeTypeKey); }
+		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(this, "Welririx.CDR.Project.FeeType", Application, ref value, feeTypeKey); }
 	}
 }
 
@@ -104,8 +126,8 @@ namespace Welririx.CDR.Use
 	{
 		public Result GetIsSurcharge(ref bool isSurcharge, int feeTypeKey) { return FamilyFeeRecalc.GetIsSurcharge(this, "Welririx.CDR.Use.FeeType", ref isSurcharge, feeTypeKey); }
 		public Result GetCalculationOrder(ref int calculationOrder, int feeTypeKey) { return FamilyFeeRecalc.GetCalculationOrder(this, "Welririx.CDR.Use.FeeType", ref calculationOrder, feeTypeKey); }
-		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(Application, ref quantity, feeTypeKey); }
-		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(Application, ref value, feeTypeKey); }
+		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(this, "Welririx.CDR.Use.FeeType", Application, ref quantity, feeTypeKey); }
+		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(this, "Welririx.CDR.Use.FeeType", Application, ref value, feeTypeKey); }
 	}
 }
 
@@ -115,8 +137,8 @@ namespace Welririx.CDR.CodeEnforcement
 	{
 		public Result GetIsSurcharge(ref bool isSurcharge, int feeTypeKey) { return FamilyFeeRecalc.GetIsSurcharge(this, "Welririx.CDR.CodeEnforcement.FeeType", ref isSurcharge, feeTypeKey); }
 		public Result GetCalculationOrder(ref int calculationOrder, int feeTypeKey) { return FamilyFeeRecalc.GetCalculationOrder(this, "Welririx.CDR.CodeEnforcement.FeeType", ref calculationOrder, feeTypeKey); }
-		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(Application, ref quantity, feeTypeKey); }
-		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(Application, ref value, feeTypeKey); }
+		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(this, "Welririx.CDR.CodeEnforcement.FeeType", Application, ref quantity, feeTypeKey); }
+		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(this, "Welririx.CDR.CodeEnforcement.FeeType", Application, ref value, feeTypeKey); }
 	}
 }
 
@@ -126,8 +148,8 @@ namespace Welririx.CDR.BusinessLicense
 	{
 		public Result GetIsSurcharge(ref bool isSurcharge, int feeTypeKey) { return FamilyFeeRecalc.GetIsSurcharge(this, "Welririx.CDR.BusinessLicense.FeeType", ref isSurcharge, feeTypeKey); }
 		public Result GetCalculationOrder(ref int calculationOrder, int feeTypeKey) { return FamilyFeeRecalc.GetCalculationOrder(this, "Welririx.CDR.BusinessLicense.FeeType", ref calculationOrder, feeTypeKey); }
-		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(Application, ref quantity, feeTypeKey); }
-		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(Application, ref value, feeTypeKey); }
+		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(this, "Welririx.CDR.BusinessLicense.FeeType", Application, ref quantity, feeTypeKey); }
+		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(this, "Welririx.CDR.BusinessLicense.FeeType", Application, ref value, feeTypeKey); }
 	}
 }
 
@@ -137,7 +159,7 @@ namespace Welririx.CDR.TradeLicense
 	{
 		public Result GetIsSurcharge(ref bool isSurcharge, int feeTypeKey) { return FamilyFeeRecalc.GetIsSurcharge(this, "Welririx.CDR.TradeLicense.FeeType", ref isSurcharge, feeTypeKey); }
 		public Result GetCalculationOrder(ref int calculationOrder, int feeTypeKey) { return FamilyFeeRecalc.GetCalculationOrder(this, "Welririx.CDR.TradeLicense.FeeType", ref calculationOrder, feeTypeKey); }
-		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(Application, ref quantity, feeTypeKey); }
-		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(Application, ref value, feeTypeKey); }
+		public Result GetFeeQuantity(ref double quantity, int feeTypeKey) { return FamilyFeeRecalc.GetFeeQuantity(this, "Welririx.CDR.TradeLicense.FeeType", Application, ref quantity, feeTypeKey); }
+		public Result GetFeeValue(ref decimal value, int feeTypeKey) { return FamilyFeeRecalc.GetFeeValue(this, "Welririx.CDR.TradeLicense.FeeType", Application, ref value, feeTypeKey); }
 	}
 }
