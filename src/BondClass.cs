@@ -5,8 +5,7 @@ using Welririx.Core;
 namespace Welririx.CDR
 {
 	/// <summary>
-	/// The bond class code table (BONDCLASS). Each insert, update and delete runs in its own named
-	/// transaction.
+	/// The bond class code table (BONDCLASS).
 	/// </summary>
 	[Serializable]
 	public class BondClass : BondClassBase, IBondClass
@@ -14,42 +13,5 @@ namespace Welririx.CDR
 		public BondClass() : base() { }
 
 		public BondClass(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public override Result Add()
-		{
-			return Transact("A_BondClass", 2031, AddInternal);
-		}
-
-		public override Result Update()
-		{
-			return Transact("U_BondClass", 2032, UpdateInternal);
-		}
-
-		public override Result Delete()
-		{
-			return Transact("D_BondClass", 2033, DeleteInternal);
-		}
-
-		/// <summary>
-		/// Runs one write in its own named transaction: commits when it succeeds, rolls back when it
-		/// fails or throws (the exception is reported under errorCode).
-		/// </summary>
-		private Result Transact(string name, long errorCode, Func<Result> write)
-		{
-			Result result = BeginTransaction(name);
-			if (!result.IsSuccess) return result;
-			try
-			{
-				result = write();
-				if (result.IsSuccess) result = CommitTransaction(name);
-				else result += RollBackTransaction(name);
-			}
-			catch (Exception error)
-			{
-				result += RollBackTransaction(name);
-				result += new Result(errorCode, ResultSeverity.Error, error);
-			}
-			return result;
-		}
 	}
 }

@@ -8,7 +8,7 @@ namespace Welririx.CDR
 {
 	/// <summary>
 	/// The construction type code table (APCONSTRUCTIONTYPE, keyed by CODE). The eight standard columns are read and
-	/// set through ComponentCode; each insert, update and delete runs in its own named transaction.
+	/// set through ComponentCode.
 	/// </summary>
 	[Serializable]
 	public class ConstructionType : ComponentCode, IConstructionType
@@ -36,8 +36,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public override string SystemLicense { get { return "CDR"; } }
-
 		public override IComponentData UnderlyingDataStore { get { return _constructionTypeData; } }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
@@ -62,43 +60,6 @@ namespace Welririx.CDR
 			_constructionTypeData.MODBY = NullDefault.StringDefault;
 			_constructionTypeData.MODDTTM = NullDefault.DateTimeDefault;
 			base.SetDefaultValues();
-		}
-
-		public override Result Add()
-		{
-			return Transact("A_ConstructionType", 2031, AddInternal);
-		}
-
-		public override Result Update()
-		{
-			return Transact("U_ConstructionType", 2032, UpdateInternal);
-		}
-
-		public override Result Delete()
-		{
-			return Transact("D_ConstructionType", 2033, DeleteInternal);
-		}
-
-		/// <summary>
-		/// Runs one write in its own named transaction: commits when it succeeds, rolls back when it
-		/// fails or throws (the exception is reported under errorCode).
-		/// </summary>
-		private Result Transact(string name, long errorCode, Func<Result> write)
-		{
-			Result result = BeginTransaction(name);
-			if (!result.IsSuccess) return result;
-			try
-			{
-				result = write();
-				if (result.IsSuccess) result = CommitTransaction(name);
-				else result += RollBackTransaction(name);
-			}
-			catch (Exception error)
-			{
-				result += RollBackTransaction(name);
-				result += new Result(errorCode, ResultSeverity.Error, error);
-			}
-			return result;
 		}
 	}
 }

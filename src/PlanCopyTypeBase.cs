@@ -36,8 +36,6 @@ namespace Welririx.CDR
 			SetDefaultValues();
 		}
 
-		public override string SystemLicense { get { return "CDR"; } }
-
 		public override IComponentData UnderlyingDataStore { get { return _planCopyTypeBaseData; } }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
