@@ -64,7 +64,6 @@ namespace Welririx.Core.BatchManager.Generation
 			public int ScheduleKey;
 			public string Status;
 			public string Text;
-			public DateTime LoggedAt;
 		}
 
 		private static readonly List<Entry> _entries = new List<Entry>();
@@ -74,7 +73,7 @@ namespace Welririx.Core.BatchManager.Generation
 
 		public Result AddLog(int scheduleKey, string status, string text)
 		{
-			lock (_entries) _entries.Add(new Entry { ScheduleKey = scheduleKey, Status = status, Text = text, LoggedAt = ServerApplication.GetDateNow() });
+			lock (_entries) _entries.Add(new Entry { ScheduleKey = scheduleKey, Status = status, Text = text });
 			return Result.Success;
 		}
 	}

@@ -122,8 +122,6 @@ namespace Welririx.Core.Business
 		public void SetNotNull(string name) { _null.Remove(name); }
 		public bool IsDirty(string name) { return _dirty.Contains(name); }
 		public bool IsNull(string name) { return _null.Contains(name); }
-		public bool AnyDirty { get { return _dirty.Count > 0; } }
-		public IEnumerable<string> DirtyNames { get { return _dirty; } }
 		public void ClearDirty() { _dirty.Clear(); }
 	}
 

@@ -11,14 +11,8 @@ namespace Welririx.Core.Business
 		/// every row at once, so there is never a further page.</summary>
 		public bool AutoPage { get; set; } = true;
 
-		/// <summary>Raised after a further page of items has been fetched.</summary>
+		/// <summary>Raised after a further page of items has been fetched; the stand-in fetches none.</summary>
 		public event EventHandler<PagerEventArgs> AfterPage;
-
-		protected void OnAfterPage(PagerEventArgs e)
-		{
-			EventHandler<PagerEventArgs> h = AfterPage;
-			if (h != null) h(this, e);
-		}
 
 		/// <summary>Marks the collection and every item it holds as unchanged.</summary>
 		public void SetClean()

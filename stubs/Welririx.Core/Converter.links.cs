@@ -47,14 +47,6 @@ namespace Welririx.Core
 			catch (Exception) { return 0d; }
 		}
 
-		public static decimal CastToDecimal(object value)
-		{
-			if (IsEmpty(value)) return 0m;
-			if (value is bool b) return b ? 1m : 0m;
-			try { return Convert.ToDecimal(value, CultureInfo.InvariantCulture); }
-			catch (Exception) { return 0m; }
-		}
-
 		/// <summary>True for true, a non-zero number, or the strings "Y", "YES", "T", "TRUE", "1".</summary>
 		public static bool CastToBool(object value)
 		{

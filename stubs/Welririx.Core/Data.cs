@@ -55,8 +55,6 @@ namespace Welririx.Core.Data
 			return Convert.ToInt32(value);
 		}
 
-		public bool InTransaction { get { return _transaction != null; } }
-
 		/// <summary>The name of the innermost open transaction or savepoint; null when none is open.</summary>
 		public string CurrentTransactionName { get { return _savepoints.Count == 0 ? null : _savepoints[_savepoints.Count - 1]; } }
 

@@ -81,7 +81,7 @@ namespace Welririx.Core
 	{
 		private readonly ConcurrentDictionary<string, object> _configs = new ConcurrentDictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
-		/// <summary>The section set for the name, or else a new instance of Welririx.Core.ConfigurationNew.Derived.NAME.NAMEConfig.</summary>
+		/// <summary>The section for the name: an instance of Welririx.Core.ConfigurationNew.Derived.NAME.NAMEConfig, made once.</summary>
 		public object GetConfig(string name)
 		{
 			return _configs.GetOrAdd(name, n =>
@@ -90,8 +90,6 @@ namespace Welririx.Core
 				return t == null ? null : Activator.CreateInstance(t);
 			});
 		}
-
-		public void SetConfig(string name, object config) { _configs[name] = config; }
 	}
 
 	public static partial class ServerApplication

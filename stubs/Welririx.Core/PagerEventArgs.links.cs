@@ -3,13 +3,5 @@ using System;
 
 namespace Welririx.Core.Data.Paging
 {
-	public class PagerEventArgs : EventArgs
-	{
-		public PagerEventArgs() { }
-		public PagerEventArgs(int pageNumber, int itemCount) { PageNumber = pageNumber; ItemCount = itemCount; }
-		/// <summary>The number of the page just fetched, from 1.</summary>
-		public int PageNumber { get; set; }
-		/// <summary>The number of items the page brought.</summary>
-		public int ItemCount { get; set; }
-	}
+	public class PagerEventArgs : EventArgs { }
 }

@@ -36,13 +36,12 @@ namespace Welririx.Core.Data
 		public string CommonID;
 		public ComparisonOperator Operator = ComparisonOperator.Equal;
 		public object Value;
-		public bool HasCondition;
 		public OrderByDirection Direction = OrderByDirection.Ascending;
 
 		public IDOperativeByCommonID(string family, string commonId) { Family = family; CommonID = commonId; }
 		public IDOperativeByCommonID(string family, string commonId, ComparisonOperator op, object value) : this(family, commonId)
 		{
-			Operator = op; Value = value; HasCondition = true;
+			Operator = op; Value = value;
 		}
 		public IDOperativeByCommonID(string family, string commonId, OrderByDirection direction) : this(family, commonId) { Direction = direction; }
 	}

@@ -30,8 +30,6 @@ namespace Welririx.Core.Data
 		public string DataType;
 		public SchemaTable ParentObject;
 		public int Length;
-		public int Precision;
-		public int Scale;
 		public int UseSearchOrder;
 		public int ShowSearchOrder;
 		public string DefaultValue;

@@ -83,8 +83,6 @@ namespace Welririx.Core
 			{ "Component_ErrorNotEffective", "{0} is not effective." },
 		}, StringComparer.OrdinalIgnoreCase);
 
-		public void Register(string key, string text) { _strings[key] = text; }
-
 		public string LoadLocalString(string key, params string[] args)
 		{
 			string text;
