@@ -891,10 +891,8 @@ CREATE TABLE billing.account (
   accttype smallint,
   cntctkey integer,
   identkey integer,
-  identcapacity varchar(30),
   locationkey integer,
   active varchar(1),
-  delinquent varchar(1),
   PRIMARY KEY (accountkey)
 );
 CREATE SEQUENCE IF NOT EXISTS billing.zeq_account START 2;
@@ -904,7 +902,6 @@ CREATE TABLE billing.acctactivity (
   accountkey integer,
   apfeekey integer,
   lineitemsetupkey integer,
-  activitydttm timestamp,
   PRIMARY KEY (acctactivitykey)
 );
 CREATE SEQUENCE IF NOT EXISTS billing.zeq_acctactivity START 2;
@@ -934,7 +931,6 @@ CREATE TABLE billing.bill (
   billkey integer,
   accountkey integer,
   billtypekey integer,
-  billdttm timestamp,
   PRIMARY KEY (billkey)
 );
 CREATE SEQUENCE IF NOT EXISTS billing.zeq_bill START 2;
@@ -1024,7 +1020,6 @@ CREATE TABLE billing.paybatch (
   number varchar(30),
   batchstatus integer,
   autopost varchar(1),
-  opendttm timestamp,
   PRIMARY KEY (batchkey)
 );
 CREATE SEQUENCE IF NOT EXISTS billing.zeq_paybatch START 2;
@@ -1032,7 +1027,6 @@ INSERT INTO billing.paybatch (batchkey) VALUES (1);
 CREATE TABLE billing.refund (
   refundkey integer,
   refundamt numeric(19,4),
-  refunddttm timestamp,
   PRIMARY KEY (refundkey)
 );
 CREATE SEQUENCE IF NOT EXISTS billing.zeq_refund START 2;
@@ -1064,7 +1058,6 @@ CREATE TABLE billing.accttran (
   billtypekey integer,
   lineitemsetupkey integer,
   reason varchar(30),
-  authcode varchar(30),
   comments varchar(2000),
   PRIMARY KEY (accttrankey)
 );
@@ -1084,7 +1077,6 @@ CREATE TABLE billing.deptran (
   billtypekey integer,
   lineitemsetupkey integer,
   reason varchar(30),
-  authcode varchar(30),
   comments varchar(2000),
   PRIMARY KEY (deptrankey)
 );
@@ -1157,8 +1149,6 @@ CREATE TABLE cdr_building.bldgsuperapproval (
   approvaltype integer,
   apfeekey integer,
   refundtrnno integer,
-  approvedby varchar(30),
-  approvaldttm timestamp,
   PRIMARY KEY (bldgsuperapprovalkey)
 );
 CREATE SEQUENCE IF NOT EXISTS cdr_building.zeq_bldgsuperapproval START 2;
@@ -1346,9 +1336,6 @@ CREATE TABLE cdr_building.bldgoccupancytype (
 INSERT INTO cdr_building.bldgoccupancytype (code) VALUES (' ');
 CREATE TABLE cdr_businesslicense.licendr (
   aplicendrkey integer,
-  aplickey integer,
-  endorsement varchar(30),
-  descript varchar(300),
   PRIMARY KEY (aplicendrkey)
 );
 CREATE SEQUENCE IF NOT EXISTS cdr_businesslicense.zeq_licendr START 2;
@@ -1554,8 +1541,6 @@ CREATE TABLE cdr_businesslicense.licsuperapproval (
   approvaltype integer,
   apfeekey integer,
   refundtrnno integer,
-  approvedby varchar(30),
-  approvaldttm timestamp,
   PRIMARY KEY (licsuperapprovalkey)
 );
 CREATE SEQUENCE IF NOT EXISTS cdr_businesslicense.zeq_licsuperapproval START 2;
@@ -1638,8 +1623,6 @@ CREATE TABLE cdr_codeenforcement.casesuperapproval (
   approvaltype integer,
   apfeekey integer,
   refundtrnno integer,
-  approvedby varchar(30),
-  approvaldttm timestamp,
   PRIMARY KEY (casesuperapprovalkey)
 );
 CREATE SEQUENCE IF NOT EXISTS cdr_codeenforcement.zeq_casesuperapproval START 2;
@@ -2072,8 +2055,6 @@ CREATE TABLE cdr_planning.plansuperapproval (
   approvaltype integer,
   apfeekey integer,
   refundtrnno integer,
-  approvedby varchar(30),
-  approvaldttm timestamp,
   PRIMARY KEY (plansuperapprovalkey)
 );
 CREATE SEQUENCE IF NOT EXISTS cdr_planning.zeq_plansuperapproval START 2;
@@ -2327,8 +2308,6 @@ CREATE TABLE cdr_project.projsuperapproval (
   approvaltype integer,
   apfeekey integer,
   refundtrnno integer,
-  approvedby varchar(30),
-  approvaldttm timestamp,
   PRIMARY KEY (projsuperapprovalkey)
 );
 CREATE SEQUENCE IF NOT EXISTS cdr_project.zeq_projsuperapproval START 2;
@@ -2560,8 +2539,6 @@ CREATE TABLE cdr_tradelicense.tradesuperapproval (
   approvaltype integer,
   apfeekey integer,
   refundtrnno integer,
-  approvedby varchar(30),
-  approvaldttm timestamp,
   PRIMARY KEY (tradesuperapprovalkey)
 );
 CREATE SEQUENCE IF NOT EXISTS cdr_tradelicense.zeq_tradesuperapproval START 2;
@@ -2800,8 +2777,6 @@ CREATE TABLE cdr_use.usesuperapproval (
   approvaltype integer,
   apfeekey integer,
   refundtrnno integer,
-  approvedby varchar(30),
-  approvaldttm timestamp,
   PRIMARY KEY (usesuperapprovalkey)
 );
 CREATE SEQUENCE IF NOT EXISTS cdr_use.zeq_usesuperapproval START 2;
@@ -2870,7 +2845,6 @@ CREATE TABLE core_attachments.attchmt (
   attchmtkey integer,
   filename varchar(260),
   descript varchar(300),
-  contenttype varchar(100),
   PRIMARY KEY (attchmtkey)
 );
 CREATE SEQUENCE IF NOT EXISTS core_attachments.zeq_attchmt START 2;
@@ -2940,7 +2914,6 @@ CREATE TABLE resources.employee (
 INSERT INTO resources.employee (empid) VALUES (' ');
 CREATE TABLE resources.escrowacct (
   escrowacctkey integer,
-  acctno varchar(30),
   balance numeric(19,4),
   PRIMARY KEY (escrowacctkey)
 );

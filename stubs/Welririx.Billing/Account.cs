@@ -24,11 +24,9 @@ namespace Welririx.Billing
 			public short ACCTTYPE;
 			public int CNTCTKEY;
 			public int IDENTKEY;
-			public string IDENTCAPACITY = "";
 			public int LOCATIONKEY;
 			public bool ACTIVE;
-			public bool DELINQUENT;
-			public AccountData() : base(9) { }
+			public AccountData() : base(7) { }
 		}
 
 		private static SchemaTable s_table;
@@ -49,10 +47,8 @@ namespace Welririx.Billing
 					.Col("ACCTTYPE", "S", 0, "AccountType")
 					.Col("CNTCTKEY", "I", 0, "ContactKey")
 					.Col("IDENTKEY", "I", 0, "IdentityKey")
-					.Col("IDENTCAPACITY", "V", 30, "IdentityCapacity")
 					.Col("LOCATIONKEY", "I", 0, "LocationKey")
-					.Col("ACTIVE", "V", 1, "IsActive")
-					.Col("DELINQUENT", "V", 1, "IsDelinquent"));
+					.Col("ACTIVE", "V", 1, "IsActive"));
 			}
 		}
 
@@ -67,20 +63,11 @@ namespace Welririx.Billing
 		public short AccountType { get { return Get(_data.ACCTTYPE, "ACCTTYPE"); } set { Set(ref _data.ACCTTYPE, value, "ACCTTYPE"); } }
 		public int ContactKey { get { return Get(_data.CNTCTKEY, "CNTCTKEY"); } set { Set(ref _data.CNTCTKEY, value, "CNTCTKEY"); } }
 		public int IdentityKey { get { return Get(_data.IDENTKEY, "IDENTKEY"); } set { Set(ref _data.IDENTKEY, value, "IDENTKEY"); } }
-		public string IdentityCapacity { get { return Get(_data.IDENTCAPACITY, "IDENTCAPACITY"); } set { Set(ref _data.IDENTCAPACITY, value ?? "", "IDENTCAPACITY"); } }
 		public int LocationKey { get { return Get(_data.LOCATIONKEY, "LOCATIONKEY"); } set { Set(ref _data.LOCATIONKEY, value, "LOCATIONKEY"); } }
 		public bool IsActive { get { return Get(_data.ACTIVE, "ACTIVE"); } set { Set(ref _data.ACTIVE, value, "ACTIVE"); } }
-		public bool IsDelinquent { get { return Get(_data.DELINQUENT, "DELINQUENT"); } set { Set(ref _data.DELINQUENT, value, "DELINQUENT"); } }
 
-		/// <summary>Marks the account delinquent while a due transaction of the bill type is unpaid.</summary>
-		public Result EvaluateDelinquency(int billTypeKey)
-		{
-			if (AccountKey <= 1) return Result.Success;
-			decimal due = BillingData.Sum(UserInfo, "SELECT COALESCE(SUM(T.TRANAMT), 0) FROM BILLING.ACCTTRAN T LEFT JOIN BILLING.PAYMENT P ON P.PAYKEY = T.PAYKEY " +
-				"WHERE T.ACCOUNTKEY = @p0 AND (P.BILLTYPE IS NULL OR P.BILLTYPE = @p1)", AccountKey, billTypeKey);
-			IsDelinquent = due > 0m;
-			return Update();
-		}
+		/// <summary>Billing's delinquency rules are not part of this code: a plain stand-in that marks nothing.</summary>
+		public Result EvaluateDelinquency(int billTypeKey) { return Result.Success; }
 	}
 
 	[Serializable]
@@ -123,7 +110,6 @@ namespace Welririx.Billing
 			IAccount account = (IAccount)ServerApplication.NewComponent("Welririx.Billing.Account", null, UserInfo);
 			account.ContactKey = contactKey;
 			account.IdentityKey = identityKey;
-			account.IdentityCapacity = identityCapacity;
 			account.LocationKey = locationKey;
 			account.AccountType = accountType;
 			account.IsActive = true;
@@ -148,8 +134,7 @@ namespace Welririx.Billing
 			public int ACCOUNTKEY;
 			public int APFEEKEY;
 			public int LINEITEMSETUPKEY;
-			public DateTime ACTIVITYDTTM;
-			public AccountActivityData() : base(5) { }
+			public AccountActivityData() : base(4) { }
 		}
 
 		private static SchemaTable s_table;
@@ -168,8 +153,7 @@ namespace Welririx.Billing
 					.Key("ACCTACTIVITYKEY", "I", "AccountActivityKey", "ZEQ_ACCTACTIVITY")
 					.Col("ACCOUNTKEY", "I", 0, "Account", "BILLING.ACCOUNT", "Billing.Account")
 					.Col("APFEEKEY", "I", 0, "ApplicationFee", "CDR.APFEE", "CDR.Fee")
-					.Col("LINEITEMSETUPKEY", "I", 0, "LineItemSetup", "BILLING.LINEITEMSETUP", "Billing.LineItemSetup")
-					.Col("ACTIVITYDTTM", "T", 0, "ActivityDateTime"));
+					.Col("LINEITEMSETUPKEY", "I", 0, "LineItemSetup", "BILLING.LINEITEMSETUP", "Billing.LineItemSetup"));
 			}
 		}
 
@@ -195,7 +179,6 @@ namespace Welririx.Billing
 			get { return Child<ILineItemSetup>("Welririx.Billing.LineItemSetup", "LineItemSetup", "LINEITEMSETUPKEY", "LineItemSetupKey"); }
 			set { SetChildOf("Welririx.Billing.LineItemSetup", "LineItemSetup", ref _data.LINEITEMSETUPKEY, "LINEITEMSETUPKEY", value, "LineItemSetupKey"); }
 		}
-		public DateTime ActivityDateTime { get { return Get(_data.ACTIVITYDTTM, "ACTIVITYDTTM"); } set { Set(ref _data.ACTIVITYDTTM, value, "ACTIVITYDTTM"); } }
 
 		/// <summary>Records that the fee was charged to the account under the line item setup.</summary>
 		public Result CreateCDRFeeActivity(int accountKey, int applicationFeeKey, int lineItemSetupKey)
@@ -203,7 +186,6 @@ namespace Welririx.Billing
 			SetDataValue("ACCOUNTKEY", accountKey);
 			SetDataValue("APFEEKEY", applicationFeeKey);
 			SetDataValue("LINEITEMSETUPKEY", lineItemSetupKey);
-			ActivityDateTime = ServerApplication.GetDateNow();
 			return Add();
 		}
 	}

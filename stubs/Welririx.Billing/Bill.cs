@@ -22,8 +22,7 @@ namespace Welririx.Billing
 			public int BILLKEY;
 			public int ACCOUNTKEY;
 			public int BILLTYPEKEY;
-			public DateTime BILLDTTM;
-			public BillData() : base(4) { }
+			public BillData() : base(3) { }
 		}
 
 		private static SchemaTable s_table;
@@ -41,8 +40,7 @@ namespace Welririx.Billing
 				return s_table ?? (s_table = ModuleSchema.Table("BILLING", "BILL", "Billing", "Bill", true)
 					.Key("BILLKEY", "I", "BillKey", "ZEQ_BILL")
 					.Col("ACCOUNTKEY", "I", 0, "Account", "BILLING.ACCOUNT", "Billing.Account")
-					.Col("BILLTYPEKEY", "I", 0, "BillType", "BILLING.BILLTYPE", "Billing.BillType")
-					.Col("BILLDTTM", "T", 0, "BillDateTime"));
+					.Col("BILLTYPEKEY", "I", 0, "BillType", "BILLING.BILLTYPE", "Billing.BillType"));
 			}
 		}
 
@@ -63,7 +61,6 @@ namespace Welririx.Billing
 			get { return Child<IBillType>("Welririx.Billing.BillType", "BillType", "BILLTYPEKEY", "BillTypeKey"); }
 			set { SetChildOf("Welririx.Billing.BillType", "BillType", ref _data.BILLTYPEKEY, "BILLTYPEKEY", value, "BillTypeKey"); }
 		}
-		public DateTime BillDateTime { get { return Get(_data.BILLDTTM, "BILLDTTM"); } set { Set(ref _data.BILLDTTM, value, "BILLDTTM"); } }
 	}
 
 	[Serializable]

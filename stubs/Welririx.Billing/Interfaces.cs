@@ -24,10 +24,8 @@ namespace Welririx.Billing
 		short AccountType { get; set; }
 		int ContactKey { get; set; }
 		int IdentityKey { get; set; }
-		string IdentityCapacity { get; set; }
 		int LocationKey { get; set; }
 		bool IsActive { get; set; }
-		bool IsDelinquent { get; set; }
 		Result EvaluateDelinquency(int billTypeKey);
 	}
 
@@ -37,7 +35,6 @@ namespace Welririx.Billing
 		IAccount Account { get; set; }
 		Welririx.CDR.IFee ApplicationFee { get; set; }
 		ILineItemSetup LineItemSetup { get; set; }
-		DateTime ActivityDateTime { get; set; }
 		Result CreateCDRFeeActivity(int accountKey, int applicationFeeKey, int lineItemSetupKey);
 	}
 
@@ -57,7 +54,6 @@ namespace Welririx.Billing
 		IBillType BillType { get; set; }
 		ILineItemSetup LineItemSetup { get; set; }
 		string Reason { get; set; }
-		string AuthorizationCode { get; set; }
 		ITransactionComments Comments { get; }
 		string TransactionTypeInString { get; }
 		string TransactionDesignatorInString { get; }
@@ -85,7 +81,6 @@ namespace Welririx.Billing
 		IBillType BillType { get; set; }
 		ILineItemSetup LineItemSetup { get; set; }
 		string Reason { get; set; }
-		string AuthorizationCode { get; set; }
 		ITransactionComments Comments { get; }
 		string TransactionTypeInString { get; }
 		string TransactionDesignatorInString { get; }
@@ -148,7 +143,6 @@ namespace Welririx.Billing
 		string Number { get; set; }
 		PaymentBatchStatus BatchStatus { get; set; }
 		bool IsAutoPost { get; set; }
-		DateTime OpenDateTime { get; set; }
 	}
 
 	public partial interface IPayment : IComponent
@@ -173,7 +167,6 @@ namespace Welririx.Billing
 	{
 		int RefundKey { get; set; }
 		decimal Amount { get; set; }
-		DateTime RefundDateTime { get; set; }
 	}
 
 	public partial interface IBill : IComponent
@@ -181,7 +174,6 @@ namespace Welririx.Billing
 		int BillKey { get; set; }
 		IAccount Account { get; set; }
 		IBillType BillType { get; set; }
-		DateTime BillDateTime { get; set; }
 	}
 
 	public partial interface ILineItem : IComponent

@@ -215,8 +215,7 @@ namespace Welririx.Billing
 			public string NUMBER = "";
 			public PaymentBatchStatus BATCHSTATUS;
 			public bool AUTOPOST;
-			public DateTime OPENDTTM;
-			public PaymentBatchData() : base(5) { }
+			public PaymentBatchData() : base(4) { }
 		}
 
 		private static SchemaTable s_table;
@@ -235,8 +234,7 @@ namespace Welririx.Billing
 					.Key("BATCHKEY", "I", "BatchKey", "ZEQ_PAYBATCH")
 					.Col("NUMBER", "V", 30, "Number")
 					.Col("BATCHSTATUS", "I", 0, "BatchStatus")
-					.Col("AUTOPOST", "V", 1, "IsAutoPost")
-					.Col("OPENDTTM", "T", 0, "OpenDateTime"));
+					.Col("AUTOPOST", "V", 1, "IsAutoPost"));
 			}
 		}
 
@@ -250,7 +248,6 @@ namespace Welririx.Billing
 		public string Number { get { return Get(_data.NUMBER, "NUMBER"); } set { Set(ref _data.NUMBER, value ?? "", "NUMBER"); } }
 		public PaymentBatchStatus BatchStatus { get { return Get(_data.BATCHSTATUS, "BATCHSTATUS"); } set { Set(ref _data.BATCHSTATUS, value, "BATCHSTATUS"); } }
 		public bool IsAutoPost { get { return Get(_data.AUTOPOST, "AUTOPOST"); } set { Set(ref _data.AUTOPOST, value, "AUTOPOST"); } }
-		public DateTime OpenDateTime { get { return Get(_data.OPENDTTM, "OPENDTTM"); } set { Set(ref _data.OPENDTTM, value, "OPENDTTM"); } }
 
 		/// <summary>Loads the batch by its key when set, else by its number.</summary>
 		public override Result Load()
@@ -259,12 +256,6 @@ namespace Welririx.Billing
 			IDColumns.Clear();
 			IDColumns.Add(new DBRef("PAYBATCH", "NUMBER"));
 			return LoadByID();
-		}
-
-		public override Result Add()
-		{
-			if (OpenDateTime == DateTime.MinValue) OpenDateTime = ServerApplication.GetDateNow();
-			return AddInternal();
 		}
 	}
 
@@ -282,8 +273,7 @@ namespace Welririx.Billing
 		{
 			public int REFUNDKEY;
 			public decimal REFUNDAMT;
-			public DateTime REFUNDDTTM;
-			public RefundData() : base(3) { }
+			public RefundData() : base(2) { }
 		}
 
 		private static SchemaTable s_table;
@@ -300,8 +290,7 @@ namespace Welririx.Billing
 			{
 				return s_table ?? (s_table = ModuleSchema.Table("BILLING", "REFUND", "Billing", "Refund", true)
 					.Key("REFUNDKEY", "I", "RefundKey", "ZEQ_REFUND")
-					.Col("REFUNDAMT", "C", 0, "Amount")
-					.Col("REFUNDDTTM", "T", 0, "RefundDateTime"));
+					.Col("REFUNDAMT", "C", 0, "Amount"));
 			}
 		}
 
@@ -313,6 +302,5 @@ namespace Welririx.Billing
 
 		public int RefundKey { get { return _data.REFUNDKEY; } set { Set(ref _data.REFUNDKEY, value, "REFUNDKEY"); IsLoaded = false; } }
 		public decimal Amount { get { return Get(_data.REFUNDAMT, "REFUNDAMT"); } set { Set(ref _data.REFUNDAMT, value, "REFUNDAMT"); } }
-		public DateTime RefundDateTime { get { return Get(_data.REFUNDDTTM, "REFUNDDTTM"); } set { Set(ref _data.REFUNDDTTM, value, "REFUNDDTTM"); } }
 	}
 }

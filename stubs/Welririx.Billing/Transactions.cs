@@ -33,9 +33,8 @@ namespace Welririx.Billing
 			public int BILLTYPEKEY;
 			public int LINEITEMSETUPKEY;
 			public string REASON = "";
-			public string AUTHCODE = "";
 			public string COMMENTS = "";
-			public AccountTransactionData() : base(16) { }
+			public AccountTransactionData() : base(15) { }
 		}
 
 		private static SchemaTable s_table;
@@ -65,8 +64,7 @@ namespace Welririx.Billing
 					.Col("BILLTYPEKEY", "I", 0, "BillType", "BILLING.BILLTYPE", "Billing.BillType")
 					.Col("LINEITEMSETUPKEY", "I", 0, "LineItemSetup", "BILLING.LINEITEMSETUP", "Billing.LineItemSetup")
 					.Col("REASON", "V", 30, "Reason")
-					.Col("AUTHCODE", "V", 30, "AuthorizationCode")
-					.Col("COMMENTS", "V", 2000, "CommentText"));
+					.Col("COMMENTS", "V", 2000, "Comments"));
 			}
 		}
 
@@ -122,8 +120,6 @@ namespace Welririx.Billing
 			set { SetChildOf("Welririx.Billing.LineItemSetup", "LineItemSetup", ref _data.LINEITEMSETUPKEY, "LINEITEMSETUPKEY", value, "LineItemSetupKey"); }
 		}
 		public string Reason { get { return Get(_data.REASON, "REASON"); } set { Set(ref _data.REASON, value ?? "", "REASON"); } }
-		public string AuthorizationCode { get { return Get(_data.AUTHCODE, "AUTHCODE"); } set { Set(ref _data.AUTHCODE, value ?? "", "AUTHCODE"); } }
-		public string CommentText { get { return Get(_data.COMMENTS, "COMMENTS"); } set { Set(ref _data.COMMENTS, value ?? "", "COMMENTS"); } }
 
 		public ITransactionComments Comments { get { return new TransactionComments(this, "COMMENTS"); } }
 		public string TransactionTypeInString { get { return TransactionType.ToString(); } }
@@ -145,7 +141,7 @@ namespace Welririx.Billing
 		}
 
 		/// <summary>Adds one transaction of the fee on the account, stamped with the user and the time.</summary>
-		protected Result Post(int accountKey, int applicationFeeKey, decimal amount, TransactionType type, TransactionDesignator designator, int billTypeKey, int lineItemSetupKey, string reason, string authorization, string comments)
+		protected Result Post(int accountKey, int applicationFeeKey, decimal amount, TransactionType type, TransactionDesignator designator, int billTypeKey, int lineItemSetupKey, string reason, string comments)
 		{
 			SetDataValue("ACCTTRANKEY", 0);
 			SetDataValue("ACCOUNTKEY", accountKey);
@@ -156,7 +152,6 @@ namespace Welririx.Billing
 			SetDataValue("BILLTYPEKEY", billTypeKey);
 			SetDataValue("LINEITEMSETUPKEY", lineItemSetupKey);
 			SetDataValue("REASON", reason ?? "");
-			SetDataValue("AUTHCODE", authorization ?? "");
 			SetDataValue("COMMENTS", comments ?? "");
 			SetDataValue("TRANDTTM", ServerApplication.GetDateNow());
 			SetDataValue("TRANBY", UserInfo == null ? "" : UserInfo.UserID ?? "");
@@ -167,13 +162,13 @@ namespace Welririx.Billing
 		/// <summary>Charges the fee's amount to the account.</summary>
 		public Result CreateCDRChargeFeeTransaction(int accountKey, int applicationFeeKey, decimal amount)
 		{
-			return Post(accountKey, applicationFeeKey, amount, TransactionType.Due, TransactionDesignator.ActFeeChargeOrAdjustment, 1, 1, "", "", "");
+			return Post(accountKey, applicationFeeKey, amount, TransactionType.Due, TransactionDesignator.ActFeeChargeOrAdjustment, 1, 1, "", "");
 		}
 
 		/// <summary>Adjusts the fee's charge on the account by the amount.</summary>
 		public Result CreateCDRFeeAdjustmentTransaction(int accountKey, int applicationFeeKey, decimal amount, int billTypeKey, int lineItemSetupKey, string reason, string authorization, string comments, TransactionDesignator designator)
 		{
-			return Post(accountKey, applicationFeeKey, amount, TransactionType.Adjustment, designator, billTypeKey, lineItemSetupKey, reason, authorization, comments);
+			return Post(accountKey, applicationFeeKey, amount, TransactionType.Adjustment, designator, billTypeKey, lineItemSetupKey, reason, comments);
 		}
 
 		/// <summary>Pays the at-cost fee's unpaid charge from the initial deposits: a payment on the fee and a draw on the deposits.</summary>
@@ -182,14 +177,14 @@ namespace Welririx.Billing
 			if (fee == null) return new Result(2768300, ResultSeverity.Error, "No fee to pay.");
 			decimal due = BillingData.Sum(UserInfo, "SELECT COALESCE(SUM(TRANAMT), 0) FROM BILLING.ACCTTRAN WHERE APFEEKEY = @p0", fee.ApplicationFeeKey);
 			if (due <= 0m) return Result.Success;
-			return Post(fee.AccountKey, fee.ApplicationFeeKey, -due, TransactionType.Payment, TransactionDesignator.ActFeeChargeOrAdjustment, 1, 1, "", "", "Paid from initial deposit");
+			return Post(fee.AccountKey, fee.ApplicationFeeKey, -due, TransactionType.Payment, TransactionDesignator.ActFeeChargeOrAdjustment, 1, 1, "", "Paid from initial deposit");
 		}
 
 		/// <summary>Refunds the amount of the fee: a refund transaction on the fee's account.</summary>
 		public Result RefundFee(int applicationFeeKey, decimal amount, int billTypeKey, long lineItemKey, string reason, string authorization, string comments)
 		{
 			object account = BillingData.Scalar(UserInfo, "SELECT ACCOUNTKEY FROM BILLING.ACCTTRAN WHERE APFEEKEY = @p0 ORDER BY ACCTTRANKEY LIMIT 1", applicationFeeKey);
-			Result res = Post(account == null ? 1 : Convert.ToInt32(account), applicationFeeKey, amount, TransactionType.Refund, TransactionDesignator.ActFeeChargeOrAdjustment, billTypeKey, 1, reason, authorization, comments);
+			Result res = Post(account == null ? 1 : Convert.ToInt32(account), applicationFeeKey, amount, TransactionType.Refund, TransactionDesignator.ActFeeChargeOrAdjustment, billTypeKey, 1, reason, comments);
 			if (res.IsSuccess && lineItemKey > 1) SetDataValue("LINEITEMKEY", lineItemKey);
 			return res.IsSuccess && lineItemKey > 1 ? Update() : res;
 		}
@@ -197,7 +192,7 @@ namespace Welririx.Billing
 		/// <summary>Refunds an overpayment of the account: a refund transaction whose key is added to the list.</summary>
 		public Result RefundOverPaymentByAccount(DateTime refundDate, int accountKey, decimal amount, string reason, string comments, int identityKey, int contactKey, int billTypeKey, int lineItemSetupKey, ref ArrayList transactionKeys)
 		{
-			Result res = Post(accountKey, 1, amount, TransactionType.Refund, TransactionDesignator.Credit, billTypeKey, lineItemSetupKey, reason, "", comments);
+			Result res = Post(accountKey, 1, amount, TransactionType.Refund, TransactionDesignator.Credit, billTypeKey, lineItemSetupKey, reason, comments);
 			if (res.IsSuccess)
 			{
 				if (refundDate != DateTime.MinValue) { TransactionDateTime = refundDate; res = Update(); }
@@ -329,9 +324,8 @@ namespace Welririx.Billing
 			public int BILLTYPEKEY;
 			public int LINEITEMSETUPKEY;
 			public string REASON = "";
-			public string AUTHCODE = "";
 			public string COMMENTS = "";
-			public DepositTransactionData() : base(16) { }
+			public DepositTransactionData() : base(15) { }
 		}
 
 		private static SchemaTable s_table;
@@ -361,8 +355,7 @@ namespace Welririx.Billing
 					.Col("BILLTYPEKEY", "I", 0, "BillType", "BILLING.BILLTYPE", "Billing.BillType")
 					.Col("LINEITEMSETUPKEY", "I", 0, "LineItemSetup", "BILLING.LINEITEMSETUP", "Billing.LineItemSetup")
 					.Col("REASON", "V", 30, "Reason")
-					.Col("AUTHCODE", "V", 30, "AuthorizationCode")
-					.Col("COMMENTS", "V", 2000, "CommentText"));
+					.Col("COMMENTS", "V", 2000, "Comments"));
 			}
 		}
 
@@ -418,8 +411,6 @@ namespace Welririx.Billing
 			set { SetChildOf("Welririx.Billing.LineItemSetup", "LineItemSetup", ref _data.LINEITEMSETUPKEY, "LINEITEMSETUPKEY", value, "LineItemSetupKey"); }
 		}
 		public string Reason { get { return Get(_data.REASON, "REASON"); } set { Set(ref _data.REASON, value ?? "", "REASON"); } }
-		public string AuthorizationCode { get { return Get(_data.AUTHCODE, "AUTHCODE"); } set { Set(ref _data.AUTHCODE, value ?? "", "AUTHCODE"); } }
-		public string CommentText { get { return Get(_data.COMMENTS, "COMMENTS"); } set { Set(ref _data.COMMENTS, value ?? "", "COMMENTS"); } }
 
 		public ITransactionComments Comments { get { return new TransactionComments(this, "COMMENTS"); } }
 		public string TransactionTypeInString { get { return TransactionType.ToString(); } }
@@ -441,7 +432,7 @@ namespace Welririx.Billing
 		}
 
 		/// <summary>Adds one transaction of the fee on the account, stamped with the user and the time.</summary>
-		protected Result Post(int accountKey, int applicationFeeKey, decimal amount, TransactionType type, TransactionDesignator designator, int billTypeKey, int lineItemSetupKey, string reason, string authorization, string comments)
+		protected Result Post(int accountKey, int applicationFeeKey, decimal amount, TransactionType type, TransactionDesignator designator, int billTypeKey, int lineItemSetupKey, string reason, string comments)
 		{
 			SetDataValue("DEPTRANKEY", 0);
 			SetDataValue("ACCOUNTKEY", accountKey);
@@ -452,7 +443,6 @@ namespace Welririx.Billing
 			SetDataValue("BILLTYPEKEY", billTypeKey);
 			SetDataValue("LINEITEMSETUPKEY", lineItemSetupKey);
 			SetDataValue("REASON", reason ?? "");
-			SetDataValue("AUTHCODE", authorization ?? "");
 			SetDataValue("COMMENTS", comments ?? "");
 			SetDataValue("TRANDTTM", ServerApplication.GetDateNow());
 			SetDataValue("TRANBY", UserInfo == null ? "" : UserInfo.UserID ?? "");
@@ -463,13 +453,13 @@ namespace Welririx.Billing
 		/// <summary>The deposit received for the fee.</summary>
 		public Result CreateCDRDepositFeeTransaction(int accountKey, int applicationFeeKey, decimal amount)
 		{
-			return Post(accountKey, applicationFeeKey, amount, TransactionType.Due, TransactionDesignator.ActFeeChargeOrAdjustment, 1, 1, "", "", "");
+			return Post(accountKey, applicationFeeKey, amount, TransactionType.Due, TransactionDesignator.ActFeeChargeOrAdjustment, 1, 1, "", "");
 		}
 
 		/// <summary>Adjusts the deposit of the fee by the amount.</summary>
 		public Result CreateCDRDepositFeeAdjustmentTransaction(int accountKey, int applicationFeeKey, decimal amount, int billTypeKey, int lineItemSetupKey, string reason, string authorization, string comments)
 		{
-			return Post(accountKey, applicationFeeKey, amount, TransactionType.Adjustment, TransactionDesignator.ActFeeChargeOrAdjustment, billTypeKey, lineItemSetupKey, reason, authorization, comments);
+			return Post(accountKey, applicationFeeKey, amount, TransactionType.Adjustment, TransactionDesignator.ActFeeChargeOrAdjustment, billTypeKey, lineItemSetupKey, reason, comments);
 		}
 
 		/// <summary>Brings the fee's deposit balance to zero.</summary>
@@ -479,7 +469,7 @@ namespace Welririx.Billing
 			Result res = GetUnAppliedInitialDepositAmount(applicationFeeKey, ref balance);
 			if (!res.IsSuccess || balance == 0m) return res;
 			object account = BillingData.Scalar(UserInfo, "SELECT ACCOUNTKEY FROM BILLING.DEPTRAN WHERE APFEEKEY = @p0 ORDER BY DEPTRANKEY LIMIT 1", applicationFeeKey);
-			return Post(account == null ? 1 : Convert.ToInt32(account), applicationFeeKey, -balance, TransactionType.Adjustment, TransactionDesignator.ActFeeChargeOrAdjustment, billTypeKey, lineItemSetupKey, "", "", comments);
+			return Post(account == null ? 1 : Convert.ToInt32(account), applicationFeeKey, -balance, TransactionType.Adjustment, TransactionDesignator.ActFeeChargeOrAdjustment, billTypeKey, lineItemSetupKey, "", comments);
 		}
 
 		/// <summary>The part of the fee's deposits not yet applied: the sum of its deposit transactions.</summary>
@@ -506,7 +496,7 @@ namespace Welririx.Billing
 			refundedAmount = refund;
 			if (refund <= 0m) return Result.Success;
 			object account = BillingData.Scalar(UserInfo, "SELECT ACCOUNTKEY FROM BILLING.DEPTRAN WHERE APFEEKEY = @p0 ORDER BY DEPTRANKEY LIMIT 1", applicationFeeKey);
-			res = Post(account == null ? 1 : Convert.ToInt32(account), applicationFeeKey, -refund, TransactionType.Refund, TransactionDesignator.ActFeeChargeOrAdjustment, billTypeKey, lineItemSetupKey, "", "", comments);
+			res = Post(account == null ? 1 : Convert.ToInt32(account), applicationFeeKey, -refund, TransactionType.Refund, TransactionDesignator.ActFeeChargeOrAdjustment, billTypeKey, lineItemSetupKey, "", comments);
 			if (res.IsSuccess)
 			{
 				if (transactionKeys == null) transactionKeys = new List<long>();

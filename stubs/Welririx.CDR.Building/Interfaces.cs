@@ -73,8 +73,6 @@ namespace Welririx.CDR.Building
 		SupervisorOverType ApprovalType { get; set; }
 		Welririx.CDR.IFee Fee { get; set; }
 		Welririx.CDR.IRefundTransaction RefundTransaction { get; set; }
-		Welririx.Resources.IEmployee ApprovedBy { get; set; }
-		DateTime ApprovalDateTime { get; set; }
 	}
 
 	public partial interface IReviewBase : IComponent

@@ -16,9 +16,6 @@ namespace Welririx.CDR.BusinessLicense
 
 	public partial interface IEndorsement : IEndorsementBase
 	{
-		ILicenseApplication LicenseApplication { get; set; }
-		string EndorsementCode { get; set; }
-		string Description { get; set; }
 	}
 
 	public partial interface IEndorsementActivityBase : IComponent
@@ -46,10 +43,7 @@ namespace Welririx.CDR.BusinessLicense
 		public class EndorsementData : ComponentData<EndorsementData>
 		{
 			public int APLICENDRKEY;
-			public int APLICKEY;
-			public string ENDORSEMENT = "";
-			public string DESCRIPT = "";
-			public EndorsementData() : base(4) { }
+			public EndorsementData() : base(1) { }
 		}
 
 		private static SchemaTable s_table;
@@ -65,10 +59,7 @@ namespace Welririx.CDR.BusinessLicense
 			get
 			{
 				return s_table ?? (s_table = ModuleSchema.Table("CDR_BUSINESSLICENSE", "LICENDR", "CDR.BusinessLicense", "Endorsement", true)
-					.Key("APLICENDRKEY", "I", "EndorsementKey", "ZEQ_LICENDR")
-					.Col("APLICKEY", "I", 0, "LicenseApplication", "CDR_BUSINESSLICENSE.LICAPPL", "CDR.BusinessLicense.LicenseApplication")
-					.Col("ENDORSEMENT", "V", 30, "EndorsementCode")
-					.Col("DESCRIPT", "V", 300, "Description"));
+					.Key("APLICENDRKEY", "I", "EndorsementKey", "ZEQ_LICENDR"));
 			}
 		}
 
@@ -79,13 +70,6 @@ namespace Welririx.CDR.BusinessLicense
 		}
 
 		public int EndorsementKey { get { return _data.APLICENDRKEY; } set { Set(ref _data.APLICENDRKEY, value, "APLICENDRKEY"); IsLoaded = false; } }
-		public ILicenseApplication LicenseApplication
-		{
-			get { return Child<ILicenseApplication>("Welririx.CDR.BusinessLicense.LicenseApplication", "LicenseApplication", "APLICKEY", "LicenseKey"); }
-			set { SetChildOf("Welririx.CDR.BusinessLicense.LicenseApplication", "LicenseApplication", ref _data.APLICKEY, "APLICKEY", value, "LicenseKey"); }
-		}
-		public string EndorsementCode { get { return Get(_data.ENDORSEMENT, "ENDORSEMENT"); } set { Set(ref _data.ENDORSEMENT, value ?? "", "ENDORSEMENT"); } }
-		public string Description { get { return Get(_data.DESCRIPT, "DESCRIPT"); } set { Set(ref _data.DESCRIPT, value ?? "", "DESCRIPT"); } }
 	}
 
 	[Serializable]

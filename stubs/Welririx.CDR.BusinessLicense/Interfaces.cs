@@ -74,8 +74,6 @@ namespace Welririx.CDR.BusinessLicense
 		SupervisorOverType ApprovalType { get; set; }
 		Welririx.CDR.IFee Fee { get; set; }
 		Welririx.CDR.IRefundTransaction RefundTransaction { get; set; }
-		Welririx.Resources.IEmployee ApprovedBy { get; set; }
-		DateTime ApprovalDateTime { get; set; }
 	}
 
 	public partial interface ILicenseApplication : IComponent

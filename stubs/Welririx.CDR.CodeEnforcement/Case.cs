@@ -377,11 +377,6 @@ namespace Welririx.CDR.CodeEnforcement
 		}
 
 		public int ParentChildRelationshipKey { get { return _data.CASEPARENTCHILDKEY; } set { Set(ref _data.CASEPARENTCHILDKEY, value, "CASEPARENTCHILDKEY"); IsLoaded = false; } }
-		public ICase ParentCase
-		{
-			get { return Child<ICase>("Welririx.CDR.CodeEnforcement.Case", "ParentCase", "PARENTKEY", "CaseKey"); }
-			set { SetChildOf("Welririx.CDR.CodeEnforcement.Case", "ParentCase", ref _data.PARENTKEY, "PARENTKEY", value, "CaseKey"); }
-		}
 		public ICase ChildCase
 		{
 			get { return Child<ICase>("Welririx.CDR.CodeEnforcement.Case", "ChildCase", "CHILDKEY", "CaseKey"); }

@@ -63,7 +63,6 @@ namespace Welririx.CDR.CodeEnforcement
 	public partial interface IParentChildRelationship : IComponent
 	{
 		int ParentChildRelationshipKey { get; set; }
-		ICase ParentCase { get; set; }
 		ICase ChildCase { get; set; }
 	}
 
@@ -73,8 +72,6 @@ namespace Welririx.CDR.CodeEnforcement
 		SupervisorOverType ApprovalType { get; set; }
 		Welririx.CDR.IFee Fee { get; set; }
 		Welririx.CDR.IRefundTransaction RefundTransaction { get; set; }
-		Welririx.Resources.IEmployee ApprovedBy { get; set; }
-		DateTime ApprovalDateTime { get; set; }
 	}
 
 	public partial interface ICase : IComponent

@@ -64,7 +64,6 @@ namespace Welririx.CDR.TradeLicense
 	public partial interface IParentChildRelationship : IComponent
 	{
 		int ParentChildRelationshipKey { get; set; }
-		ITradeLicense ParentLicense { get; set; }
 		ITradeLicense ChildLicense { get; set; }
 	}
 
@@ -74,8 +73,6 @@ namespace Welririx.CDR.TradeLicense
 		SupervisorOverType ApprovalType { get; set; }
 		Welririx.CDR.IFee Fee { get; set; }
 		Welririx.CDR.IRefundTransaction RefundTransaction { get; set; }
-		Welririx.Resources.IEmployee ApprovedBy { get; set; }
-		DateTime ApprovalDateTime { get; set; }
 	}
 
 	public partial interface ITradeLicense : IComponent

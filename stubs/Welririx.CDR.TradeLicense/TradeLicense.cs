@@ -353,11 +353,6 @@ namespace Welririx.CDR.TradeLicense
 		}
 
 		public int ParentChildRelationshipKey { get { return _data.TRADEPARENTCHILDKEY; } set { Set(ref _data.TRADEPARENTCHILDKEY, value, "TRADEPARENTCHILDKEY"); IsLoaded = false; } }
-		public ITradeLicense ParentLicense
-		{
-			get { return Child<ITradeLicense>("Welririx.CDR.TradeLicense.TradeLicense", "ParentLicense", "PARENTKEY", "TradeLicenseKey"); }
-			set { SetChildOf("Welririx.CDR.TradeLicense.TradeLicense", "ParentLicense", ref _data.PARENTKEY, "PARENTKEY", value, "TradeLicenseKey"); }
-		}
 		public ITradeLicense ChildLicense
 		{
 			get { return Child<ITradeLicense>("Welririx.CDR.TradeLicense.TradeLicense", "ChildLicense", "CHILDKEY", "TradeLicenseKey"); }

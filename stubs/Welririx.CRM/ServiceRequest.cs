@@ -11,7 +11,6 @@ namespace Welririx.CRM
 {
 	public partial interface IRequestType : IComponent
 	{
-		int RequestTypeKey { get; set; }
 		string RequestType { get; set; }
 		string Description { get; set; }
 	}

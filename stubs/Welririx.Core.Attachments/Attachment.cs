@@ -18,7 +18,6 @@ namespace Welririx.Core.Attachments
 	{
 		string FileName { get; set; }
 		string Description { get; set; }
-		string ContentType { get; set; }
 	}
 
 	[Serializable]
@@ -30,8 +29,7 @@ namespace Welririx.Core.Attachments
 			public int ATTCHMTKEY;
 			public string FILENAME = "";
 			public string DESCRIPT = "";
-			public string CONTENTTYPE = "";
-			public AttachmentData() : base(4) { }
+			public AttachmentData() : base(3) { }
 		}
 
 		private static SchemaTable s_table;
@@ -47,15 +45,13 @@ namespace Welririx.Core.Attachments
 			oTable = s_table ?? (s_table = ModuleSchema.Table("CORE_ATTACHMENTS", "ATTCHMT", "Core.Attachments", "Attachment", true)
 				.Key("ATTCHMTKEY", "I", "AttachmentKey", "ZEQ_ATTCHMT")
 				.Col("FILENAME", "V", 260, "FileName")
-				.Col("DESCRIPT", "V", 300, "Description")
-				.Col("CONTENTTYPE", "V", 100, "ContentType"));
+				.Col("DESCRIPT", "V", 300, "Description"));
 			return Result.Success;
 		}
 
 		public int AttachmentKey { get { return _data.ATTCHMTKEY; } set { Set(ref _data.ATTCHMTKEY, value, "ATTCHMTKEY"); IsLoaded = false; } }
 		public string FileName { get { return Get(_data.FILENAME, "FILENAME"); } set { Set(ref _data.FILENAME, value ?? "", "FILENAME"); } }
 		public string Description { get { return Get(_data.DESCRIPT, "DESCRIPT"); } set { Set(ref _data.DESCRIPT, value ?? "", "DESCRIPT"); } }
-		public string ContentType { get { return Get(_data.CONTENTTYPE, "CONTENTTYPE"); } set { Set(ref _data.CONTENTTYPE, value ?? "", "CONTENTTYPE"); } }
 	}
 
 	/// <summary>

@@ -6,17 +6,12 @@ using Welririx.CDR;
 namespace Welririx.Core.ConfigurationNew.Derived.CDR
 {
 	/// <summary>
-	/// The CDR settings, each kept per product family. A family without its own value gets the
-	/// default (false unless set). A test sets them directly, e.g.
-	/// <c>config.RefundFeeRequiresApprovalByFamily[CDRProductFamily.Building] = true;</c> or the
-	/// Default* property.
+	/// The CDR settings, each kept per product family; a family without its own value gets false.
+	/// A test sets them directly, e.g.
+	/// <c>config.RefundFeeRequiresApprovalByFamily[CDRProductFamily.Building] = true;</c>.
 	/// </summary>
 	public class CDRConfig
 	{
-		public bool DefaultHideFeesOnTransferAccount { get; set; }
-		public bool DefaultRefundFeeRequiresApproval { get; set; }
-		public bool DefaultRefundOverpaymentsRequiresApproval { get; set; }
-
 		public Dictionary<CDRProductFamily, bool> HideFeesOnTransferAccountByFamily { get; } = new Dictionary<CDRProductFamily, bool>();
 		public Dictionary<CDRProductFamily, bool> RefundFeeRequiresApprovalByFamily { get; } = new Dictionary<CDRProductFamily, bool>();
 		public Dictionary<CDRProductFamily, bool> RefundOverpaymentsRequiresApprovalByFamily { get; } = new Dictionary<CDRProductFamily, bool>();
@@ -25,21 +20,21 @@ namespace Welririx.Core.ConfigurationNew.Derived.CDR
 		public bool HideFeesOnTransferAccount(CDRProductFamily family)
 		{
 			bool value;
-			return HideFeesOnTransferAccountByFamily.TryGetValue(family, out value) ? value : DefaultHideFeesOnTransferAccount;
+			return HideFeesOnTransferAccountByFamily.TryGetValue(family, out value) && value;
 		}
 
 		/// <summary>Whether refunding a fee needs a supervisor approval record.</summary>
 		public bool RefundFeeRequiresApproval(CDRProductFamily family)
 		{
 			bool value;
-			return RefundFeeRequiresApprovalByFamily.TryGetValue(family, out value) ? value : DefaultRefundFeeRequiresApproval;
+			return RefundFeeRequiresApprovalByFamily.TryGetValue(family, out value) && value;
 		}
 
 		/// <summary>Whether refunding an overpayment needs a supervisor approval record.</summary>
 		public bool RefundOverpaymentsRequiresApproval(CDRProductFamily family)
 		{
 			bool value;
-			return RefundOverpaymentsRequiresApprovalByFamily.TryGetValue(family, out value) ? value : DefaultRefundOverpaymentsRequiresApproval;
+			return RefundOverpaymentsRequiresApprovalByFamily.TryGetValue(family, out value) && value;
 		}
 	}
 }

@@ -23,7 +23,6 @@ namespace Welririx.Resources
 
 	public partial interface IEscrowAccount : IEscrowAccountBase
 	{
-		string AccountNumber { get; set; }
 		decimal Balance { get; set; }
 		Result AddCDRFeeRefundTransaction(ref IEscrowTransaction transaction);
 	}
@@ -51,9 +50,8 @@ namespace Welririx.Resources
 		public class EscrowAccountData : ComponentData<EscrowAccountData>
 		{
 			public int ESCROWACCTKEY;
-			public string ACCTNO = "";
 			public decimal BALANCE;
-			public EscrowAccountData() : base(3) { }
+			public EscrowAccountData() : base(2) { }
 		}
 
 		private static SchemaTable s_table;
@@ -68,13 +66,11 @@ namespace Welririx.Resources
 		{
 			oTable = s_table ?? (s_table = ModuleSchema.Table("RESOURCES", "ESCROWACCT", "Resources", "EscrowAccount", true)
 				.Key("ESCROWACCTKEY", "I", "EscrowAccountKey", "ZEQ_ESCROWACCT")
-				.Col("ACCTNO", "V", 30, "AccountNumber")
 				.Col("BALANCE", "C", 0, "Balance"));
 			return Result.Success;
 		}
 
 		public int EscrowAccountKey { get { return _data.ESCROWACCTKEY; } set { Set(ref _data.ESCROWACCTKEY, value, "ESCROWACCTKEY"); IsLoaded = false; } }
-		public string AccountNumber { get { return Get(_data.ACCTNO, "ACCTNO"); } set { Set(ref _data.ACCTNO, value, "ACCTNO"); } }
 		public decimal Balance { get { return Get(_data.BALANCE, "BALANCE"); } set { Set(ref _data.BALANCE, value, "BALANCE"); } }
 
 		/// <summary>

@@ -151,9 +151,7 @@ namespace Welririx.Resources
 		public TApprovalType APPROVALTYPE;
 		public int APFEEKEY;
 		public int REFUNDTRNNO;
-		public string APPROVEDBY = "";
-		public DateTime APPROVALDTTM;
-		protected FamilySupervisorApprovalData() : base(6) { }
+		protected FamilySupervisorApprovalData() : base(4) { }
 	}
 
 	/// <summary>
@@ -178,9 +176,7 @@ namespace Welririx.Resources
 				.Key(_keyColumn, "I", "SupervisorApprovalKey", "ZEQ_" + table)
 				.Col("APPROVALTYPE", "I", 0, "ApprovalType")
 				.Col("APFEEKEY", "I", 0, "Fee", "CDR.APFEE", "CDR.Fee")
-				.Col("REFUNDTRNNO", "I", 0, "RefundTransaction", "CDR.APREFUNDTRN", "CDR.RefundTransaction", "APRFNDTRNNO")
-				.Col("APPROVEDBY", "V", 30, "ApprovedBy", "RESOURCES.EMPLOYEE", "Resources.Employee", "EMPID")
-				.Col("APPROVALDTTM", "T", 0, "ApprovalDateTime");
+				.Col("REFUNDTRNNO", "I", 0, "RefundTransaction", "CDR.APREFUNDTRN", "CDR.RefundTransaction", "APRFNDTRNNO");
 		}
 
 		public TApprovalType ApprovalType { get { return Get(_data.APPROVALTYPE, "APPROVALTYPE"); } set { Set(ref _data.APPROVALTYPE, value, "APPROVALTYPE"); } }
@@ -193,20 +189,6 @@ namespace Welririx.Resources
 		{
 			get { return Child<Welririx.CDR.IRefundTransaction>("Welririx.CDR.RefundTransaction", "RefundTransaction", "REFUNDTRNNO", "RefundTransactionNumber"); }
 			set { SetChildOf("Welririx.CDR.RefundTransaction", "RefundTransaction", ref _data.REFUNDTRNNO, "REFUNDTRNNO", value, "RefundTransactionNumber"); }
-		}
-		public Welririx.Resources.IEmployee ApprovedBy
-		{
-			get { return Child<Welririx.Resources.IEmployee>("Welririx.Resources.Employee", "ApprovedBy", "APPROVEDBY", "EmployeeID"); }
-			set { SetChildOf("Welririx.Resources.Employee", "ApprovedBy", ref _data.APPROVEDBY, "APPROVEDBY", value, "EmployeeID"); }
-		}
-		public DateTime ApprovalDateTime { get { return Get(_data.APPROVALDTTM, "APPROVALDTTM"); } set { Set(ref _data.APPROVALDTTM, value, "APPROVALDTTM"); } }
-
-		/// <summary>Records the approval, stamped with the approving user and the time when not given.</summary>
-		public override Result Add()
-		{
-			if (string.IsNullOrEmpty(_data.APPROVEDBY) && UserInfo != null) Set(ref _data.APPROVEDBY, UserInfo.UserID ?? "", "APPROVEDBY");
-			if (_data.APPROVALDTTM == DateTime.MinValue) Set(ref _data.APPROVALDTTM, ServerApplication.GetDateNow(), "APPROVALDTTM");
-			return AddInternal();
 		}
 	}
 
