@@ -192,9 +192,10 @@ namespace Welririx.Billing
 			if (paymentKeys != null) foreach (object key in paymentKeys) keys.Add(Convert.ToInt32(key));
 			try
 			{
-				using (NpgsqlCommand cmd = GetProvider().CreateCommand("SELECT * FROM BILLING.PAYMENT WHERE PAYKEY = ANY(@p0) ORDER BY PAYKEY" + (MaxRecords > 0 ? " LIMIT " + MaxRecords : "")))
+				using (NpgsqlCommand cmd = GetProvider().CreateCommand("SELECT * FROM BILLING.PAYMENT WHERE PAYKEY = ANY(@p0) ORDER BY PAYKEY" + (MaxRecords > 0 ? " LIMIT @p1" : "")))
 				{
 					cmd.Parameters.AddWithValue("p0", keys.ToArray());
+					if (MaxRecords > 0) cmd.Parameters.AddWithValue("p1", MaxRecords);
 					return LoadItems(cmd);
 				}
 			}

@@ -548,7 +548,7 @@ namespace Welririx.Core.Data
 			}
 			string cond = where == null ? "" : q.Condition(where);
 			string order = q.OrderBy(sort);
-			string limit = MaxRecords > 0 ? " LIMIT " + MaxRecords : "";
+			string limit = MaxRecords > 0 ? " LIMIT " + q.NewParameter(MaxRecords) : "";
 			return "SELECT " + (select.IsDistinctSelection ? "DISTINCT " : "") + string.Join(", ", cols) + " FROM " + q.From +
 				(cond.Length > 0 ? " WHERE " + cond : "") + order + limit;
 		}
