@@ -28,7 +28,7 @@ namespace Welririx.CDR
 		{
 			// A failed Load is not reported; the method still returns success.
 			Result oResult = Result.Success;
-			IValuationCollection oValuationCollection = (IValuationCollection)ServerApplication.NewComponent("Welririx.CDR.ValuationCollection", null, UserInfo);
+			IValuationCollection oValuationCollection = new ValuationCollection();
 			if(oValuationCollection != null)
 			{
 				oValuationCollection.Application = this.Application.ApplicationKey;

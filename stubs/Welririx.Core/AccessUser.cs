@@ -32,6 +32,11 @@ namespace Welririx.Core.AccessControl
 		/// <summary>A licence check of the product: no server licence is held here, so it always answers no.</summary>
 		public bool HasPurchasedServerLicense(string license) { return false; }
 
-		public void Dispose() { _provider.Dispose(); }
+		/// <summary>Closes the session; it is no longer the current one.</summary>
+		public void Dispose()
+		{
+			_provider.Dispose();
+			if (ServerApplication.CurrentUser == this) ServerApplication.CurrentUser = null;
+		}
 	}
 }

@@ -140,7 +140,8 @@ namespace Welririx.Core.Business
 		/// <summary>Per child property: the key its column and the child held when GetChild last gave it.</summary>
 		private readonly Dictionary<string, string> _childKeys = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
-		protected Component() { }
+		/// <summary>A component made with new runs in the session current on this call (ServerApplication.CurrentUser).</summary>
+		protected Component() { UserInfo = ServerApplication.CurrentUser; }
 		protected Component(SerializationInfo info, StreamingContext context) { }
 
 		public event PropertyChangedEventHandler PropertyChanged;
