@@ -10,17 +10,4 @@ namespace Welririx.CDR
 		CDRFeeTransactionType FeeTransactionType { get; set; }
 		int JournalSetupKey { get; set; }
 	}
-
-	public partial interface IJournalSetup : IJournalSetupBase
-	{
-	}
-
-	public partial interface IJournalSetupCollectionBase : IComponentCollection
-	{
-		int JournalSetupKey { get; set; }
-	}
-
-	public partial interface IJournalSetupCollection : IJournalSetupCollectionBase
-	{
-	}
 }

@@ -6,7 +6,7 @@ namespace Welririx.CDR
 	///	Journal setup component with transactional add, delete and update.
 	/// </summary>
 	[Serializable]
-	public class JournalSetup : JournalSetupBase, IJournalSetup
+	public class JournalSetup : JournalSetupBase
 	{
 		private const string AddSavePoint = "A_345891620224974_11";
 		private const string DeleteSavePoint = "D_345891620224974_11";

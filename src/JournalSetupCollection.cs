@@ -11,7 +11,7 @@ namespace Welririx.CDR
 	///	Collection of journal setup components.
 	/// </summary>
 	[Serializable]
-	public class JournalSetupCollection : JournalSetupCollectionBase, IJournalSetupCollection
+	public class JournalSetupCollection : JournalSetupCollectionBase
 	{
 
 		/// <summary>
