@@ -11,6 +11,7 @@ namespace Welririx.CDR
 {
   [System.CodeDom.Compiler.GeneratedCodeAttribute("Example Generator Rev 8.4.0.0", "8.4.0.0")]
   public abstract class FeeTrnAuthorizationBase : Welririx.Core.ComponentCode, IFeeTrnAuthorizationBase
+,Welririx.Core.Business.IComponentCode
 ,Welririx.Core.Business.IComponent
 ,Welririx.Core.Business.INonValidateComponent
 ,Welririx.Core.Business.IReadOnlyComponent
@@ -518,7 +519,7 @@ namespace Welririx.CDR
     }
     [System.Serializable]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Example Generator Rev 8.4.0.0", "8.4.0.0")]
-    public class FeeTrnAuthorizationBaseData : ComponentCodeData<FeeTrnAuthorizationBaseData>, Welririx.Core.ComponentCode.IComponentCodeData, Welririx.Core.Business.IComponentData
+    public class FeeTrnAuthorizationBaseData : ComponentCodeData<FeeTrnAuthorizationBaseData>, Welririx.Core.ComponentCode.IComponentCodeData, Welririx.Core.Business.IComponentData, Welririx.Core.Business.IOriginator<Welririx.Core.Business.ComponentDataMemento>
     {
       public FeeTrnAuthorizationBaseData() : base(8) 
       {
@@ -669,6 +670,7 @@ namespace Welririx.CDR
   
   [System.Serializable]
   public class FeeTrnAuthorization: FeeTrnAuthorizationBase, IFeeTrnAuthorization, IFeeTrnAuthorizationBase
+,Welririx.Core.Business.IComponentCode
 ,Welririx.Core.Business.IComponent
 ,Welririx.Core.Business.INonValidateComponent
 ,Welririx.Core.Business.IReadOnlyComponent

@@ -1,5 +1,5 @@
 // Interfaces of the BondTransactionType code table (CDR.BONDTRNTYPE), with the members called through them.
-using Welririx.Core;
+using Welririx.Core.Business;
 
 namespace Welririx.CDR
 {

@@ -1,6 +1,6 @@
 // Interfaces of the BudgetNumber code table (CDR.APBGTNO), with the members called through them.
 // Not the Resources budget number (Welririx.Resources.IBudgetNumber, keyed by an int).
-using Welririx.Core;
+using Welririx.Core.Business;
 
 namespace Welririx.CDR
 {

@@ -45,6 +45,10 @@ namespace Welririx.Core.Business
 		void ClearDirty();
 	}
 
+	/// <summary>A data store that can give and take back a snapshot of itself; the code only declares it.</summary>
+	public interface IOriginator<T> { }
+	public class ComponentDataMemento { }
+
 	public interface IReadOnlyComponent
 	{
 		bool IsLoaded { get; }

@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
-namespace Welririx.Core
+namespace Welririx.Core.Business
 {
 	public interface IComponentCode : IComponent
 	{
@@ -13,7 +13,10 @@ namespace Welririx.Core
 	}
 
 	public interface IComponentCodeCollection : IComponentCollection { }
+}
 
+namespace Welririx.Core
+{
 	[Serializable]
 	public abstract partial class ComponentCode : Component, IComponentCode
 	{

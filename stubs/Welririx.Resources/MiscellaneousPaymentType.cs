@@ -1,6 +1,6 @@
 // Stand-in for the Resources module's miscellaneous payment type code table (Welririx.Resources.MiscellaneousPaymentType) over RESOURCES.MISCELLANEOUSPAYMENTTYPE.
 using System;
-using Welririx.Core;
+using Welririx.Core.Business;
 
 namespace Welririx.Resources
 {
