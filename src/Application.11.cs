@@ -2,6 +2,7 @@ using Welririx.Billing;
 using Welririx.CDR.Building;
 using Welririx.Core;
 using Welririx.Core.Attributes;
+using Welririx.Core.BatchManager;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;

@@ -4,6 +4,7 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
+using Welririx.Core.BatchManager.Generation;
 
 namespace Welririx.CDR
 {

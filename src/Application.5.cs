@@ -4,6 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Resources;
 using Welririx.CDR.BusinessLicense;
+using Welririx.CDR.BatchProcesses;
 using Welririx.Core.ConfigurationNew;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
 

@@ -8,6 +8,8 @@ using Welririx.CDR.BusinessLicense;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Core = Welririx.Core;
+using AcctTran = Welririx.Billing.AccountTransaction;
+using DepTran = Welririx.Billing.DepositTransaction;
 using Welririx.Billing;
 using Welririx.Cashiering;
 using Welririx.Resources;

@@ -3,10 +3,13 @@ namespace Welririx.CDR {
 	using System.Collections;
 	using Welririx.Core;
 	using Welririx.Core.Data;
+  using Welririx.Core.BatchManager;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data.Paging;
 	using Welririx.Core.ConfigurationNew.Derived.CDR;
 	using Welririx.Resources;
+	using Welririx.Core.BatchManager.Generation;
+
 
 	/// <summary>
 	/// Application

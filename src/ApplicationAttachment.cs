@@ -2,6 +2,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
+using Welririx.Core.BatchManager;
 
 namespace Welririx.CDR
 {

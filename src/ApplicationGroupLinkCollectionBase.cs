@@ -6,6 +6,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.CDR;
+using Welririx.Core.BatchManager.Generation;
 
 namespace Welririx.CDR
 {

@@ -3,6 +3,7 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using System;
+using System.ComponentModel;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -1,6 +1,7 @@
 using System; 
 using System.Data.Common; 
 using System.Runtime.Serialization; 
+using System.ComponentModel; 
 using Welririx.Core; 
 using Welririx.Core.Data; 
 using Welririx.Core.Attributes; 

@@ -3,6 +3,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
+using Welririx.Data;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.XPath;

@@ -5,6 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
+using Welririx.Core.Attachments;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 

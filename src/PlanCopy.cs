@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
+using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 

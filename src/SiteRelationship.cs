@@ -4,6 +4,7 @@ using Welririx.Core;
 using Welririx.CDR;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Core.BatchManager.Generation;
 
 namespace Welririx.CDR
 {

@@ -8,6 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
+using Welririx.Property;
 namespace Welririx.CDR
 {
     [GeneratedCode("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
+using Welririx.Core.BatchManager;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;

@@ -4,6 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 
 using Welririx.Core.Business;
+using Welririx.Core.Attachments;
 
 
 namespace Welririx.CDR

@@ -7,6 +7,7 @@ namespace Welririx.CDR {
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
     using System.Linq;
+    using Welririx.Core.BatchManager.Generation;
     
     
     /// <summary>
