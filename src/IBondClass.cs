@@ -13,7 +13,6 @@ namespace Welririx.CDR
 
 	public partial interface IBondClassCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public partial interface IBondClassCollection : IBondClassCollectionBase

@@ -13,7 +13,6 @@ namespace Welririx.CDR
 
 	public partial interface IBondContactCapacityCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public partial interface IBondContactCapacityCollection : IBondContactCapacityCollectionBase

@@ -13,7 +13,6 @@ namespace Welririx.CDR
 
 	public partial interface IBondTransactionTypeCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public partial interface IBondTransactionTypeCollection : IBondTransactionTypeCollectionBase

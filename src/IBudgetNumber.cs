@@ -14,7 +14,6 @@ namespace Welririx.CDR
 
 	public partial interface IBudgetNumberCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public partial interface IBudgetNumberCollection : IBudgetNumberCollectionBase

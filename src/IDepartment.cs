@@ -12,7 +12,6 @@ namespace Welririx.CDR
 
 	public interface IDepartmentCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public interface IDepartmentCollection : IDepartmentCollectionBase

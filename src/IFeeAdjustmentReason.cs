@@ -13,7 +13,6 @@ namespace Welririx.CDR
 
 	public partial interface IFeeAdjustmentReasonCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public partial interface IFeeAdjustmentReasonCollection : IFeeAdjustmentReasonCollectionBase

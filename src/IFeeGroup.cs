@@ -13,7 +13,6 @@ namespace Welririx.CDR
 
 	public partial interface IFeeGroupCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public partial interface IFeeGroupCollection : IFeeGroupCollectionBase

@@ -13,7 +13,6 @@ namespace Welririx.CDR
 
 	public partial interface IFeeTrnAuthorizationCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public partial interface IFeeTrnAuthorizationCollection : IFeeTrnAuthorizationCollectionBase

@@ -12,7 +12,6 @@ namespace Welririx.CDR
 
 	public interface IFoundationCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public interface IFoundationCollection : IFoundationCollectionBase

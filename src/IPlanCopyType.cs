@@ -13,7 +13,6 @@ namespace Welririx.CDR
 
 	public partial interface IPlanCopyTypeCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public partial interface IPlanCopyTypeCollection : IPlanCopyTypeCollectionBase

@@ -12,7 +12,6 @@ namespace Welririx.CDR
 
 	public interface IRelationCapacityCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public interface IRelationCapacityCollection : IRelationCapacityCollectionBase

@@ -9,13 +9,4 @@ namespace Welririx.CDR
 	public interface IRoomFlooringType : IRoomFlooringTypeBase
 	{
 	}
-
-	public interface IRoomFlooringTypeCollectionBase : IComponentCodeCollection
-	{
-		string Code { get; set; }
-	}
-
-	public interface IRoomFlooringTypeCollection : IRoomFlooringTypeCollectionBase
-	{
-	}
 }

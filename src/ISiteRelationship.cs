@@ -12,7 +12,6 @@ namespace Welririx.CDR
 
 	public interface ISiteRelationshipCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public interface ISiteRelationshipCollection : ISiteRelationshipCollectionBase

@@ -12,7 +12,6 @@ namespace Welririx.CDR
 
 	public interface ISiteStatusCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public interface ISiteStatusCollection : ISiteStatusCollectionBase

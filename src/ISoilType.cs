@@ -9,13 +9,4 @@ namespace Welririx.CDR
 	public interface ISoilType : ISoilTypeBase
 	{
 	}
-
-	public interface ISoilTypeCollectionBase : IComponentCodeCollection
-	{
-		string Code { get; set; }
-	}
-
-	public interface ISoilTypeCollection : ISoilTypeCollectionBase
-	{
-	}
 }

@@ -13,7 +13,6 @@ namespace Welririx.CDR
 
 	public partial interface IValuationModifierCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public partial interface IValuationModifierCollection : IValuationModifierCollectionBase

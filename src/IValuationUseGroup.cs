@@ -13,7 +13,6 @@ namespace Welririx.CDR
 
 	public partial interface IValuationUseGroupCollectionBase : IComponentCodeCollection
 	{
-		string Code { get; set; }
 	}
 
 	public partial interface IValuationUseGroupCollection : IValuationUseGroupCollectionBase

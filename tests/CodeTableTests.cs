@@ -124,7 +124,7 @@ namespace Welririx.CDR.Tests
 				Assert.Contains("S1", all.Cast<ISiteStatus>().Select(s => s.Code));
 				Assert.Contains("S2", all.Cast<ISiteStatus>().Select(s => s.Code));
 
-				ISiteStatusCollection one = (ISiteStatusCollection)ServerApplication.NewComponent("Welririx.CDR.SiteStatusCollection", user);
+				SiteStatusCollection one = (SiteStatusCollection)ServerApplication.NewComponent("Welririx.CDR.SiteStatusCollection", user);
 				one.Code = "S2";
 				Assert.True(one.Load().IsSuccess);
 				Assert.Equal(new[] { "S2" }, one.Cast<ISiteStatus>().Select(s => s.Code));
