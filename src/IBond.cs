@@ -1,5 +1,3 @@
-using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR
@@ -8,39 +6,16 @@ namespace Welririx.CDR
 	public partial interface IBondBase : IComponent
 	{
 		int BondKey { get; set; }
-		string BondNumber { get; set; }
-		IBondClass BondClass { get; set; }
-		IBondType BondType { get; set; }
-		string Comments { get; set; }
-		DateTime ExpireDate { get; set; }
-		string PolicyBond { get; set; }
-		Welririx.Resources.IEmployee ReceivedBy { get; set; }
-		DateTime ReceivedDateTime { get; set; }
-		IBondApplicationCollection BondApplications { get; }
-		IBondContactCollection BondContacts { get; }
 		IBondTransactionCollection BondTransactions { get; }
 	}
 
-	/// <summary>A bond, with its totals.</summary>
+	/// <summary>A bond.</summary>
 	public partial interface IBond : IBondBase
 	{
-		decimal Balance { get; set; }
-		decimal Deposits { get; set; }
-		decimal Releases { get; set; }
-		Result AddBond();
-		Result UpdateBond();
-		Result DeleteBond();
 	}
 
 	public partial interface IBondCollectionBase : IComponentCollection
 	{
-		string BondClass { get; set; }
 		int BondKey { get; set; }
-		string BondType { get; set; }
-		string ReceivedBy { get; set; }
-	}
-
-	public partial interface IBondCollection : IBondCollectionBase
-	{
 	}
 }

@@ -39,11 +39,11 @@ namespace Welririx.CDR.Tests
 		}
 
 		/// <summary>A bond of class BC1 and type BT1 received by employee BONDS, as a user fills it in.</summary>
-		private static IBond NewBond(IAccessUser user, string number, string missing = null)
+		private static Bond NewBond(IAccessUser user, string number, string missing = null)
 		{
 			AddCode(user, "BondClass", "BC1");
 			AddCode(user, "BondType", "BT1");
-			IBond bond = New<IBond>(user, "Bond");
+			Bond bond = New<Bond>(user, "Bond");
 			bond.BondNumber = number;
 			if (missing != "BondClass") bond.BondClass.Code = "BC1";
 			if (missing != "BondType") bond.BondType.Code = "BT1";
@@ -51,9 +51,9 @@ namespace Welririx.CDR.Tests
 			return bond;
 		}
 
-		private static IBond AddBond(IAccessUser user, string number)
+		private static Bond AddBond(IAccessUser user, string number)
 		{
-			IBond bond = NewBond(user, number);
+			Bond bond = NewBond(user, number);
 			Ok(bond.Add());
 			return bond;
 		}
@@ -66,9 +66,9 @@ namespace Welririx.CDR.Tests
 			return ap;
 		}
 
-		private static IBondTransaction NewTransaction(IAccessUser user, IBond bond, BondTransactionItemType type, decimal amount, IApplication ap)
+		private static BondTransaction NewTransaction(IAccessUser user, Bond bond, BondTransactionItemType type, decimal amount, IApplication ap)
 		{
-			IBondTransaction t = New<IBondTransaction>(user, "BondTransaction");
+			BondTransaction t = New<BondTransaction>(user, "BondTransaction");
 			t.Bond = bond;
 			t.AppliedBy = Employee(user);
 			t.ItemType = type;
@@ -77,7 +77,7 @@ namespace Welririx.CDR.Tests
 			return t;
 		}
 
-		private long Count(string table, IBond bond, IApplication ap = null)
+		private long Count(string table, Bond bond, IApplication ap = null)
 		{
 			return (long)_db.Scalar("SELECT COUNT(*) FROM cdr." + table + " WHERE bondkey = " + bond.BondKey + (ap == null ? "" : " AND apkey = " + ap.ApplicationKey));
 		}
@@ -87,11 +87,11 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBond bond = AddBond(user, "B-J14");
+				Bond bond = AddBond(user, "B-J14");
 				AddCode(user, "BondContactCapacity", "SURETY");
 				IContact contact = (IContact)ServerApplication.NewComponent("Welririx.Resources.Contact", user);
 				Ok(contact.Add());
-				IBondContact bondContact = New<IBondContact>(user, "BondContact");
+				BondContact bondContact = New<BondContact>(user, "BondContact");
 				bondContact.Bond = bond;
 				bondContact.Contact = contact;
 				bondContact.Capacity.Code = "SURETY";
@@ -104,13 +104,13 @@ namespace Welririx.CDR.Tests
 
 				Assert.Equal(1L, Count("bondappl", bond, ap));
 				Assert.Equal(300m, bond.Balance);
-				IBond read = New<IBond>(user, "Bond");
+				Bond read = New<Bond>(user, "Bond");
 				read.BondKey = bond.BondKey;
 				Assert.Equal(300m, read.Balance);
 				Assert.Equal(500m, read.Deposits);
 				Assert.Equal(200m, read.Releases);
 				Assert.Equal("B-J14", read.BondNumber);
-				IBondContact readContact = Assert.IsAssignableFrom<IBondContact>(Assert.Single(read.BondContacts));
+				BondContact readContact = Assert.IsAssignableFrom<BondContact>(Assert.Single(read.BondContacts));
 				Assert.Equal("SURETY", readContact.Capacity.Code);
 				Assert.Equal(contact.ContactKey, readContact.Contact.ContactKey);
 			}
@@ -121,14 +121,14 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBond bond = AddBond(user, "B-LINK");
+				Bond bond = AddBond(user, "B-LINK");
 				IApplication ap = AddApplication(user);
-				IBondApplication link = New<IBondApplication>(user, "BondApplication");
+				BondApplication link = New<BondApplication>(user, "BondApplication");
 				link.Bond.BondKey = bond.BondKey;
 				link.Application.ApplicationKey = ap.ApplicationKey;
 				Ok(link.AddBondApplication());
 
-				IBondApplication again = New<IBondApplication>(user, "BondApplication");
+				BondApplication again = New<BondApplication>(user, "BondApplication");
 				again.Bond = bond;
 				again.Application = ap;
 				Result r = again.AddBondApplication();
@@ -143,21 +143,21 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBond bond = AddBond(user, "B-UNLINK");
+				Bond bond = AddBond(user, "B-UNLINK");
 				IApplication ap = AddApplication(user);
 				Ok(NewTransaction(user, bond, BondTransactionItemType.Deposit, 75m, ap).AddBondTransaction());
 				Ok(NewTransaction(user, bond, BondTransactionItemType.Deposit, 25m, null).Add());
 
-				IBondApplication link = Assert.IsAssignableFrom<IBondApplication>(Assert.Single(bond.BondApplications));
+				BondApplication link = Assert.IsAssignableFrom<BondApplication>(Assert.Single(bond.BondApplications));
 				Result r = link.DeleteBondApplication();
 				Assert.Equal(2319996L, r.Code);
 				Assert.Equal(ResultSeverity.Warning, r.Severity);
 				Assert.Equal(1L, Count("bondappl", bond, ap));
 
-				foreach (IBondTransaction t in bond.BondTransactions)
+				foreach (BondTransaction t in bond.BondTransactions)
 					if (t.Application.ApplicationKey == ap.ApplicationKey) Ok(t.Delete());
 				bond.BondTransactions.Reset();
-				IBondApplication read = New<IBondApplication>(user, "BondApplication");
+				BondApplication read = New<BondApplication>(user, "BondApplication");
 				read.BondApplicationKey = link.BondApplicationKey;
 				Ok(read.DeleteBondApplication());
 				Assert.Equal(0L, Count("bondappl", bond));
@@ -170,7 +170,7 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBond bond = AddBond(user, "B-NOAP");
+				Bond bond = AddBond(user, "B-NOAP");
 				Ok(NewTransaction(user, bond, BondTransactionItemType.Deposit, 40m, null).AddBondTransaction());
 				Assert.Equal(1L, Count("bondtrn", bond));
 				Assert.Equal(0L, Count("bondappl", bond));
@@ -185,12 +185,12 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBond bond = AddBond(user, "B-FAIL-" + failing);
+				Bond bond = AddBond(user, "B-FAIL-" + failing);
 				IApplication ap = AddApplication(user);
 				if (failing == "link") Ok(NewTransaction(user, bond, BondTransactionItemType.Deposit, 10m, ap).AddBondTransaction());
 				long before = Count("bondtrn", bond);
 
-				IBondTransaction t = NewTransaction(user, bond, BondTransactionItemType.Deposit, 60m, ap);
+				BondTransaction t = NewTransaction(user, bond, BondTransactionItemType.Deposit, 60m, ap);
 				if (failing == "transaction") t.AppliedBy = null;
 				Result r = t.AddBondTransaction();
 				Assert.False(r.IsSuccess);
@@ -221,22 +221,22 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IBond bond = AddBond(user, "B-UPD");
+				Bond bond = AddBond(user, "B-UPD");
 				IContact contact = (IContact)ServerApplication.NewComponent("Welririx.Resources.Contact", user);
 				Ok(contact.Add());
-				IBondContact bondContact = New<IBondContact>(user, "BondContact");
+				BondContact bondContact = New<BondContact>(user, "BondContact");
 				bondContact.Bond = bond;
 				bondContact.Contact = contact;
 				Ok(bondContact.Add());
 				AddCode(user, "BondType", "BT2");
 				AddCode(user, "BondContactCapacity", "OWNER");
 
-				IBond read = New<IBond>(user, "Bond");
+				Bond read = New<Bond>(user, "Bond");
 				read.BondKey = bond.BondKey;
 				read.BondType.Code = "BT2";
 				read.Comments = "changed";
 				Ok(read.Update());
-				IBondContact readContact = Assert.IsAssignableFrom<IBondContact>(Assert.Single(read.BondContacts));
+				BondContact readContact = Assert.IsAssignableFrom<BondContact>(Assert.Single(read.BondContacts));
 				readContact.Capacity.Code = "OWNER";
 				Ok(readContact.Update());
 				Assert.Equal("BT2", _db.Scalar("SELECT bondtype FROM cdr.bond WHERE bondkey = " + bond.BondKey));
