@@ -51,7 +51,7 @@ using (AccessUser user = new AccessUser("EXAMPLE"))
 		Welririx.CDR.Building.IFeeType feeType = (Welririx.CDR.Building.IFeeType)ServerApplication.NewComponent("Welririx.CDR.Building.FeeType", user);
 		feeType.FeeTypeKey = key; feeType.FeeLibraryType = library; feeType.PaymentMethodFlag = (int)FeeTypePaymentMethod.CashPaid;
 		feeType.Add();
-		IFee fee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
+		Fee fee = (Fee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
 		fee.Application = application; fee.CDRProductFamily = CDRProductFamily.Building; fee.FeeType = key; fee.FeeStatus = FeeStatus.Active;
 		fee.SetFeeTypeVersion(library, building);
 		fee.CalculateAllFeeAmounts(building, true);
@@ -59,7 +59,7 @@ using (AccessUser user = new AccessUser("EXAMPLE"))
 		return fee;
 	}
 	IFee permit = Charge(101, "PERMIT", 25, 2), review = Charge(102, "REVIEW", 40, 1);
-	IFeePayment payment = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
+	FeePayment payment = (FeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
 	payment.Application = application; payment.PaymentAmount = 100; payment.PaymentMethod = ApplicationPaymentMethod.Cash;
 	payment.PaymentStatus = PaymentStatus.Paid; payment.PaymentDateTime = DateTime.Now; payment.TakenBy = user.Employee;
 	payment.Add();

@@ -1,4 +1,3 @@
-using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -6,17 +5,7 @@ namespace Welririx.CDR
 {
 	public partial interface IBillGenerationRunLogBase : IComponent
 	{
-		DateTime BillDate { get; set; }
-		DateTime BillDelinquencyDate { get; set; }
-		DateTime BillDueDate { get; set; }
 		int BillGenerationRunNumber { get; set; }
-		int BillGenerationScheme { get; set; }
-		string BillMemo { get; set; }
-		DateTime PenaltyRunDate { get; set; }
-		DateTime PenaltyRunToDelinqDate { get; set; }
-		IBillGenerationRunLog ReversingPenaltyRun { get; set; }
-		DateTime RunCompletedDateTime { get; set; }
-		string RunType { get; set; }
 	}
 
 	public partial interface IBillGenerationRunLog : IBillGenerationRunLogBase
@@ -25,8 +14,6 @@ namespace Welririx.CDR
 
 	public partial interface IBillGenerationRunLogCollectionBase : IComponentCollection
 	{
-		int BillGenerationRunNumber { get; set; }
-		int ReversingPenaltyRun { get; set; }
 	}
 
 	public partial interface IBillGenerationRunLogCollection : IBillGenerationRunLogCollectionBase

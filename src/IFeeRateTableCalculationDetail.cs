@@ -10,7 +10,6 @@ namespace Welririx.CDR
 		DateTime CalculationDateTime { get; set; }
 		Welririx.Resources.RateTable.ICalculationDetail CalculationDetail { get; set; }
 		IFee Fee { get; set; }
-		int FeeRateTableCalculationDetailKey { get; set; }
 		IFeeTypeVersion FeeTypeVersion { get; set; }
 		DateTime RateTableEffectiveDate { get; set; }
 		bool WasMinimumChargeApplied { get; set; }
@@ -23,7 +22,6 @@ namespace Welririx.CDR
 	public partial interface IFeeRateTableCalculationDetailCollectionBase : IComponentCollection
 	{
 		int Fee { get; set; }
-		int FeeRateTableCalculationDetailKey { get; set; }
 		int FeeTypeVersion { get; set; }
 	}
 }

@@ -21,7 +21,6 @@ namespace Welririx.CDR
 		int DiscountFeeApplied { get; set; }
 		int DiscountPaymentRefTransNumber { get; set; }
 		IFee Fee { get; set; }
-		string NeedsJournal { get; set; }
 		IApplication OverpaymentTransferApplication { get; set; }
 		Welririx.Resources.IEmployee TransactedBy { get; set; }
 		System.DateTime TransactionDateTime { get; set; }
@@ -31,7 +30,6 @@ namespace Welririx.CDR
 
 	public partial interface IFeeTransaction : IFeeTransactionBase
 	{
-		string ViewJournal { get; }
 		Result AddTransaction();
 		Result AddTransaction(IFeePayment oPayment, CDRProductFamily ProductFamily);
 		Result AddDiscountReverseTransactions(int nPaymentKey, CDRProductFamily ProductFamily);

@@ -7,7 +7,6 @@ namespace Welririx.CDR
 	{
 		CDRProductFamily CDRProductFamily { get; set; }
 		int FeeType { get; set; }
-		int FeeTypeLineItemSetupKey { get; set; }
 		Welririx.Billing.ILineItemSetup LineItemSetup { get; set; }
 	}
 
@@ -17,7 +16,6 @@ namespace Welririx.CDR
 
 	public partial interface IFeeTypeLineItemSetupLinkCollectionBase : IComponentCollection
 	{
-		int FeeTypeLineItemSetupKey { get; set; }
 		int LineItemSetup { get; set; }
 	}
 

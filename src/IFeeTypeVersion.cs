@@ -28,9 +28,6 @@ namespace Welririx.CDR
 
 	public partial interface IFeeTypeVersion : IFeeTypeVersionBase
 	{
-		string QuantityCalculationDescription { get; }
-		string ValueCalculationDescription { get; }
-		string InitialDepositMinBalCalcDescription { get; }
 		bool IsDuplicateVersion(IFeeTypeVersion CheckVersion);
 	}
 
@@ -47,7 +44,6 @@ namespace Welririx.CDR
 
 	public partial interface IFeeTypeVersionCollection : IFeeTypeVersionCollectionBase
 	{
-		Result GetDuplicateVersion(IFeeTypeVersion CheckVersion, out IFeeTypeVersion FoundVersion);
 		Result GetVersion(DateTime VersionDate, out IFeeTypeVersion ReturnVersion);
 	}
 }

@@ -140,7 +140,7 @@ namespace Welririx.CDR.Tests
 					v.MinimumBalanceCalculationType = CDRFeeMinBalanceCalcType.Formula; v.MinimumBalanceFormula = minimum;
 				});
 
-				IFee fee = NewFee(user, parent, feeType);
+				Fee fee = NewFee(user, parent, feeType);
 				Assert.Equal(42.5m, fee.Value);
 				Assert.Equal(3.0, fee.Quantity);
 				Assert.Equal(127.5m, fee.TotalAmount);
@@ -174,7 +174,7 @@ namespace Welririx.CDR.Tests
 				Assert.True(ap.GetUnpaidFees(out fees, CDRProductFamily.Building).IsSuccess);
 				Assert.Equal(2, fees.Count);
 
-				IFee changed = LoadFee(user, first);
+				Fee changed = LoadFee(user, first);
 				changed.TotalAmount = 35;
 				Assert.True(changed.ModifyFee(LoadFee(user, first), "Lowered").IsSuccess);
 				Assert.Equal("FCHG 50, FADJ -15", Ledger(first.ApplicationFeeKey));
@@ -211,7 +211,7 @@ namespace Welririx.CDR.Tests
 				int feeType = AddFeeType(user, 20, 1);
 				Func<bool, bool, IFee> add = (waivable, hidden) =>
 				{
-					IFee f = NewFee(user, parent, feeType);
+					Fee f = NewFee(user, parent, feeType);
 					f.IsWaivable = waivable;
 					f.IsWaived = false;
 					f.IsHiddenInApplication = hidden;
@@ -249,7 +249,7 @@ namespace Welririx.CDR.Tests
 				Assert.Equal(40m, row["Fee.TotalAmount"]);
 				Assert.Equal(deposit.ApplicationFeeKey.ToString(), row["Fee.DepositAccountNumber"]);
 
-				IFee changed = LoadFee(user, atCost);
+				Fee changed = LoadFee(user, atCost);
 				changed.TotalAmount = -30;
 				Assert.Equal(2768996, changed.ModifyAtCostFee(LoadFee(user, atCost)).Code);
 				changed.TotalAmount = 25;

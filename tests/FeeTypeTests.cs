@@ -27,9 +27,9 @@ namespace Welririx.CDR.Tests
 		}
 
 		/// <summary>A library fee type of the Building family with the versions given, saved with them (recursive save).</summary>
-		private static IFeeType NewFeeType(IAccessUser user, params IFeeTypeVersion[] versions)
+		private static FeeType NewFeeType(IAccessUser user, params IFeeTypeVersion[] versions)
 		{
-			IFeeType ft = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", user);
+			FeeType ft = (FeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", user);
 			ft.CDRProductFamily = CDRProductFamily.Building;
 			ft.FeeCode = Code();
 			ft.FeeDescription = "Plan check";
@@ -195,7 +195,7 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IFeeType ft = NewFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 10), NewVersion(user, new DateTime(2022, 1, 1), 30), NewVersion(user, new DateTime(2021, 1, 1), 20));
+				FeeType ft = NewFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 10), NewVersion(user, new DateTime(2022, 1, 1), 30), NewVersion(user, new DateTime(2021, 1, 1), 20));
 				ft.VersionDateMoniker = "Welririx.CDR.Building.BuildingApplication";
 				ft.VersionDateBind = "ApplicationDate";
 				Assert.True(ft.Add().IsSuccess);
@@ -226,10 +226,10 @@ namespace Welririx.CDR.Tests
 				check.FeeType = read;
 
 				IFeeTypeVersion found;
-				Assert.True(read.FeeTypeVersions.GetDuplicateVersion(check, out found).IsSuccess);
+				Assert.True(((FeeTypeVersionCollection)read.FeeTypeVersions).GetDuplicateVersion(check, out found).IsSuccess);
 				Assert.Equal(20, found.Value);
 				check.EffectiveDate = new DateTime(2023, 1, 1);
-				Assert.True(read.FeeTypeVersions.GetDuplicateVersion(check, out found).IsNoDataFound);
+				Assert.True(((FeeTypeVersionCollection)read.FeeTypeVersions).GetDuplicateVersion(check, out found).IsNoDataFound);
 			}
 		}
 
@@ -238,7 +238,7 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IFeeType ft = NewFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 1));
+				FeeType ft = NewFeeType(user, NewVersion(user, new DateTime(2020, 1, 1), 1));
 				Assert.Equal(31, ft.PaymentMethodFlag);
 				Assert.True(ft.IsCashMethodAllowed && ft.IsCheckMethodAllowed && ft.IsCreditMethodAllowed && ft.IsDebitMethodAllowed && ft.IsEscrowMethodAllowed);
 				Assert.False(ft.IsMiscMethodAllowed);
@@ -246,7 +246,7 @@ namespace Welririx.CDR.Tests
 				ft.IsMiscMethodAllowed = true;
 				ft.IsCheckMethodAllowed = false;
 				Assert.True(ft.Add().IsSuccess);
-				IFeeType read = Load<IFeeType>(user, "Welririx.CDR.FeeType", c => c.FeeTypeKey = ft.FeeTypeKey);
+				FeeType read = Load<FeeType>(user, "Welririx.CDR.FeeType", c => c.FeeTypeKey = ft.FeeTypeKey);
 				Assert.Equal(61, read.PaymentMethodFlag);
 				Assert.True(read.IsMiscMethodAllowed);
 				Assert.False(read.IsCheckMethodAllowed);
@@ -267,7 +267,7 @@ namespace Welririx.CDR.Tests
 				other.FeeClass = ApplicationFeeType.AtCost;
 				Assert.True(other.Add().IsSuccess);
 
-				IFeeTypeCollection types = (IFeeTypeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeTypeCollection", user);
+				FeeTypeCollection types = (FeeTypeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeTypeCollection", user);
 				Assert.True(types.Load(CDRProductFamily.TradeLicense, ApplicationFeeType.Trust, FeeTypeUsedFor.Unknown).IsSuccess);
 				IFeeType[] loaded = types.Cast<IFeeType>().ToArray();
 				Assert.Contains(loaded, t => t.FeeTypeKey == trust.FeeTypeKey);
@@ -288,14 +288,14 @@ namespace Welririx.CDR.Tests
 				cash.Code = "200-CASH";
 				Assert.True(cash.Add().IsSuccess);
 
-				ITemplateSetup setup = (ITemplateSetup)ServerApplication.NewComponent("Welririx.CDR.TemplateSetup", user);
+				TemplateSetup setup = (TemplateSetup)ServerApplication.NewComponent("Welririx.CDR.TemplateSetup", user);
 				setup.CDRProductFamily = CDRProductFamily.Project;
 				setup.OverpaymentBudgetNumber = overpayment;
 				setup.CashBudgetNumber = cash;
 				setup.IsAutomaticConfirmationOn = true;
 				Assert.True(setup.Add().IsSuccess);
 
-				ITemplateSetup read = Load<ITemplateSetup>(user, "Welririx.CDR.TemplateSetup", c => c.CDRProductFamily = CDRProductFamily.Project);
+				TemplateSetup read = Load<TemplateSetup>(user, "Welririx.CDR.TemplateSetup", c => c.CDRProductFamily = CDRProductFamily.Project);
 				Assert.Equal("100-OVR", read.OverpaymentBudgetNumber.Code);
 				Assert.Equal("200-CASH", read.CashBudgetNumber.Code);
 				Assert.Equal(1, read.RevenueBudgetNumber.BudgetNumberKey);

@@ -22,9 +22,9 @@ namespace Welririx.CDR.Tests
 
 		private static int _code = 700;
 
-		private static IFeePayment Reload(IAccessUser user, IFeePayment pay)
+		private static FeePayment Reload(IAccessUser user, IFeePayment pay)
 		{
-			IFeePayment p = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
+			FeePayment p = (FeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
 			p.PaymentKey = pay.PaymentKey;
 			Assert.True(p.LoadByKey().IsSuccess);
 			return p;
@@ -223,7 +223,7 @@ namespace Welririx.CDR.Tests
 				IFeePayment pay = AddPayment(user, parent, 60, ApplicationPaymentMethod.Check, PaymentStatus.Pending);
 				Assert.True(Post(user, parent, pay, a, b).IsSuccess);
 				Assert.Equal(FeeStatus.AwaitingApproval, LoadFee(user, b).FeeStatus);
-				IFeePayment confirm = Reload(user, pay);
+				FeePayment confirm = Reload(user, pay);
 				confirm.AmountConfirmed = 60;
 
 				Result r = confirm.ConfirmPayment(CDRProductFamily.Building);
@@ -265,7 +265,7 @@ namespace Welririx.CDR.Tests
 				IFee b = AddFee(user, parent, AddFeeType(user, 30, 1));
 				IFeePayment pay = AddPayment(user, parent, 100);
 				Assert.True(Post(user, parent, pay, a, b).IsSuccess);
-				IFeePayment reverse = Reload(user, pay);
+				FeePayment reverse = Reload(user, pay);
 				IFeeTransaction reason = (IFeeTransaction)ServerApplication.NewComponent("Welririx.CDR.FeeTransaction", user);
 				reason.Comments = "returned check";
 
@@ -320,7 +320,7 @@ namespace Welririx.CDR.Tests
 
 				Assert.True(r.IsSuccess, r.Description);
 				Assert.Equal("FCHG 50.00, FPAY -20.00, FADJ -30.00", Rows(_db, "apfeekey = " + a.ApplicationFeeKey));
-				IFee waived = LoadFee(user, a);
+				Fee waived = LoadFee(user, a);
 				Assert.Equal(FeeStatus.Waived, waived.FeeStatus);
 				Assert.True(waived.IsWaived);
 				Assert.Equal("hardship", waived.Comments);

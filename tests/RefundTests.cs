@@ -410,7 +410,7 @@ namespace Welririx.CDR.Tests
 				Assert.True(r.IsSuccess, r.Description);
 				Assert.Equal(orefs, Rows(_db, "aprfndtrnno = " + log.RefundTransactionNumber));
 				Assert.Equal(left, Overpayment(user, parent));
-				Assert.Equal((decimal)asked, log.RefundAmount);
+				Assert.Equal((decimal)asked, ((RefundTransaction)log).RefundAmount);
 			}
 		}
 

@@ -82,9 +82,9 @@ namespace Welririx.CDR.Tests
 		}
 
 		/// <summary>A new unpaid fee of the Building fee type on the application, priced from its version.</summary>
-		public static IFee NewFee(IAccessUser user, IBuildingApplication parent, int feeType)
+		public static Fee NewFee(IAccessUser user, IBuildingApplication parent, int feeType)
 		{
-			IFee fee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
+			Fee fee = (Fee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
 			fee.Application = Ap(user, parent); // loaded afresh, with the fees it has now
 			fee.CDRProductFamily = CDRProductFamily.Building;
 			fee.FeeType = feeType;
@@ -110,7 +110,7 @@ namespace Welririx.CDR.Tests
 
 		public static IFeePayment AddPayment(IAccessUser user, IBuildingApplication parent, decimal amount, ApplicationPaymentMethod method = ApplicationPaymentMethod.Cash, PaymentStatus status = PaymentStatus.Paid)
 		{
-			IFeePayment p = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
+			FeePayment p = (FeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
 			p.Application = parent.Application;
 			p.PaymentAmount = amount;
 			p.PaymentMethod = method;
@@ -152,9 +152,9 @@ namespace Welririx.CDR.Tests
 			return ap;
 		}
 
-		public static IFee LoadFee(IAccessUser user, IFee fee)
+		public static Fee LoadFee(IAccessUser user, IFee fee)
 		{
-			IFee f = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
+			Fee f = (Fee)ServerApplication.NewComponent("Welririx.CDR.Fee", user);
 			f.ApplicationFeeKey = fee.ApplicationFeeKey;
 			Assert.True(f.LoadByKey().IsSuccess);
 			return f;
