@@ -9,32 +9,17 @@ namespace Welririx.CDR
 	{
 		int CommonPlanCopyKey { get; set; }
 		Welririx.Resources.IContact Contact { get; set; }
-		string CopyId { get; set; }
-		int CopyNumber { get; set; }
-		CopyStatus CopyStatus { get; set; }
 		DateTime CopyStatusDateTime { get; set; }
 		IPlanCopyLocation CurrentLocation { get; set; }
-		DateTime CurrentLocationDateTime { get; set; }
-		string Description { get; set; }
 		IPlanCopyOutsource Outsource { get; set; }
-		IPlanCopyLogCollection PlanCopyLogs { get; }
-		IPlanCopyType PlanCopyType { get; set; }
 		Welririx.Resources.IEmployee Reviewer { get; set; }
-		string Version { get; set; }
 	}
 
 	/// <summary>A plan copy shared by applications: where it is, who holds it, with a log.</summary>
 	public partial interface ICommonPlanCopy : ICommonPlanCopyBase
 	{
-		string ReviewerName { get; }
-		string Status { get; }
-		DateTime StatusDate { get; }
-		string StatusType { get; }
-		string LastStatusBy { get; }
-		string LogHistory { get; }
 		string LogComments { get; set; }
 		Result Add(int ApKey);
-		Result UpdateWithLog(int APKey);
 		Result CheckInCopy(int APKey);
 		Result CheckOutToReviewer(int APKey);
 		Result CheckOutToApplicant(int APKey);
@@ -42,13 +27,11 @@ namespace Welririx.CDR
 		Result ChangeReviewer(int APKey);
 		Result ChangeApplicant(int APKey);
 		Result ChangeOutsource(int APKey);
-		bool IsLocationInUse();
 	}
 
 	public partial interface ICommonPlanCopyCollectionBase : IComponentCollection
 	{
 		int CommonPlanCopyKey { get; set; }
-		string PlanCopyType { get; set; }
 		string Reviewer { get; set; }
 	}
 

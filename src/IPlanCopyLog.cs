@@ -23,7 +23,6 @@ namespace Welririx.CDR
 
 	public partial interface IPlanCopyLog : IPlanCopyLogBase
 	{
-		string ReviewerName { get; }
 		string AddedBy { get; }
 	}
 

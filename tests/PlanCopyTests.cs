@@ -56,33 +56,33 @@ namespace Welririx.CDR.Tests
 		}
 
 		/// <summary>A plan copy of the application, with a new common copy at the location, added by PlanCopy.Add.</summary>
-		private static IPlanCopy NewPlanCopy(IAccessUser user, int apKey, string location, string type = null)
+		private static PlanCopy NewPlanCopy(IAccessUser user, int apKey, string location, string type = null)
 		{
-			IPlanCopy pc = New<IPlanCopy>(user, "Welririx.CDR.PlanCopy");
+			PlanCopy pc = New<PlanCopy>(user, "Welririx.CDR.PlanCopy");
 			pc.Application.ApplicationKey = apKey;
 			pc.CommonPlanCopy.CurrentLocation.Code = location;
 			pc.CommonPlanCopy.CopyStatusDateTime = DateTime.Now.AddMinutes(-10);
-			pc.CommonPlanCopy.Version = "V1";
-			if (type != null) pc.CommonPlanCopy.PlanCopyType.Code = type;
+			((CommonPlanCopy)pc.CommonPlanCopy).Version = "V1";
+			if (type != null) ((CommonPlanCopy)pc.CommonPlanCopy).PlanCopyType.Code = type;
 			Ok(pc.Add());
 			return pc;
 		}
 
-		private static ICommonPlanCopy LoadCopy(IAccessUser user, int key)
+		private static CommonPlanCopy LoadCopy(IAccessUser user, int key)
 		{
-			ICommonPlanCopy copy = New<ICommonPlanCopy>(user, "Welririx.CDR.CommonPlanCopy");
+			CommonPlanCopy copy = New<CommonPlanCopy>(user, "Welririx.CDR.CommonPlanCopy");
 			copy.CommonPlanCopyKey = key;
 			copy.CopyStatusDateTime = DateTime.Now;
 			return copy;
 		}
 
-		private static List<IPlanCopyLog> Logs(IAccessUser user, int commonKey)
+		private static List<PlanCopyLog> Logs(IAccessUser user, int commonKey)
 		{
 			IPlanCopyLogCollection logs = New<IPlanCopyLogCollection>(user, "Welririx.CDR.PlanCopyLogCollection");
 			logs.CommonPlanCopy = commonKey;
 			logs.Load();
-			List<IPlanCopyLog> list = new List<IPlanCopyLog>();
-			foreach (IPlanCopyLog log in logs) list.Add(log);
+			List<PlanCopyLog> list = new List<PlanCopyLog>();
+			foreach (PlanCopyLog log in logs) list.Add(log);
 			return list;
 		}
 
@@ -95,18 +95,18 @@ namespace Welririx.CDR.Tests
 			{
 				int ap = NewApplication(user);
 				NewLocation(user, "ADD1");
-				IPlanCopy pc = NewPlanCopy(user, ap, "ADD1");
+				PlanCopy pc = NewPlanCopy(user, ap, "ADD1");
 				int common = pc.CommonPlanCopy.CommonPlanCopyKey;
 				Assert.True(common > 1);
 				Assert.Equal("ADD1", Scalar("SELECT currentloc FROM cdr.commonplancopy WHERE commonplancopykey = " + common));
 				Assert.Equal(common, Scalar("SELECT commonplancopy FROM cdr.plancopy WHERE apkey = " + ap));
-				List<IPlanCopyLog> logs = Logs(user, common);
+				List<PlanCopyLog> logs = Logs(user, common);
 				Assert.Single(logs);
 				Assert.Equal(PlanCopyLogStatusType.CheckIn, logs[0].Status);
 				Assert.Equal(ap, logs[0].Application.ApplicationKey);
-				Assert.Equal("CheckIn", pc.CommonPlanCopy.Status);
-				Assert.Equal("Initial", pc.CommonPlanCopy.StatusType);
-				Assert.Equal("TESTER", pc.CommonPlanCopy.LastStatusBy);
+				Assert.Equal("CheckIn", ((CommonPlanCopy)pc.CommonPlanCopy).Status);
+				Assert.Equal("Initial", ((CommonPlanCopy)pc.CommonPlanCopy).StatusType);
+				Assert.Equal("TESTER", ((CommonPlanCopy)pc.CommonPlanCopy).LastStatusBy);
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace Welririx.CDR.Tests
 			using (AccessUser user = _db.NewUser())
 			{
 				int ap = NewApplication(user);
-				IPlanCopy pc = New<IPlanCopy>(user, "Welririx.CDR.PlanCopy");
+				PlanCopy pc = New<PlanCopy>(user, "Welririx.CDR.PlanCopy");
 				pc.Application.ApplicationKey = ap;
 				Ok(pc.AddWithNoLog());
 				int common = pc.CommonPlanCopy.CommonPlanCopyKey;
@@ -137,13 +137,13 @@ namespace Welririx.CDR.Tests
 				int common = NewPlanCopy(user, ap, "REV" + checkOut).CommonPlanCopy.CommonPlanCopyKey;
 				IEmployee reviewer = NewEmployee(user, "RV" + checkOut, "Rita Reviewer");
 
-				ICommonPlanCopy copy = LoadCopy(user, common);
+				CommonPlanCopy copy = LoadCopy(user, common);
 				copy.Reviewer = reviewer;
 				copy.LogComments = "to review";
 				Ok(checkOut ? copy.CheckOutToReviewer(ap) : copy.ChangeReviewer(ap));
 
 				Assert.Equal((int)CopyStatus.Reviewer, Scalar("SELECT copystatus FROM cdr.commonplancopy WHERE commonplancopykey = " + common));
-				IPlanCopyLog last = Logs(user, common)[1];
+				PlanCopyLog last = Logs(user, common)[1];
 				Assert.Equal(logStatus, last.Status);
 				Assert.Equal(CheckOutType.Reviewer, last.CheckedInOutToType);
 				Assert.Equal("Rita Reviewer", last.ReviewerName);
@@ -167,7 +167,7 @@ namespace Welririx.CDR.Tests
 				IPlanCopyLocation desk = NewLocation(user, tag + "D");
 				int common = NewPlanCopy(user, ap, tag).CommonPlanCopy.CommonPlanCopyKey;
 				DateTime located = new DateTime(2020, 1, 2, 3, 4, 5);
-				ICommonPlanCopy copy = LoadCopy(user, common);
+				CommonPlanCopy copy = LoadCopy(user, common);
 				copy.CurrentLocationDateTime = located;
 				Ok(copy.Update());
 
@@ -190,11 +190,11 @@ namespace Welririx.CDR.Tests
 				int ap = NewApplication(user);
 				NewLocation(user, "APP1");
 				int common = NewPlanCopy(user, ap, "APP1").CommonPlanCopy.CommonPlanCopyKey;
-				ICommonPlanCopy copy = LoadCopy(user, common);
+				CommonPlanCopy copy = LoadCopy(user, common);
 				copy.Contact = NewContact(user, "Ann Applicant");
 				Ok(copy.CheckOutToApplicant(ap));
 
-				IPlanCopyLog last = Logs(user, common)[1];
+				PlanCopyLog last = Logs(user, common)[1];
 				Assert.Equal(PlanCopyLogStatusType.CheckOut, last.Status);
 				Assert.Equal("Ann Applicant", last.ReviewerName);
 				Assert.Equal("Ann Applicant", copy.ReviewerName);
@@ -215,7 +215,7 @@ namespace Welririx.CDR.Tests
 				int ap = NewApplication(user);
 				NewLocation(user, tag);
 				int common = NewPlanCopy(user, ap, tag).CommonPlanCopy.CommonPlanCopyKey;
-				ICommonPlanCopy copy = LoadCopy(user, common);
+				CommonPlanCopy copy = LoadCopy(user, common);
 				copy.Reviewer = NewEmployee(user, tag, "Rob Reviewer");
 				copy.Contact = NewContact(user, "Ann Applicant");
 				IPlanCopyOutsource outsource = New<IPlanCopyOutsource>(user, "Welririx.CDR.PlanCopyOutsource");
@@ -224,7 +224,7 @@ namespace Welririx.CDR.Tests
 				copy.Outsource = outsource;
 				Ok(holder == CopyStatus.Reviewer ? copy.CheckOutToReviewer(ap) : holder == CopyStatus.Applicant ? copy.CheckOutToApplicant(ap) : copy.CheckOutToOutsource(ap));
 
-				ICommonPlanCopy back = LoadCopy(user, common);
+				CommonPlanCopy back = LoadCopy(user, common);
 				back.LogComments = "returned";
 				Ok(back.CheckInCopy(ap));
 
@@ -232,7 +232,7 @@ namespace Welririx.CDR.Tests
 				Assert.Equal(1, Scalar("SELECT contactkey FROM cdr.commonplancopy WHERE commonplancopykey = " + common));
 				Assert.Equal(0L, Scalar("SELECT count(*) FROM cdr.commonplancopy WHERE trim(reviewer) <> '' AND commonplancopykey = " + common));
 				Assert.Equal(byType, Scalar("SELECT bytype FROM cdr.plancopylog WHERE status = 'I' AND apkey = " + ap + " AND plancopylogkey = (SELECT max(plancopylogkey) FROM cdr.plancopylog WHERE commonplancopykey = " + common + ")"));
-				ICommonPlanCopy read = LoadCopy(user, common);
+				CommonPlanCopy read = LoadCopy(user, common);
 				Assert.Equal("CheckIn", read.Status);
 				Assert.Equal(statusType, read.StatusType);
 				Assert.Equal("returned", read.Description);
@@ -254,12 +254,12 @@ namespace Welririx.CDR.Tests
 				int second = NewPlanCopy(user, ap, "BLK1", "BULK").CommonPlanCopy.CommonPlanCopyKey;
 				NewEmployee(user, "BULKREV", "Bea Bulk");
 
-				ICommonPlanCopy template = New<ICommonPlanCopy>(user, "Welririx.CDR.CommonPlanCopy");
+				CommonPlanCopy template = New<CommonPlanCopy>(user, "Welririx.CDR.CommonPlanCopy");
 				template.Reviewer.EmployeeID = "BULKREV";
 				template.CurrentLocation = office;
 				template.LogComments = "bulk";
 				template.CopyStatusDateTime = DateTime.Now;
-				ICommonPlanCopyCollection copies = New<ICommonPlanCopyCollection>(user, "Welririx.CDR.CommonPlanCopyCollection");
+				CommonPlanCopyCollection copies = New<CommonPlanCopyCollection>(user, "Welririx.CDR.CommonPlanCopyCollection");
 				copies.PlanCopyType = "BULK";
 				Ok(copies.Load());
 				Assert.Equal(2, copies.Count);
@@ -268,7 +268,7 @@ namespace Welririx.CDR.Tests
 				foreach (int key in new[] { first, second })
 				{
 					Assert.Equal("BLK2", Scalar("SELECT currentloc FROM cdr.commonplancopy WHERE copystatus = 3 AND reviewer = 'BULKREV' AND commonplancopykey = " + key));
-					IPlanCopyLog last = Logs(user, key)[1];
+					PlanCopyLog last = Logs(user, key)[1];
 					Assert.Equal(PlanCopyLogStatusType.CheckOut, last.Status);
 					Assert.Equal("Bea Bulk", last.ReviewerName);
 				}
@@ -285,7 +285,7 @@ namespace Welririx.CDR.Tests
 				IPlanCopyLocation vault = NewLocation(user, "UWL2");
 				int common = NewPlanCopy(user, ap, "UWL1").CommonPlanCopy.CommonPlanCopyKey;
 
-				ICommonPlanCopy copy = LoadCopy(user, common);
+				CommonPlanCopy copy = LoadCopy(user, common);
 				copy.CurrentLocation = vault;
 				copy.CurrentLocationDateTime = DateTime.Now.AddMinutes(-1);
 				copy.Version = "V2";
@@ -293,7 +293,7 @@ namespace Welririx.CDR.Tests
 				Ok(copy.UpdateWithLog(ap));
 
 				Assert.Equal("UWL2", Scalar("SELECT currentloc FROM cdr.commonplancopy WHERE version = 'V2' AND commonplancopykey = " + common));
-				List<IPlanCopyLog> logs = Logs(user, common);
+				List<PlanCopyLog> logs = Logs(user, common);
 				Assert.Equal(3, logs.Count);
 				Assert.All(logs.GetRange(1, 2), l => Assert.Equal(PlanCopyLogStatusType.Log, l.Status));
 				Assert.Equal("V1", logs[1].Version);
@@ -318,7 +318,7 @@ namespace Welririx.CDR.Tests
 				int older = NewPlanCopy(user, ap, "FREE" + singlePlan).CommonPlanCopy.CommonPlanCopyKey;
 				NewPlanCopy(user, ap, held);
 
-				ICommonPlanCopy copy = LoadCopy(user, older);
+				CommonPlanCopy copy = LoadCopy(user, older);
 				copy.CurrentLocation = location;
 				copy.CurrentLocationDateTime = DateTime.Now;
 				Result r = copy.UpdateWithLog(ap);
@@ -336,9 +336,9 @@ namespace Welririx.CDR.Tests
 			return review.ReviewKey;
 		}
 
-		private static IPlanCopyReview LinkReview(IAccessUser user, int planCopyKey, int reviewKey, string assignee)
+		private static PlanCopyReview LinkReview(IAccessUser user, int planCopyKey, int reviewKey, string assignee)
 		{
-			IPlanCopyReview link = New<IPlanCopyReview>(user, "Welririx.CDR.PlanCopyReview");
+			PlanCopyReview link = New<PlanCopyReview>(user, "Welririx.CDR.PlanCopyReview");
 			link.PlanCopy.PlanCopyKey = planCopyKey;
 			link.BuildingReview.ReviewKey = reviewKey;
 			if (assignee != null) link.BuildingReview.AssignedTo.EmployeeID = assignee;
@@ -352,11 +352,11 @@ namespace Welririx.CDR.Tests
 			{
 				int ap = NewApplication(user);
 				NewLocation(user, "PCR1");
-				IPlanCopy pc = NewPlanCopy(user, ap, "PCR1");
+				PlanCopy pc = NewPlanCopy(user, ap, "PCR1");
 				int review = NewBuildingReview(user);
 				NewEmployee(user, "ASSIGNEE1", "Al Assignee");
 
-				IPlanCopyReview link = LinkReview(user, pc.PlanCopyKey, review, "ASSIGNEE1");
+				PlanCopyReview link = LinkReview(user, pc.PlanCopyKey, review, "ASSIGNEE1");
 				Ok(link.Add());
 
 				Assert.Equal(pc.PlanCopyKey, Scalar("SELECT plancopykey FROM cdr.plancopyreview WHERE apbldgreviewkey = " + review));
@@ -393,10 +393,10 @@ namespace Welririx.CDR.Tests
 			{
 				int ap = NewApplication(user);
 				NewLocation(user, "DEL1");
-				IPlanCopy pc = NewPlanCopy(user, ap, "DEL1");
+				PlanCopy pc = NewPlanCopy(user, ap, "DEL1");
 				Ok(LinkReview(user, pc.PlanCopyKey, NewBuildingReview(user), null).Add());
 
-				IPlanCopy doomed = New<IPlanCopy>(user, "Welririx.CDR.PlanCopy");
+				PlanCopy doomed = New<PlanCopy>(user, "Welririx.CDR.PlanCopy");
 				doomed.PlanCopyKey = pc.PlanCopyKey;
 				Result r = doomed.Delete();
 
@@ -412,10 +412,10 @@ namespace Welririx.CDR.Tests
 			{
 				int ap = NewApplication(user);
 				NewLocation(user, "DEL2");
-				IPlanCopy pc = NewPlanCopy(user, ap, "DEL2");
+				PlanCopy pc = NewPlanCopy(user, ap, "DEL2");
 				int common = pc.CommonPlanCopy.CommonPlanCopyKey;
 
-				IPlanCopy doomed = New<IPlanCopy>(user, "Welririx.CDR.PlanCopy");
+				PlanCopy doomed = New<PlanCopy>(user, "Welririx.CDR.PlanCopy");
 				doomed.PlanCopyKey = pc.PlanCopyKey;
 				Ok(doomed.Delete());
 

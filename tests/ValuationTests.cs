@@ -24,12 +24,12 @@ namespace Welririx.CDR.Tests
 		}
 
 		/// <summary>A setup for a new construction type, use group and modifier, all named by code.</summary>
-		private static IValuationSetup NewSetup(IAccessUser user, string code)
+		private static ValuationSetup NewSetup(IAccessUser user, string code)
 		{
 			AddCode(user, "ConstructionType", code);
 			AddCode(user, "ValuationUseGroup", code);
 			AddCode(user, "ValuationModifier", code);
-			IValuationSetup setup = New<IValuationSetup>(user, "ValuationSetup");
+			ValuationSetup setup = New<ValuationSetup>(user, "ValuationSetup");
 			setup.ConstructionType.Code = code;
 			setup.UseGroup.Code = code;
 			setup.ValuationModifier.Code = code;
@@ -37,9 +37,9 @@ namespace Welririx.CDR.Tests
 			return setup;
 		}
 
-		private static IValuationSetup Find(IAccessUser user, string code)
+		private static ValuationSetup Find(IAccessUser user, string code)
 		{
-			IValuationSetup setup = New<IValuationSetup>(user, "ValuationSetup");
+			ValuationSetup setup = New<ValuationSetup>(user, "ValuationSetup");
 			setup.ConstructionType.Code = code;
 			setup.UseGroup.Code = code;
 			setup.ValuationModifier.Code = code;
@@ -54,9 +54,9 @@ namespace Welririx.CDR.Tests
 			return ap;
 		}
 
-		private static IValuation NewValuation(IAccessUser user, IApplication ap, IValuationSetup setup, double area)
+		private static Valuation NewValuation(IAccessUser user, IApplication ap, ValuationSetup setup, double area)
 		{
-			IValuation v = New<IValuation>(user, "Valuation");
+			Valuation v = New<Valuation>(user, "Valuation");
 			v.Application = ap;
 			v.ValuationSetup = setup;
 			v.BuildingArea = area;
@@ -66,7 +66,7 @@ namespace Welririx.CDR.Tests
 		}
 
 		/// <summary>Deletes the valuations of the application of the valuation given, by Valuation or by Application.</summary>
-		private static Result DeleteValuations(IValuation valuation, bool throughApplication)
+		private static Result DeleteValuations(Valuation valuation, bool throughApplication)
 		{
 			return throughApplication ? ((Application)valuation.Application).DeleteAPAssociatedRecords() : valuation.DeleteValuationRecords();
 		}
@@ -81,11 +81,11 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IValuationSetup setup = NewSetup(user, "VS1");
+				ValuationSetup setup = NewSetup(user, "VS1");
 				Result r = setup.AddValuationSetup();
 				Assert.True(r.IsSuccess, r.ToString());
 
-				IValuationSetup found = Find(user, "VS1");
+				ValuationSetup found = Find(user, "VS1");
 				r = found.ValidateValuationSetup();
 				Assert.True(r.IsSuccess && !r.IsNoDataFound, r.ToString());
 				Assert.Equal(setup.ValuationSetupKey, found.ValuationSetupKey);
@@ -93,7 +93,7 @@ namespace Welririx.CDR.Tests
 
 				found.Multiplier = 2.25;
 				Assert.True(found.UpdateValuationSetup().IsSuccess);
-				IValuationSetup gone = New<IValuationSetup>(user, "ValuationSetup");
+				ValuationSetup gone = New<ValuationSetup>(user, "ValuationSetup");
 				gone.ValuationSetupKey = setup.ValuationSetupKey;
 				Assert.Equal(2.25, gone.Multiplier);
 				Assert.True(gone.DeleteValuationSetup().IsSuccess);
@@ -109,7 +109,7 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IValuationSetup setup = NewSetup(user, code);
+				ValuationSetup setup = NewSetup(user, code);
 				if (effectiveInDays.HasValue) setup.EffectiveDate = DateTime.Today.AddDays(effectiveInDays.Value);
 				if (expiresInDays.HasValue) setup.ExpireDate = DateTime.Today.AddDays(expiresInDays.Value);
 				Assert.True(setup.AddValuationSetup().IsSuccess);
@@ -125,7 +125,7 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IValuationSetup setup = NewSetup(user, "VN" + expected % 10);
+				ValuationSetup setup = NewSetup(user, "VN" + expected % 10);
 				((IComponentCode)setup.GetProperty(missing)).Code = " ";
 				Result r = setup.AddValuationSetup();
 				Assert.False(r.IsSuccess);
@@ -138,13 +138,13 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IValuationSetup setup = NewSetup(user, "VD1");
+				ValuationSetup setup = NewSetup(user, "VD1");
 				Assert.True(setup.AddValuationSetup().IsSuccess);
 				IApplication ap = NewApplication(user);
-				IValuation v = NewValuation(user, ap, setup, 120.5);
+				Valuation v = NewValuation(user, ap, setup, 120.5);
 				foreach (string type in new[] { "ROOF", "WALL" })
 				{
-					IValuationDetail d = New<IValuationDetail>(user, "ValuationDetail");
+					ValuationDetail d = New<ValuationDetail>(user, "ValuationDetail");
 					d.Valuation = v;
 					d.DetailTypeCode = type;
 					d.Quantity = 2;
@@ -155,13 +155,13 @@ namespace Welririx.CDR.Tests
 				IValuationCollection list = New<IValuationCollection>(user, "ValuationCollection");
 				list.Application = ap.ApplicationKey;
 				Assert.True(list.Load().IsSuccess);
-				IValuation read = list.Cast<IValuation>().Single();
+				Valuation read = list.Cast<Valuation>().Single();
 				Assert.Equal(120.5, read.BuildingArea);
 				Assert.Equal(setup.ValuationSetupKey, read.ValuationSetup.ValuationSetupKey);
-				IValuationDetailCollection details = New<IValuationDetailCollection>(user, "ValuationDetailCollection");
+				ValuationDetailCollection details = New<ValuationDetailCollection>(user, "ValuationDetailCollection");
 				details.Valuation = read.ValuationKey;
 				Assert.True(details.Load().IsSuccess);
-				Assert.Equal(new[] { "ROOF", "WALL" }, details.Cast<IValuationDetail>().Select(d => d.DetailTypeCode).OrderBy(t => t));
+				Assert.Equal(new[] { "ROOF", "WALL" }, details.Cast<ValuationDetail>().Select(d => d.DetailTypeCode).OrderBy(t => t));
 			}
 		}
 
@@ -170,12 +170,12 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IValuationSetup setup = NewSetup(user, "VQ1");
+				ValuationSetup setup = NewSetup(user, "VQ1");
 				Assert.True(setup.AddValuationSetup().IsSuccess);
-				IValuation noApplication = New<IValuation>(user, "Valuation");
+				Valuation noApplication = New<Valuation>(user, "Valuation");
 				noApplication.ValuationSetup = setup;
 				Assert.Contains(noApplication.Add(), i => i.Code == 2272000);
-				IValuation noSetup = New<IValuation>(user, "Valuation");
+				Valuation noSetup = New<Valuation>(user, "Valuation");
 				noSetup.Application = NewApplication(user);
 				Assert.Contains(noSetup.Add(), i => i.Code == 2272003);
 				Assert.Equal(0L, CountValuations(noSetup.Application));
@@ -189,10 +189,10 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IValuationSetup setup = NewSetup(user, throughApplication ? "VR2" : "VR1");
+				ValuationSetup setup = NewSetup(user, throughApplication ? "VR2" : "VR1");
 				Assert.True(setup.AddValuationSetup().IsSuccess);
 				IApplication mine = NewApplication(user), other = NewApplication(user);
-				IValuation first = NewValuation(user, mine, setup, 10);
+				Valuation first = NewValuation(user, mine, setup, 10);
 				NewValuation(user, mine, setup, 20);
 				NewValuation(user, other, setup, 30);
 
@@ -210,10 +210,10 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IValuationSetup setup = NewSetup(user, throughApplication ? "VF2" : "VF1");
+				ValuationSetup setup = NewSetup(user, throughApplication ? "VF2" : "VF1");
 				Assert.True(setup.AddValuationSetup().IsSuccess);
 				IApplication ap = NewApplication(user);
-				IValuation first = NewValuation(user, ap, setup, 10);
+				Valuation first = NewValuation(user, ap, setup, 10);
 				NewValuation(user, ap, setup, 20);
 				// The database refuses to delete the first valuation.
 				_db.Scalar("CREATE FUNCTION cdr.refuse_" + first.ValuationKey + "() RETURNS trigger AS $$ BEGIN RAISE EXCEPTION 'refused'; END $$ LANGUAGE plpgsql;" +
