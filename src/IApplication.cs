@@ -1,4 +1,3 @@
-using System.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -14,17 +13,8 @@ namespace Welririx.CDR
 		CDRProductFamily CDRProductFamily { get; set; }
 		int CDRProductFamilyApplicationKey { get; set; }
 		IApplicationAttachmentCollection ApplicationAttachments { get; }
-		IApplicationGroupLinkCollection ApplicationGroups { get; }
-		IApplicationParcelCollection ApplicationParcels { get; }
-		IApplicationPropertyCollection ApplicationProperties { get; }
-		IApplicationServiceRequestCollection AppServiceRequests { get; }
 		IBondApplicationCollection BondApplications { get; }
-		IFeePaymentCollection FeePayments { get; }
-		IRefundTransactionCollection FeeRefunds { get; }
 		IFeeCollection Fees { get; }
-		IFeeTransactionCollection FeeTransactions { get; }
-		IApplicationIncidentLinkCollection IncApplications { get; }
-		IPlanCopyCollection PlanCopies { get; }
 	}
 
 	/// <summary>
@@ -47,7 +37,5 @@ namespace Welririx.CDR
 
 	public partial interface IApplicationCollection : IApplicationCollectionBase
 	{
-		Result GetOpenApplicationsByAccount(int AccountKey, out DataSet dsApplications);
-		Result GetClosedApplicationsByAccount(int AccountKey, out DataSet dsApplications);
 	}
 }

@@ -1,4 +1,3 @@
-using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR
@@ -8,7 +7,6 @@ namespace Welririx.CDR
 	{
 		IApplication Application { get; set; }
 		Welririx.Core.Attachments.IAttachment Attachment { get; set; }
-		bool IsDefault { get; set; }
 	}
 
 	public partial interface IApplicationAttachment : IApplicationAttachmentBase
@@ -23,6 +21,5 @@ namespace Welririx.CDR
 
 	public partial interface IApplicationAttachmentCollection : IApplicationAttachmentCollectionBase
 	{
-		Result Add(IComponent item);
 	}
 }

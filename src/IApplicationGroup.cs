@@ -1,4 +1,3 @@
-using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR
@@ -8,15 +7,11 @@ namespace Welririx.CDR
 	{
 		int ApplicationGroupKey { get; set; }
 		string ApplicationGroupName { get; set; }
-		IApplicationGroupLinkCollection Applications { get; }
 		CDRProductFamily CDRProductFamily { get; set; }
 	}
 
 	public partial interface IApplicationGroup : IApplicationGroupBase
 	{
-		Result AddApplicationGroup();
-		Result UpdateApplicationGroup();
-		Result DeleteApplicationGroup();
 	}
 
 	public partial interface IApplicationGroupCollectionBase : IComponentCollection

@@ -12,7 +12,6 @@ namespace Welririx.CDR
 
 	public partial interface IApplicationGroupLink : IApplicationGroupLinkBase
 	{
-		bool CheckForDuplicate();
 	}
 
 	public partial interface IApplicationGroupLinkCollectionBase : IComponentCollection

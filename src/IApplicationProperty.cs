@@ -7,9 +7,6 @@ namespace Welririx.CDR
 	/// is declared in ApplicationPropertyCollection.cs.</summary>
 	public partial interface IApplicationPropertyBase : IComponent
 	{
-		IApplication Application { get; set; }
-		int ApplicationPropertyKey { get; set; }
-		Welririx.Property.IPropertyInformation Property { get; set; }
 	}
 
 	public partial interface IApplicationProperty : IApplicationPropertyBase

@@ -1,4 +1,3 @@
-using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR
@@ -9,8 +8,6 @@ namespace Welririx.CDR
 		IApplication Application1 { get; set; }
 		IApplication Application2 { get; set; }
 		int ApRelatedLinkKey { get; set; }
-		IRelationCapacity Capacity { get; set; }
-		string Comments { get; set; }
 	}
 
 	/// <summary>The link with its display-only fields (filled by ApplicationRelatedLinkCollection).</summary>
@@ -28,7 +25,6 @@ namespace Welririx.CDR
 		string Milestone { get; set; }
 		string Location { get; set; }
 		string Address { get; set; }
-		void SetRelatedRecord();
 	}
 
 	public partial interface IApplicationRelatedLinkCollectionBase : IComponentCollection
@@ -36,12 +32,9 @@ namespace Welririx.CDR
 		int Application1 { get; set; }
 		int Application2 { get; set; }
 		int ApRelatedLinkKey { get; set; }
-		string Capacity { get; set; }
 	}
 
 	public partial interface IApplicationRelatedLinkCollection : IApplicationRelatedLinkCollectionBase
 	{
-		Result Add(int dKey, CDRProductFamily family);
-		Result LoadSpecial(int[] families);
 	}
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 
 namespace Welririx.CDR
 {
@@ -14,7 +13,6 @@ namespace Welririx.CDR
 		string CurrentMilestone { get; set; }
 		string ApplicationType { get; set; }
 		string ApplicationName { get; set; }
-		IAccessUser UserInfo { get; set; }
 
 		Result LoadNodes();
 		Result LoadRelatedApplication(IApplicationRelatedLink relatedLink);

@@ -13,7 +13,6 @@ namespace Welririx.CDR
 		string CurrentMilestone { get; set; }
 		string ApplicationType { get; set; }
 		string ActivityCode { get; set; }
-		IAccessUser UserInfo { get; set; }
 
 		Result LoadRelatedApplication(int ApplicationNumber, IAccessUser UserInfo, ref IList<IProjectHierarchyExtension> list);
 	}

@@ -109,7 +109,7 @@ namespace Welririx.CDR.Tests
 		{
 			CRM.IRequestType t = New<CRM.IRequestType>(user, "Welririx.CRM.RequestType"); t.RequestType = requestType; Assert.True(t.Add().IsSuccess);
 			CRM.IServiceRequest sr = New<CRM.IServiceRequest>(user, "Welririx.CRM.ServiceRequest"); sr.RequestType = t; Assert.True(sr.Add().IsSuccess);
-			IApplicationServiceRequest link = New<IApplicationServiceRequest>(user, "Welririx.CDR.ApplicationServiceRequest");
+			ApplicationServiceRequest link = New<ApplicationServiceRequest>(user, "Welririx.CDR.ApplicationServiceRequest");
 			link.Application = caseApplication; link.ServiceRequest = sr; Assert.True(link.Add().IsSuccess);
 			return sr.ServiceRequestNumber;
 		}
@@ -174,7 +174,7 @@ namespace Welririx.CDR.Tests
 				IList<ICDRProduct> products;
 				IList<IProjectHierarchyExtension> extensions;
 				Assert.True(LoadAll(user, CDRProductFamily.Planning, "HR-P1", out products, out extensions).IsSuccess);
-				IProjectHierarchyService service = new ProjectHierarchyService(user);
+				ProjectHierarchyService service = new ProjectHierarchyService(user);
 				Assert.Equal(new[] { "Building HR-B1", "Project HR-J1" },
 					products.Select(p => service.TranslateCDRProduct(p) + " " + p.ApplicationNumber).OrderBy(x => x));
 				Assert.Empty(extensions);
@@ -268,7 +268,7 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IProjectHierarchyService service = new ProjectHierarchyService(user);
+				ProjectHierarchyService service = new ProjectHierarchyService(user);
 				ICDRProduct product = service.GetCDRProductFactory(family, "HF-1");
 				Assert.Equal(productType, product == null ? null : product.GetType());
 				Assert.Equal(family, service.TranslateCDRProduct(product));
@@ -280,7 +280,7 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IProjectHierarchyService service = new ProjectHierarchyService(user);
+				ProjectHierarchyService service = new ProjectHierarchyService(user);
 				ICDRProduct product = new BuildingProduct();
 				Assert.True(service.LoadNode(CDRProductFamily.UnDefined, "HU-1", ref product).IsNoDataFound);
 				Assert.Null(product);

@@ -47,9 +47,9 @@ namespace Welririx.CDR.Tests
 
 		private long Count(string table, string where) { return Convert.ToInt64(_db.Scalar("SELECT count(*) FROM " + table + " WHERE " + where)); }
 
-		private static IApplicationGroup Group(IAccessUser user, string name, CDRProductFamily family)
+		private static ApplicationGroup Group(IAccessUser user, string name, CDRProductFamily family)
 		{
-			IApplicationGroup g = New<IApplicationGroup>(user, "ApplicationGroup");
+			ApplicationGroup g = New<ApplicationGroup>(user, "ApplicationGroup");
 			g.ApplicationGroupName = name;
 			g.CDRProductFamily = family;
 			return g;
@@ -60,7 +60,7 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				IApplicationGroup first = Group(user, "Downtown", CDRProductFamily.Building);
+				ApplicationGroup first = Group(user, "Downtown", CDRProductFamily.Building);
 				Ok(first.AddApplicationGroup());
 				Assert.Equal(6015996, Group(user, "Downtown", CDRProductFamily.Building).AddApplicationGroup().Code);
 				Ok(Group(user, "Downtown", CDRProductFamily.Planning).AddApplicationGroup());
@@ -75,9 +75,9 @@ namespace Welririx.CDR.Tests
 			using (AccessUser user = _db.NewUser())
 			{
 				Ok(Group(user, "Harbour", CDRProductFamily.Building).AddApplicationGroup());
-				IApplicationGroup other = Group(user, "Hills", CDRProductFamily.Building);
+				ApplicationGroup other = Group(user, "Hills", CDRProductFamily.Building);
 				Ok(other.AddApplicationGroup());
-				IApplicationGroup read = New<IApplicationGroup>(user, "ApplicationGroup");
+				ApplicationGroup read = New<ApplicationGroup>(user, "ApplicationGroup");
 				read.ApplicationGroupKey = other.ApplicationGroupKey;
 				Ok(read.UpdateApplicationGroup());
 				read.ApplicationGroupName = "Harbour";
@@ -93,18 +93,18 @@ namespace Welririx.CDR.Tests
 			using (AccessUser user = _db.NewUser())
 			{
 				IApplication ap = NewApplication(user);
-				IApplicationGroup g = Group(user, "Linked", CDRProductFamily.Building), h = Group(user, "Unlinked", CDRProductFamily.Building);
+				ApplicationGroup g = Group(user, "Linked", CDRProductFamily.Building), h = Group(user, "Unlinked", CDRProductFamily.Building);
 				Ok(g.AddApplicationGroup());
 				Ok(h.AddApplicationGroup());
-				IApplicationGroupLink link = New<IApplicationGroupLink>(user, "ApplicationGroupLink");
+				ApplicationGroupLink link = New<ApplicationGroupLink>(user, "ApplicationGroupLink");
 				link.Application.ApplicationKey = ap.ApplicationKey;
 				link.ApplicationGroup.ApplicationGroupKey = g.ApplicationGroupKey;
 				Assert.False(link.CheckForDuplicate());
 				Ok(link.Add());
 				Assert.True(link.CheckForDuplicate());
-				Assert.Equal(new[] { ap.ApplicationKey }, g.Applications.Cast<IApplicationGroupLink>().Select(l => l.Application.ApplicationKey));
+				Assert.Equal(new[] { ap.ApplicationKey }, g.Applications.Cast<ApplicationGroupLink>().Select(l => l.Application.ApplicationKey));
 
-				IApplicationGroupLink other = New<IApplicationGroupLink>(user, "ApplicationGroupLink");
+				ApplicationGroupLink other = New<ApplicationGroupLink>(user, "ApplicationGroupLink");
 				other.Application.ApplicationKey = ap.ApplicationKey;
 				other.ApplicationGroup.ApplicationGroupKey = h.ApplicationGroupKey;
 				Assert.False(other.CheckForDuplicate());
@@ -118,12 +118,12 @@ namespace Welririx.CDR.Tests
 			{
 				IApplication ap = NewApplication(user), other = NewApplication(user);
 				int incident = (int)Make(user, "Welririx.Incident.Incident", "IncidentNumber", "INC-1").GetProperty("IncidentKey");
-				IApplicationIncidentLink link = New<IApplicationIncidentLink>(user, "ApplicationIncidentLink");
+				ApplicationIncidentLink link = New<ApplicationIncidentLink>(user, "ApplicationIncidentLink");
 				link.Application.ApplicationKey = ap.ApplicationKey;
 				link.Incident.IncidentKey = incident;
 				Ok(link.Add());
 
-				IApplicationIncidentLink probe = New<IApplicationIncidentLink>(user, "ApplicationIncidentLink");
+				ApplicationIncidentLink probe = New<ApplicationIncidentLink>(user, "ApplicationIncidentLink");
 				Assert.True(probe.LinkExists(incident, ap.ApplicationKey));
 				Assert.False(probe.LinkExists(incident, other.ApplicationKey));
 			}
@@ -137,12 +137,12 @@ namespace Welririx.CDR.Tests
 				IApplication ap = NewApplication(user), other = NewApplication(user);
 				foreach (IApplication a in new[] { ap, ap, other })
 				{
-					IApplicationParcel link = New<IApplicationParcel>(user, "ApplicationParcel");
+					ApplicationParcel link = New<ApplicationParcel>(user, "ApplicationParcel");
 					link.Application.ApplicationKey = a.ApplicationKey;
 					link.Parcel.ParcelKey = (int)Make(user, "Welririx.Property.Parcel", "ParcelID", "PRCL").GetProperty("ParcelKey");
 					Ok(link.Add());
 				}
-				IApplicationParcel parcels = New<IApplicationParcel>(user, "ApplicationParcel");
+				ApplicationParcel parcels = New<ApplicationParcel>(user, "ApplicationParcel");
 				parcels.Application.ApplicationKey = ap.ApplicationKey;
 				Ok(parcels.DeleteAPPRCLRecords());
 				Assert.Equal(0, Count("cdr.apprcl", "apkey = " + ap.ApplicationKey));
@@ -156,21 +156,21 @@ namespace Welririx.CDR.Tests
 			using (AccessUser user = _db.NewUser())
 			{
 				IApplication ap = NewApplication(user);
-				IApplicationProperty property = New<IApplicationProperty>(user, "ApplicationProperty");
+				ApplicationProperty property = New<ApplicationProperty>(user, "ApplicationProperty");
 				property.Application.ApplicationKey = ap.ApplicationKey;
 				property.Property.PropertyKey = (int)Make(user, "Welririx.Property.PropertyInformation", "PropertyID", "PROP-1").GetProperty("PropertyKey");
 				Ok(property.Add());
-				IApplicationAccountChangeLog log = New<IApplicationAccountChangeLog>(user, "ApplicationAccountChangeLog");
+				ApplicationAccountChangeLog log = New<ApplicationAccountChangeLog>(user, "ApplicationAccountChangeLog");
 				log.Application.ApplicationKey = ap.ApplicationKey;
 				log.Comments = "moved";
 				Ok(log.Add());
 
-				IApplication read = New<IApplication>(user, "Application");
+				Application read = New<Application>(user, "Application");
 				read.ApplicationKey = ap.ApplicationKey;
-				Assert.Equal(new[] { "PROP-1" }, read.ApplicationProperties.Cast<IApplicationProperty>().Select(p => p.Property.PropertyID));
-				IApplicationAccountChangeLogCollection logs = New<IApplicationAccountChangeLogCollection>(user, "ApplicationAccountChangeLogCollection");
+				Assert.Equal(new[] { "PROP-1" }, read.ApplicationProperties.Cast<ApplicationProperty>().Select(p => p.Property.PropertyID));
+				ApplicationAccountChangeLogCollection logs = New<ApplicationAccountChangeLogCollection>(user, "ApplicationAccountChangeLogCollection");
 				logs.Application = ap.ApplicationKey;
-				Assert.Equal(new[] { "moved" }, logs.Cast<IApplicationAccountChangeLog>().Select(l => l.Comments));
+				Assert.Equal(new[] { "moved" }, logs.Cast<ApplicationAccountChangeLog>().Select(l => l.Comments));
 			}
 		}
 
@@ -230,17 +230,17 @@ namespace Welririx.CDR.Tests
 			{
 				IApplication ap = NewApplication(user), other = NewApplication(user);
 				int number = (int)Make(user, "Welririx.CRM.ServiceRequest", "Description", "Pothole").GetProperty("ServiceRequestNumber");
-				IApplicationServiceRequest first = New<IApplicationServiceRequest>(user, "ApplicationServiceRequest");
+				ApplicationServiceRequest first = New<ApplicationServiceRequest>(user, "ApplicationServiceRequest");
 				Ok(first.AddNew(number, ap.ApplicationKey));
 				Assert.Equal("Y", HasCase(number));
 				Assert.True(first.IsExisting(number, ap.ApplicationKey));
 				Assert.False(first.IsExisting(number, other.ApplicationKey));
 
-				IApplicationServiceRequest second = New<IApplicationServiceRequest>(user, "ApplicationServiceRequest");
+				ApplicationServiceRequest second = New<ApplicationServiceRequest>(user, "ApplicationServiceRequest");
 				Ok(second.AddNew(number, other.ApplicationKey));
 				Ok(first.Delete());
 				Assert.Equal("Y", HasCase(number));
-				Ok(New<IApplicationServiceRequest>(user, "ApplicationServiceRequest").RemoveExistingLink(second.ServiceRequestApplicationKey));
+				Ok(New<ApplicationServiceRequest>(user, "ApplicationServiceRequest").RemoveExistingLink(second.ServiceRequestApplicationKey));
 				Assert.Equal("N", HasCase(number));
 				Assert.Equal(0, Count("cdr.apcust", "servno = " + number));
 			}
@@ -255,9 +255,9 @@ namespace Welririx.CDR.Tests
 				int a = (int)Make(user, "Welririx.CRM.ServiceRequest", "Description", "A").GetProperty("ServiceRequestNumber");
 				int b = (int)Make(user, "Welririx.CRM.ServiceRequest", "Description", "B").GetProperty("ServiceRequestNumber");
 				foreach (var (number, app) in new[] { (a, ap), (b, ap), (b, other) })
-					Ok(New<IApplicationServiceRequest>(user, "ApplicationServiceRequest").AddNew(number, app.ApplicationKey));
+					Ok(New<ApplicationServiceRequest>(user, "ApplicationServiceRequest").AddNew(number, app.ApplicationKey));
 
-				IApplicationServiceRequest links = New<IApplicationServiceRequest>(user, "ApplicationServiceRequest");
+				ApplicationServiceRequest links = New<ApplicationServiceRequest>(user, "ApplicationServiceRequest");
 				links.Application.ApplicationKey = ap.ApplicationKey;
 				Ok(links.DeleteCSRRecords());
 				Assert.Equal(0, Count("cdr.apcust", "apkey = " + ap.ApplicationKey));
@@ -339,7 +339,7 @@ namespace Welririx.CDR.Tests
 				}
 				Func<int[], string[]> list = families =>
 				{
-					IApplicationRelatedLinkCollection links = New<IApplicationRelatedLinkCollection>(user, "ApplicationRelatedLinkCollection");
+					ApplicationRelatedLinkCollection links = New<ApplicationRelatedLinkCollection>(user, "ApplicationRelatedLinkCollection");
 					links.Application1 = b.ApplicationKey;
 					Ok(links.LoadSpecial(families));
 					return links.Cast<IApplicationRelatedLink>().Select(l => string.Join("|", l.ApKey, l.ApNo, l.Family, l.ApType, l.ApDesc, l.Status)).OrderBy(s => s).ToArray();
@@ -361,7 +361,7 @@ namespace Welririx.CDR.Tests
 			using (AccessUser user = _db.NewUser())
 			{
 				IApplication p = FamilyApplication(user, CDRProductFamily.Planning, "ADDP");
-				IApplicationRelatedLinkCollection links = New<IApplicationRelatedLinkCollection>(user, "ApplicationRelatedLinkCollection");
+				ApplicationRelatedLinkCollection links = New<ApplicationRelatedLinkCollection>(user, "ApplicationRelatedLinkCollection");
 				Ok(links.Add(p.CDRProductFamilyApplicationKey, CDRProductFamily.Planning));
 				Ok(links.Add(p.CDRProductFamilyApplicationKey, CDRProductFamily.BusinessLicense));
 				IApplicationRelatedLink shown = links.Cast<IApplicationRelatedLink>().Single();
