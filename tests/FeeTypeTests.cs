@@ -311,7 +311,7 @@ namespace Welririx.CDR.Tests
 		/// <summary>Moniker, a property set before the add (the required one, if any), and a property changed by the update.</summary>
 		public static TheoryData<string, string, object, string, object> SideTables = new TheoryData<string, string, object, string, object>
 		{
-			{ "Welririx.CDR.JournalSetup", "FeeTransactionType", CDRFeeTransactionType.FCHG, "FeeTransactionType", CDRFeeTransactionType.FADJ },
+			{ "Welririx.CDR.JournalSetup", "FeeTransactionType", (CDRFeeTransactionType)1, "FeeTransactionType", (CDRFeeTransactionType)2 },
 			{ "Welririx.CDR.BillGenerationRunLog", "RunType", "P", "BillMemo", "Penalty run" },
 			{ "Welririx.CDR.FeeTypeLineItemSetupLink", "FeeType", 5, "CDRProductFamily", CDRProductFamily.Planning },
 			{ "Welririx.CDR.FeeRateTableCalculationDetail", "RateTableEffectiveDate", new DateTime(2021, 1, 1), "WasMinimumChargeApplied", true },
