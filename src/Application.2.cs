@@ -417,7 +417,7 @@ namespace Welririx.CDR
             {
                 rtReturn = dsMySource.Select_AsSingleTable(doDisplayColumns, doRestrictions, doSortColumns, ref dsdataSetPager);
             }
-            if (dsdataSetPager.Tables.Count > 0)
+            if (dsdataSetPager != null && dsdataSetPager.Tables.Count > 0)
             {
                 dsdataSetPager.Tables[0].AutoPage = false;
             }
