@@ -122,11 +122,11 @@ namespace Welririx.CDR {
 							// Slot 1 of the mapping carries the key for the fee balance lookup.
 							// Other slots stay 0.
 							iMappings.SetValue(FeeTypeKey, 1);
-                            // oResult is overwritten per row, so only the last row's balance
-                            // result decides whether dsRetData is returned.
-                            oResult = GetAllBalances(dBalAccumulators, APFeeBalanceFlags.Fee, iMappings, ProductFamily);
+                            // Balance results are accumulated per row, so any failed row decides
+                            // whether dsRetData is returned.
+                            oResult += GetAllBalances(dBalAccumulators, APFeeBalanceFlags.Fee, iMappings, ProductFamily);
 
-							if (dBalAccumulators != null)
+							if (oResult.IsSuccess && dBalAccumulators != null)
 							{
 								decimal dmLiveBal = (decimal)dBalAccumulators.GetValue(4);
 								// Replaces the selected TotalAmount column with balance slot 4.
@@ -362,9 +362,9 @@ namespace Welririx.CDR {
 						oFeePayment.SourceBudgetNumber.Code = dr["BGTNO"].ToString();
 						oFeePayment.PaymentAmount = (decimal)dr["OVERAMT"];
 						oFeePayment.PaymentMethod = ApplicationPaymentMethod.Cash;
-						// Keyed by payment key, so two budget-number rows for one payment produce
-						// a duplicate key.
-						FeeOverPayments.Add(oFeePayment, oFeePayment.PaymentKey.ToString());
+						// Keyed by payment key and budget number, so each budget-number row for one
+						// payment has its own key.
+						FeeOverPayments.Add(oFeePayment, oFeePayment.PaymentKey.ToString() + "_" + dr["BGTNO"].ToString());
 					}
 				}
 			}
