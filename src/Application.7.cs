@@ -265,16 +265,16 @@ namespace Welririx.CDR
                         }
                         else
                         {
-                            // The fee is looked up by the transaction's own fee key; when it is
+                            // The fee is looked up by the resolved fee key; when it is
                             // not among this application's fees, the transaction's fee is used
                             // instead.
-                            var f = Fees.Cast<IFee>().FirstOrDefault(fee1 => fee1.ApplicationFeeKey == accTran.ApplicationFee.ApplicationFeeKey);
+                            var f = Fees.Cast<IFee>().FirstOrDefault(fee1 => fee1.ApplicationFeeKey == tranAppFeeKey);
                             if (f == null)
                             {
                                 f = accTran.ApplicationFee;
                             }
                             feeClass = f.FeeTypeVersion.FeeType.FeeClass;
-                            transFeeTypeDic.Add(f.ApplicationFeeKey, feeClass);
+                            transFeeTypeDic.Add(tranAppFeeKey, feeClass);
                         }
                     }
 
