@@ -109,11 +109,12 @@ namespace Welririx.CDR {
 					if (fee != null)
 					{
 						fee.ApplicationFeeKey = FeeKey;
-						// outcome holds only the last load result, so a failed load on an earlier
-						// fee is not reported if a later load succeeds.
-						outcome = fee.LoadByKey();
+						// outcome collects every load result, so a failed load on any fee is
+						// reported even if a later load succeeds.
+						Result loadOutcome = fee.LoadByKey();
+						outcome += loadOutcome;
 						
-						if (outcome.IsSuccess && fee.FeeType > 1)
+						if (loadOutcome.IsSuccess && fee.FeeType > 1)
 						{
 							int nCalcOrder = 0;
 							bool bSurcharge = false;
@@ -126,7 +127,7 @@ namespace Welririx.CDR {
 					}
 				}
 				
-				if (TempList.Count > 0)
+				if (TempList.Count > 0 && outcome.IsSuccess)
 				{
 					CalcOrderComparer myCalcOrderComparer = new CalcOrderComparer();
 					TempList.Sort(myCalcOrderComparer);

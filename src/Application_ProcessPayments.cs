@@ -475,7 +475,11 @@ namespace Welririx.CDR
                 if (fees != null)
                 {
                     // here we need to sort the fees first ...
-                    SortFees(out fees, SelectedFees, oFeeRecalc);
+                    Result sortResult = SortFees(out fees, SelectedFees, oFeeRecalc);
+                    if (!sortResult.IsSuccess)
+                    {
+                        result = sortResult;
+                    }
                 }
 
                 if (fees != null && fees.Count > 0)
