@@ -210,7 +210,7 @@ namespace Welririx.CDR
 				{
 					feeTransaction.TransactionDateTime = dateTime;
 					feeTransaction.Comments = feeTran.Comments;
-					feeTransaction.Fee.ApplicationFeeKey = this.ApplicationKey;
+					feeTransaction.Application.ApplicationKey = this.ApplicationKey;
 					feeTransaction.Amount = totalTranAmt * -1;
 					feeTransaction.Fee.ApplicationFeeKey = 1;
 					feeTransaction.AssociatedPayment.PaymentKey = refundPayment.PaymentKey;
@@ -250,7 +250,7 @@ namespace Welririx.CDR
                         oRefundTran.AssociatedRefund.RefundTransactionNumber = oRefundTrans.RefundTransactionNumber;
                     else
                         oRefundTran.AssociatedRefund.RefundTransactionNumber = 1;
-                    oRefundTran.Application.ApplicationKey = oRefundTrans.Application.ApplicationKey;
+                    oRefundTran.Application.ApplicationKey = (oRefundTrans != null) ? oRefundTrans.Application.ApplicationKey : this.ApplicationKey;
                     oRefundTran.AssociatedPayment.PaymentKey = oPayment.PaymentKey;
                     oRefundTran.Amount = dTotalTranAmt;
                     // The transaction type depends on the refund type.
