@@ -484,7 +484,7 @@ namespace Welririx.CDR
       {
         childResult = ((IComponent)Application).CheckRequiredIDs();
       }      
-      if (((IComponent)Application).IsNullRec || IsNull( "APKEY" ) || !childResult.IsSuccess )
+      if ( Application == null || ((IComponent)Application).IsNullRec || IsNull( "APKEY" ) || !childResult.IsSuccess )
       {
         result = result.Add( childResult );
         result = result.Add( new Result( MessageCode.RequiredAssociationComponentsMissing, ResultSeverity.Error, String.Format( LoadLocalString("Component_ErrorRequired"), "Application", "ApplicationAccountChangeLog" ) ) );
