@@ -276,7 +276,7 @@ namespace Welririx.CDR {
 			_applicationIncidentLinkBaseData.ADDBY = NullDefault.StringDefault;
 			_applicationIncidentLinkBaseData.ADDDTTM = NullDefault.DateTimeDefault;
 			_applicationIncidentLinkBaseData.APPLICATION = NullDefault.IntDefault;
-			_applicationIncidentLinkBaseData.APPLINCIDKEY = 1;
+			_applicationIncidentLinkBaseData.APPLINCIDKEY = NullDefault.IntDefault;
 			_applicationIncidentLinkBaseData.INCIDENT = NullDefault.IntDefault;
 			_applicationIncidentLinkBaseData.MODBY = NullDefault.StringDefault;
 			_applicationIncidentLinkBaseData.MODDTTM = NullDefault.DateTimeDefault;
