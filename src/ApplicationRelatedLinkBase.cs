@@ -411,12 +411,12 @@ namespace Welririx.CDR
 
 			oResult = base.CheckAllRequired();
             if (this.Application1 != null){ oChildResult = this.Application1.CheckRequiredIDs();}
-			if (this.Application1.IsNullRec || this.IsNull("APKEY1") || !(oChildResult.IsSuccess)) {
+			if (this.Application1 == null || this.Application1.IsNullRec || this.IsNull("APKEY1") || !(oChildResult.IsSuccess)) {
 				oResult = oResult.Add(oChildResult);
 				oResult = oResult.Add(new Welririx.Core.Result(8903000, ResultSeverity.AccessDenied, this.LoadLocalString("Component_ErrorRequired", "Application1", "ApplicationRelatedLink")));
 			}
             if (this.Application2 != null){ oChildResult = this.Application2.CheckRequiredIDs();}
-			if (this.Application2.IsNullRec || this.IsNull("APKEY2") || !(oChildResult.IsSuccess)) {
+			if (this.Application2 == null || this.Application2.IsNullRec || this.IsNull("APKEY2") || !(oChildResult.IsSuccess)) {
 				oResult = oResult.Add(oChildResult);
 				oResult = oResult.Add(new Welririx.Core.Result(8903002, ResultSeverity.AccessDenied, this.LoadLocalString("Component_ErrorRequired", "Application2", "ApplicationRelatedLink")));
 			}
