@@ -13,10 +13,9 @@ namespace Welririx.CDR
 	/// The names the callers pass are composed of the key bits that match the keys they fill
 	/// (for example a fee balance fills dwKeys[1], so FeeBalance = APFeeKey); without them the query
 	/// would have no condition and total every row. FeeTransaction passes (APFeeBalanceFlags)2 + 4:
-	/// fee and payment. APActualValue and APTotalPaymentApplied are positions in the key and balance
-	/// arrays (Application_ProcessPayments.cs): the fee key goes to [1]; the fee's charged total
-	/// before a recalculation is read from slot [0] (fee charges and adjustments).
-	/// MAX_NUM_FEE_BALANCES sizes those arrays (15: the billing engine writes up to slot 14).
+	/// fee and payment. APActualValue is a position in the key array (Application_ProcessPayments.cs):
+	/// the fee key goes to [1]. MAX_NUM_FEE_BALANCES sizes the key and balance arrays (15: the
+	/// billing engine writes up to slot 14).
 	/// </summary>
 	[Flags]
 	public enum APFeeBalanceFlags
@@ -56,7 +55,6 @@ namespace Welririx.CDR
 		Deposit = DepositInitResubFees,
 
 		// positions in the key and balance arrays, and their size
-		APTotalPaymentApplied = 0,
 		APActualValue = 1,
 		MAX_NUM_FEE_BALANCES = 15
 	}

@@ -50,10 +50,9 @@ namespace Welririx.CDR
                     }
                 }
 
-                // SelectedFees is only rebuilt when at least one non-negative fee exists. If every
-                // selected fee is a discount, the list is left as it was and the discounts are
-                // later applied against themselves.
-                if (DiscountSourceList.Count > 0)
+                // SelectedFees is rebuilt whenever any fee was selected. If every selected fee is
+                // a discount, the list ends empty and the discounts are not applied.
+                if (DiscountSourceList.Count > 0 || DiscountList.Count > 0)
                 {
                     // The same list object is emptied and refilled, so the caller's ArrayList is
                     // changed in place.
@@ -77,7 +76,7 @@ namespace Welririx.CDR
             }
 
             // Next we process the Discounts
-            if (result.IsSuccess && DiscountList.Count > 0)
+            if (result.IsSuccess && DiscountList.Count > 0 && SelectedFees.Count > 0)
             {
                 IFeePayment oNewFeePayment; 
                 IFee oDiscountSourceFee;
@@ -583,9 +582,9 @@ namespace Welririx.CDR
                                 
                                         if (pdbAmounts != null)
                                         {
-                                            // The payments already applied to the fee become the
+                                            // The fee's total before recalculation becomes the
                                             // baseline for the change in total.
-                                            totalAmountBefore = (decimal)pdbAmounts.GetValue((int)APFeeBalanceFlags.APTotalPaymentApplied);
+                                            totalAmountBefore = oFeeToUpdate.TotalAmount;
                                         }
                                     }
 
