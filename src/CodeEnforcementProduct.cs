@@ -59,9 +59,9 @@ namespace Welririx.CDR
             Result result = Result.NoDataFound;
             children = new List<ICDRProduct>();
             ICDRProduct child;
-            // The loop overwrites CodeEnforcement with each child case, so after it runs this
-            // product points at the last child rather than the parent. Call order matters: read
-            // parent data before calling this.
+            Welririx.CDR.CodeEnforcement.ICase parentCase = this.CodeEnforcement;
+            // The loop sets CodeEnforcement to each child case in turn, and the parent case is
+            // put back once the loop has run.
             foreach ( Welririx.CDR.CodeEnforcement.IParentChildRelationship relationship in this.CodeEnforcement.ChildRelationships )
             {
                 // SetCDRProductProperties copies from the CodeEnforcement property, so the child
@@ -71,6 +71,7 @@ namespace Welririx.CDR
                 SetCDRProductProperties(child);
                 children.Add(child);
             }
+            CodeEnforcement = parentCase;
             // The result is always NoDataFound, even when children were added. Callers should
             // check the list count rather than this result.
             return result;
