@@ -369,9 +369,11 @@ namespace Welririx.CDR
                             result = result + new Result(4783997, ResultSeverity.Error, "Unexpected error while Deleting the plan copy logs");
                         }
                     }
-                    // The copy is deleted after the log step. This call's Result replaces the one
-                    // from the log step.
-                    result = DeleteInternal();
+                    // The copy is deleted after the log step, and only when that step succeeded.
+                    if (result.IsSuccess)
+                    {
+                        result = DeleteInternal();
+                    }
                     if (result.IsSuccess)
                     {
                         result = CommitTransaction(DeleteSavePoint);
@@ -824,15 +826,15 @@ namespace Welririx.CDR
                 {
                     DBOperativeCollection _dbops = new DBOperativeCollection();
 
-                    // This matches other copies at the same location code whose key is greater
-                    // than this copy's key. Copies with a lower key are not part of the query.
+                    // This matches the other copies at the same location code; any of them means
+                    // the location is in use.
                     _dbops.Add(new IDOperativeByCommonID("CDR",
                                     "CommonPlanCopy.CurrentLocation.Code",
                                     ComparisonOperator.EqualsOperator, this.CurrentLocation.Code));
 
                     _dbops.Add(new IDOperativeByCommonID("CDR",
                                     "CommonPlanCopy.CommonPlanCopyKey",
-                                    ComparisonOperator.GreaterThanOperator, this.CommonPlanCopyKey));
+                                    ComparisonOperator.NotEqual, this.CommonPlanCopyKey));
 
                     result = _collObj.Load(_dbops);
                     if (result.IsSuccess && !result.IsNoDataFound)
