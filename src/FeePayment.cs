@@ -249,7 +249,7 @@ namespace Welririx.CDR
 
 					if (result.IsSuccess)
 					{
-						CommitTransaction("ReversePayment");
+						result = result + CommitTransaction("ReversePayment");
 					}
 					else
 					{
