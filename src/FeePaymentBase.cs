@@ -2235,7 +2235,7 @@ namespace Welririx.CDR
 				tmpResult = MiscellaneousType.CheckInDatabase();
 				if (!tmpResult.IsSuccess)
 				{
-					result = result.Add(new Result(345892215434276L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"MiscellaneousType"})));
+					result = result.Add(new Result(((int)ApplicationResultCode.FEEPAYMENT_COMPONENT_ERROR_INVALID_MISCELLANEOUSTYPE), ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"MiscellaneousType"})));
 					result = result.Add(tmpResult);
 				}
 				else if (IsDirty("MISCTYPE") && !MiscellaneousType.IsEffective && MiscellaneousType.IsLoaded)
