@@ -196,8 +196,8 @@ namespace Welririx.CDR
 
                             if (iFeeTransaction.AssociatedRefund.RefundTransactionNumber < 1)
                                 iFeeTransaction.AssociatedRefund.RefundTransactionNumber = 1;
-                            if (this.OverpaymentTransferApplication.ApplicationKey < 1)
-                                this.OverpaymentTransferApplication.ApplicationKey = 1;
+                            if (iFeeTransaction.OverpaymentTransferApplication.ApplicationKey < 1)
+                                iFeeTransaction.OverpaymentTransferApplication.ApplicationKey = 1;
                             
                             iFeeTransaction.TransactedBy = base.UserInfo.Employee;
                             iFeeTransaction.TransactionDateTime = ServerApplication.GetDateNow();
@@ -324,8 +324,8 @@ namespace Welririx.CDR
                                 
                                 if (iFeeTransaction.AssociatedRefund.RefundTransactionNumber < 1)
                                     iFeeTransaction.AssociatedRefund.RefundTransactionNumber = 1;
-                                if (this.OverpaymentTransferApplication.ApplicationKey < 1)
-                                    this.OverpaymentTransferApplication.ApplicationKey = 1;
+                                if (iFeeTransaction.OverpaymentTransferApplication.ApplicationKey < 1)
+                                    iFeeTransaction.OverpaymentTransferApplication.ApplicationKey = 1;
                                 //update overreverse array
                                 oOverReverse = new OverReverse();
                                 if (oOverReverse != null)
