@@ -969,7 +969,7 @@ namespace Welririx.CDR
 
 			if (this.Application != null)
 				oChildRet = this.Application.CheckRequiredIDs();
-			if (this.Application.IsNullRec || IsNull("APKEY") || !oChildRet.IsSuccess)
+			if (this.Application == null || this.Application.IsNullRec || IsNull("APKEY") || !oChildRet.IsSuccess)
 			{
 				oRet = oRet.Add(oChildRet);
 				oRet = oRet.Add (new Result(1437002L, ResultSeverity.Critical , LoadLocalString("Component_ErrorRequired", "Application", "FeeTransaction")));
