@@ -243,6 +243,7 @@ namespace Welririx.CDR
 			// VersionDate is set to DateTime.MinValue before the lookup, so callers get a defined
 			// value when the result fails.
 			VersionDate = new DateTime();
+			_currentFeeTypeVersionDate = new DateTime(1,1,1);
 
 			oResult = GetVersionDate(ParentApplication);
 
