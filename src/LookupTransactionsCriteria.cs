@@ -165,10 +165,9 @@ namespace Welririx.CDR
         }
 
         /// <summary>
-        /// The attribute name here is "PaymentStatus", not "ApNumber", so it matches the name on
-        /// the PaymentStatus property.
+        /// The attribute name here is "ApNumber", so it matches the name of this property.
         /// </summary>
-        [Welririx.Core.Business.TransientComponent(typeof(String), "PaymentStatus")]
+        [Welririx.Core.Business.TransientComponent(typeof(String), "ApNumber")]
         public string ApNumber
         {
             get { return _ApNumber; }
