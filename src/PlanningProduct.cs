@@ -49,8 +49,9 @@ namespace Welririx.CDR
             Result result = Result.NoDataFound;
             children = new List<ICDRProduct>();
             ICDRProduct child;
-            // Planning is overwritten with each child, so after the loop this product no longer
-            // refers to the parent application.
+            // Planning is overwritten with each child and restored to the parent application
+            // after the loop.
+            Welririx.CDR.Planning.IPlanningApplication parentPlanning = this.Planning;
             foreach ( Welririx.CDR.Planning.IParentChildRelationship relationship in this.Planning.ChildRelationships )
             {
                 // The child must be assigned here before SetCDRProductProperties copies from
@@ -60,6 +61,7 @@ namespace Welririx.CDR
                 SetCDRProductProperties(child);
                 children.Add(child);
             }
+            Planning = parentPlanning;
             // Always returns NoDataFound, whether or not children were found.
             return result;
         }
