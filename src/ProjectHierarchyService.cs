@@ -227,13 +227,16 @@ namespace Welririx.CDR
                         }
                         
                         if (app != null) {
-                            // This reassignment means the method returns the outcome of the last
-                            // related load, not the overall outcome.
-                            result = app.LoadRelatedApplication(link);
+                            // Failed related loads are combined into the overall outcome; a related
+                            // load that finds no data does not change it.
+                            Result appResult = app.LoadRelatedApplication(link);
                             // Only related applications that loaded with data are added to the
                             // list.
-                            if (!result.IsNoDataFound && result.IsSuccess) {                      
+                            if (!appResult.IsNoDataFound && appResult.IsSuccess) {                      
                                 cdrProducts.Add(app);
+                            }
+                            else if (!appResult.IsSuccess && !appResult.IsNoDataFound) {
+                                result = result + appResult;
                             }
                         }
                     }
