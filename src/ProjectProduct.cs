@@ -49,8 +49,9 @@ namespace Welririx.CDR
             Result result = Result.NoDataFound;
             children = new List<ICDRProduct>();
             ICDRProduct child;
-            // The loop reassigns Project to each child in turn, so after it runs this product
-            // refers to the last child, not the parent.
+            Welririx.CDR.Project.IProjectApplication parentProject = this.Project;
+            // The loop reassigns Project to each child in turn; the parent is restored after it
+            // runs.
             foreach ( Welririx.CDR.Project.IParentChildRelationship relationship in this.Project.ChildrenRelationships )
             {
                 // The child must be assigned before SetCDRProductProperties, because the copy
@@ -60,6 +61,7 @@ namespace Welririx.CDR
                 SetCDRProductProperties(child);
                 children.Add(child);
             }
+            this.Project = parentProject;
             // Always returns NoDataFound. Callers should inspect the children list instead.
             return result;
         }
