@@ -37,9 +37,10 @@ namespace Welririx.CDR
         {
             Result result = Result.NoDataFound;
             children = new List<ICDRProduct>();
-            // The loop assigns each child application to Use, so after it finishes this product
-            // holds the last child rather than the parent.
-            foreach (Welririx.CDR.Use.IParentChildRelationship relationship in this.Use.ChildrenRelationships)
+            // The loop assigns each child application to Use in turn; the parent application is
+            // restored once it finishes.
+            Welririx.CDR.Use.IUseApplication parent = this.Use;
+            foreach (Welririx.CDR.Use.IParentChildRelationship relationship in parent.ChildrenRelationships)
             {
                 this.Use = relationship.ChildApplication;
                 // The child is filled from this.Use, which at this point is the child application
@@ -48,6 +49,7 @@ namespace Welririx.CDR
                 SetCDRProductProperties(child);
                 children.Add(child);
             }
+            this.Use = parent;
             // Children are added without changing the result, so this method always returns
             // NoDataFound, even when children were found.
             return result;
