@@ -90,11 +90,12 @@ namespace Welririx.CDR
             Result myResult = Result.NoDataFound;
 
             children = new List<ICDRProduct>();
+            IBuildingApplication parentBuilding = this.Building;
 
             foreach (IParentChildRelationship childRelationship in this.Building.ChildrenRelationships)
             {
-                // Building is replaced by each child in turn, so after the loop this wrapper holds
-                // the last child, or stays unchanged if there are none.
+                // Building is replaced by each child in turn, and the parent is put back after
+                // the loop.
                 this.Building = childRelationship.ChildApplication;
                 tempProduct = new BuildingProduct();
                 // The new child product gets no UserInfo; only the properties copied here are set
@@ -102,6 +103,7 @@ namespace Welririx.CDR
                 this.SetCDRProductProperties(tempProduct);
                 children.Add(tempProduct);
             }
+            this.Building = parentBuilding;
             return myResult;
         }
 

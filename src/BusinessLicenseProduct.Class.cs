@@ -90,16 +90,18 @@ namespace Welririx.CDR
             Result myResult = Result.NoDataFound;
 
             children = new List<ICDRProduct>();
+            ILicenseApplication parentLicense = this.BusinessLicense;
 
             foreach (IParentChildRelationship childRelationship in this.BusinessLicense.ChildrenRelationships)
             {
-                // BusinessLicense ends up pointing at the last child, which changes what later
-                // calls on this wrapper read.
+                // BusinessLicense points at each child in turn, and the parent is put back after
+                // the loop.
                 this.BusinessLicense = childRelationship.ChildApplication;
                 tempProduct = new BusinessLicenseProduct();
                 this.SetCDRProductProperties(tempProduct);
                 children.Add(tempProduct);
             }
+            this.BusinessLicense = parentLicense;
             return myResult;
         }
 

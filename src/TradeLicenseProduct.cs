@@ -36,9 +36,9 @@ namespace Welririx.CDR
         {
             Result result = Result.NoDataFound;
             children = new List<ICDRProduct>();
-            // The loop assigns each child licence to TradeLicense, so after it finishes this
-            // product holds the last child rather than the parent, and its own properties no
-            // longer match the licence it refers to.
+            // The loop assigns each child licence to TradeLicense in turn; the parent licence is
+            // put back once it finishes.
+            Welririx.CDR.TradeLicense.ITradeLicense parentLicense = this.TradeLicense;
             foreach (Welririx.CDR.TradeLicense.IParentChildRelationship relationship in this.TradeLicense.ChildRelationships)
             {
                 this.TradeLicense = relationship.ChildLicense;
@@ -48,6 +48,7 @@ namespace Welririx.CDR
                 SetCDRProductProperties(child);
                 children.Add(child);
             }
+            this.TradeLicense = parentLicense;
             // Children are added without changing the result, so this method always returns
             // NoDataFound, even when children were found.
             return result;
