@@ -582,7 +582,7 @@ namespace Welririx.CDR
 			{
 				subResult = Application.CheckRequiredIDs();	
 			}
-			if (Application.IsNullRec || this.IsNull("APKEY") || !subResult.IsSuccess)
+			if (Application == null || Application.IsNullRec || this.IsNull("APKEY") || !subResult.IsSuccess)
 			{
 				result = result.Add(subResult);
 				result = result.Add(new Result(2136000, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorRequired", new string[] {"Application", "ApplicationAttachment"})));
@@ -593,7 +593,7 @@ namespace Welririx.CDR
 			{
 				subResult = Attachment.CheckRequiredIDs();	
 			}
-			if (Attachment.IsNullRec || this.IsNull("ATTCHMTKEY") || !subResult.IsSuccess)
+			if (Attachment == null || Attachment.IsNullRec || this.IsNull("ATTCHMTKEY") || !subResult.IsSuccess)
 			{
 				result = result.Add(subResult);
 				result = result.Add(new Result(2136002, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorRequired", new string[] {"Attachment", "ApplicationAttachment"})));

@@ -244,14 +244,14 @@ namespace Welririx.CDR
       result = base.CheckAllRequired();
       if (Application != null)
         localResult = Application.CheckRequiredIDs();
-      if ((Application.IsNullRec) || (IsNull("APKEY")) || !localResult.IsSuccess)
+      if (Application == null || (Application.IsNullRec) || (IsNull("APKEY")) || !localResult.IsSuccess)
       {
         result = (result.Add(localResult));
         result = (result.Add(new Result(2319000, LoadLocalString("Component_ErrorRequired", "Application", "BondApplication"))));
       }
       if (Bond != null)
         localResult = Bond.CheckRequiredIDs();
-      if ((Bond.IsNullRec) || (IsNull("BONDKEY")) || !localResult.IsSuccess)
+      if (Bond == null || (Bond.IsNullRec) || (IsNull("BONDKEY")) || !localResult.IsSuccess)
       {
         result = (result.Add(localResult));
         result = (result.Add(new Result(2319003, LoadLocalString("Component_ErrorRequired", "Bond", "BondApplication"))));

@@ -601,7 +601,7 @@ namespace Welririx.CDR
     		{
              referenceToParentResult = ((IComponent) Bond).CheckRequiredIDs();
          }
- 			if(((IComponent) Bond).IsNullRec || 
+ 			if(Bond == null || ((IComponent) Bond).IsNullRec || 
          	IsNull("BONDKEY") || 
          	!referenceToParentResult.IsSuccess)
  			{
@@ -617,7 +617,7 @@ namespace Welririx.CDR
     		{
              referenceToParentResult = ((IComponent) Contact).CheckRequiredIDs();
          }
- 			if(((IComponent) Contact).IsNullRec || 
+ 			if(Contact == null || ((IComponent) Contact).IsNullRec || 
          	IsNull("CNTCTKEY") || 
          	!referenceToParentResult.IsSuccess)
  			{

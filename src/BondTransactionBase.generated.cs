@@ -709,7 +709,7 @@ namespace Welririx.CDR
 			{
 				tmpResult = ((IComponent)AppliedBy).CheckRequiredIDs();
 			}
-			if (((IComponent)AppliedBy).IsNullRec || IsNull("APPLDBY") || !tmpResult.IsSuccess)
+			if (AppliedBy == null || ((IComponent)AppliedBy).IsNullRec || IsNull("APPLDBY") || !tmpResult.IsSuccess)
 			{
 				returnValue = returnValue.Add(tmpResult);
 				returnValue = returnValue.Add(new Result(2318001, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[] {"AppliedBy", "BondTransaction"})));
@@ -718,7 +718,7 @@ namespace Welririx.CDR
 			{
 				tmpResult = ((IComponent)this.Bond).CheckRequiredIDs();
 			}
-			if (((IComponent)this.Bond).IsNullRec || IsNull("BONDKEY") || !tmpResult.IsSuccess)
+			if (this.Bond == null || ((IComponent)this.Bond).IsNullRec || IsNull("BONDKEY") || !tmpResult.IsSuccess)
 			{
 				returnValue = returnValue.Add(tmpResult);
 				returnValue = returnValue.Add(new Result(2318003, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[] {"Bond", "BondTransaction"})));

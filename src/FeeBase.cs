@@ -1936,7 +1936,7 @@ public abstract class FeeBase
 		{
 			childResult = this.Application.CheckRequiredIDs();
 		}
-		if (this.Application.IsNullRec || this.IsNull("APKEY") || !childResult.IsSuccess)
+		if (this.Application == null || this.Application.IsNullRec || this.IsNull("APKEY") || !childResult.IsSuccess)
 		{
 			result = result.Add(childResult);
 			result=result.Add(new Result(3487002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"Application","Fee"})));

@@ -2123,7 +2123,7 @@ namespace Welririx.CDR
 			{
 				tmpResult = Application.CheckRequiredIDs();
 			}
-			if (Application.IsNullRec || IsNull("APKEY") || !tmpResult.IsSuccess)
+			if (Application == null || Application.IsNullRec || IsNull("APKEY") || !tmpResult.IsSuccess)
 			{
 				result = result.Add(tmpResult);
 				result = result.Add(new Result(((int)ApplicationResultCode.FEEPAYMENT_COMPONENT_ERROR_REQUIRED_APPLICATION), ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"Application","FeePayment"})));
@@ -2140,7 +2140,7 @@ namespace Welririx.CDR
 			{
 				tmpResult = TakenBy.CheckRequiredIDs();
 			}
-			if (TakenBy.IsNullRec || IsNull("TAKENBY") || !tmpResult.IsSuccess)
+			if (TakenBy == null || TakenBy.IsNullRec || IsNull("TAKENBY") || !tmpResult.IsSuccess)
 			{
 				result = result.Add(tmpResult);
 				result = result.Add(new Result(((int)ApplicationResultCode.FEEPAYMENT_COMPONENT_ERROR_REQUIRED_TAKENBY), ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"TakenBy","FeePayment"})));

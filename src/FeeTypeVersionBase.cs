@@ -1481,7 +1481,7 @@ namespace Welririx.CDR
             {
                 oChildResult = this.FeeType.CheckRequiredIDs();
             }
-            if (this.FeeType.IsNullRec || this.IsNull("FEETYPEKEY") || (!oChildResult.IsSuccess))
+            if (this.FeeType == null || this.FeeType.IsNullRec || this.IsNull("FEETYPEKEY") || (!oChildResult.IsSuccess))
             {
                 result = result.Add(oChildResult);
                 result = result.Add(new Result(3496000L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "FeeType", "FeeTypeVersion")));

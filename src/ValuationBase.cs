@@ -405,7 +405,7 @@ namespace Welririx.CDR
       {
         oRequiredIDResult = this.Application.CheckRequiredIDs();
       }
-      if (this.Application.IsNullRec || this.IsNull("APKEY") || !oRequiredIDResult.IsSuccess)
+      if (this.Application == null || this.Application.IsNullRec || this.IsNull("APKEY") || !oRequiredIDResult.IsSuccess)
       {
         oResult = oResult.Add(oRequiredIDResult);
         oResult = oResult.Add(new Result(2272000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"Application", "Valuation"})));
@@ -421,7 +421,7 @@ namespace Welririx.CDR
       {
         oRequiredIDResult = this.ValuationSetup.CheckRequiredIDs();
       }
-      if (this.ValuationSetup.IsNullRec || this.IsNull("SUVLTNKEY") || !oRequiredIDResult.IsSuccess)
+      if (this.ValuationSetup == null || this.ValuationSetup.IsNullRec || this.IsNull("SUVLTNKEY") || !oRequiredIDResult.IsSuccess)
       {
         oResult = oResult.Add(oRequiredIDResult);
         oResult = oResult.Add(new Result(2272003, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"ValuationSetup", "Valuation"})));

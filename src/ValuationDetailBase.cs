@@ -320,7 +320,7 @@ namespace Welririx.CDR {
 			if(Valuation != null) {
 				iParentResult = Valuation.CheckRequiredIDs();
 			}
-			if(Valuation.IsNullRec || IsNull("APVLTNKEY") || !(iParentResult.IsSuccess)) {
+			if(Valuation == null || Valuation.IsNullRec || IsNull("APVLTNKEY") || !(iParentResult.IsSuccess)) {
 				iResult = iResult.Add(iParentResult);
 				iResult = iResult.Add(new Result((2275000), ResultSeverity.Notification, LoadLocalString("Component_ErrorRequired", new string[] {"Valuation", "ValuationDetail"})));
 			}
