@@ -445,7 +445,7 @@ namespace Welririx.CDR
                 {
                     // Any failure from loading or waiving a fee rolls back every waiver made in
                     // this call.
-                    CommitTransaction("ApplicationWaiveFees");
+                    result = result + CommitTransaction("ApplicationWaiveFees");
                 }
                 else
                 {
