@@ -200,6 +200,13 @@ namespace Welririx.CDR.Tests
 				LoadAll(user, CDRProductFamily.Building, "HC-B1", out products, out extensions);
 				ICDRProduct only = Assert.Single(products);
 				Assert.Equal(new object[] { "HC-B2", child.ApplicationKey, "Shed" }, new object[] { only.ApplicationNumber, only.ApplicationKey, only.ApplicationName });
+
+				// The product keeps its own application after listing its children.
+				ICDRProduct node = null;
+				Assert.True(new ProjectHierarchyService(user).LoadNode(CDRProductFamily.Building, "HC-B1", ref node).IsSuccess);
+				IList<ICDRProduct> children;
+				node.LoadChildren(out children);
+				Assert.Equal("HC-B1", ((BuildingProduct)node).Building.ApplicationNumber);
 			}
 		}
 

@@ -303,29 +303,31 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
-		/// <summary>A copy may not move into a single-plan location that a later-created copy holds.</summary>
+		/// <summary>A copy may not move into a single-plan location that another copy holds, whether that copy was created before or after it.</summary>
 		[Theory]
-		[InlineData(true)]
-		[InlineData(false)]
-		public void MovingIntoALocationALaterCopyHolds(bool singlePlan)
+		[InlineData(true, false)]
+		[InlineData(false, false)]
+		[InlineData(true, true)]
+		public void MovingIntoALocationAnotherCopyHolds(bool singlePlan, bool earlierCopyHolds)
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				string held = "HELD" + singlePlan;
+				string held = "HELD" + singlePlan + earlierCopyHolds, free = "FREE" + singlePlan + earlierCopyHolds;
 				int ap = NewApplication(user);
-				NewLocation(user, "FREE" + singlePlan);
+				NewLocation(user, free);
 				IPlanCopyLocation location = NewLocation(user, held, singlePlan);
-				int older = NewPlanCopy(user, ap, "FREE" + singlePlan).CommonPlanCopy.CommonPlanCopyKey;
-				NewPlanCopy(user, ap, held);
+				if (earlierCopyHolds) NewPlanCopy(user, ap, held);
+				int moving = NewPlanCopy(user, ap, free).CommonPlanCopy.CommonPlanCopyKey;
+				if (!earlierCopyHolds) NewPlanCopy(user, ap, held);
 
-				CommonPlanCopy copy = LoadCopy(user, older);
+				CommonPlanCopy copy = LoadCopy(user, moving);
 				copy.CurrentLocation = location;
 				copy.CurrentLocationDateTime = DateTime.Now;
 				Result r = copy.UpdateWithLog(ap);
 
 				if (singlePlan) Assert.Equal(4783996, r.Code); else Ok(r);
-				Assert.Equal(singlePlan ? "FREE" + singlePlan : held, Scalar("SELECT currentloc FROM cdr.commonplancopy WHERE commonplancopykey = " + older));
-				Assert.Equal(singlePlan ? 1 : 2, Logs(user, older).Count);
+				Assert.Equal(singlePlan ? free : held, Scalar("SELECT currentloc FROM cdr.commonplancopy WHERE commonplancopykey = " + moving));
+				Assert.Equal(singlePlan ? 1 : 2, Logs(user, moving).Count);
 			}
 		}
 
