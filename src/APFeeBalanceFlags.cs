@@ -3,11 +3,11 @@ using System;
 namespace Welririx.CDR
 {
 	/// <summary>
-	/// What Application.GetAllBalances totals. The non-billing query (Application.6.cs) tests the key
+	/// What Application.GetAllBalances totals. The non-billing query (Application.RefundOverpaymentsAndGetAllBalances.cs) tests the key
 	/// bits, each adding one condition on a key of dwKeys: APTRNKey [0] application, APFeeKey [1] fee,
 	/// APPaymentKey [2] payment, FeeBillNo [3] bill number, APLicenseEndorsement [4] endorsement; plus
 	/// GetNonVoidedTransaction, DepositInitResubFees ([1] as initial deposit fee) and
-	/// ConsolidatedPermitFees (fee classes 2-4). The billing engine (Application.7.cs) tests its own
+	/// ConsolidatedPermitFees (fee classes 2-4). The billing engine (Application.BillingBalancesAndDeletes.cs) tests its own
 	/// names, which its documentation gives the same numbers (2 a single fee, 64 the endorsement,
 	/// 128 the fee key given, 256 the case fees), so they are aliases here.
 	/// The names the callers pass are composed of the key bits that match the keys they fill

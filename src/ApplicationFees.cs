@@ -3,7 +3,7 @@ namespace Welririx.CDR
 	/// <summary>
 	/// Fee statuses (CDR.APFEE.STAT, one character) that the fee lists of Application filter on. The
 	/// same lists elsewhere write the characters out: "U" unpaid and "I" invoiced
-	/// (Application.3.cs, Application.10.cs); "P" paid is the paid status.
+	/// (Application.FeeListsAndPostPayments.cs, Application.AtCostFeesAndRefundDeposits.cs); "P" paid is the paid status.
 	/// </summary>
 	public enum ApplicationFees
 	{
