@@ -9,7 +9,7 @@ using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
-	/// <summary>The applicant rules of CDRUtils (J11), on Building applications; the "CDR Billing" licence is never held here.</summary>
+	/// <summary>The applicant rules of CDRUtils, on Building applications; the "CDR Billing" licence is never held here.</summary>
 	[Collection("db")]
 	public class ApplicantRuleTests
 	{

@@ -9,7 +9,7 @@ using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
-	/// <summary>The Billing-side payment and account calls of Application (J9) on the Billing stand-ins; the "CDR Billing" licence is never held here.</summary>
+	/// <summary>The Billing-side payment and account calls of Application on the Billing stand-ins; the "CDR Billing" licence is never held here.</summary>
 	[Collection("db")]
 	public class BillingTests
 	{

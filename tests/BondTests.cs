@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Welririx.CDR.Tests
 {
-	/// <summary>J14: bonds, their contacts and transactions, the balance, and the links to applications.</summary>
+	/// <summary>Bonds, their contacts and transactions, the balance, and the links to applications.</summary>
 	[Collection("db")]
 	public class BondTests
 	{
@@ -87,7 +87,7 @@ namespace Welririx.CDR.Tests
 		{
 			using (AccessUser user = _db.NewUser())
 			{
-				Bond bond = AddBond(user, "B-J14");
+				Bond bond = AddBond(user, "B-KEEP");
 				AddCode(user, "BondContactCapacity", "SURETY");
 				IContact contact = (IContact)ServerApplication.NewComponent("Welririx.Resources.Contact", user);
 				Ok(contact.Add());
@@ -109,7 +109,7 @@ namespace Welririx.CDR.Tests
 				Assert.Equal(300m, read.Balance);
 				Assert.Equal(500m, read.Deposits);
 				Assert.Equal(200m, read.Releases);
-				Assert.Equal("B-J14", read.BondNumber);
+				Assert.Equal("B-KEEP", read.BondNumber);
 				BondContact readContact = Assert.IsAssignableFrom<BondContact>(Assert.Single(read.BondContacts));
 				Assert.Equal("SURETY", readContact.Capacity.Code);
 				Assert.Equal(contact.ContactKey, readContact.Contact.ContactKey);

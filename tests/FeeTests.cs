@@ -12,7 +12,7 @@ using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
-	/// <summary>Assessing fees on an application (J4) and reading its balances and fee lists (J5).</summary>
+	/// <summary>Assessing fees on an application and reading its balances and fee lists.</summary>
 	[Collection("db")]
 	public class FeeTests
 	{

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Welririx.CDR.Tests
 {
-	/// <summary>Fee types and their dated versions (J3), and the per-family setup tables (J18).</summary>
+	/// <summary>Fee types and their dated versions, and the per-family setup tables.</summary>
 	[Collection("db")]
 	public class FeeTypeTests
 	{

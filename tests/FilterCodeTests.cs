@@ -9,7 +9,7 @@ using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
-	/// <summary>Code lists filtered by type (J12); applications by billing account and pending activities (J13).</summary>
+	/// <summary>Code lists filtered by type; applications by billing account and pending activities.</summary>
 	[Collection("db")]
 	public class FilterCodeTests
 	{

@@ -282,7 +282,7 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
-		/// <summary>J19: new search criteria search every kind of transaction, with every licence flag off.</summary>
+		/// <summary>New search criteria search every kind of transaction, with every licence flag off.</summary>
 		[Fact]
 		public void NewTransactionCriteriaSearchEveryKindWithLicenceFlagsOff()
 		{

@@ -8,7 +8,7 @@ using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
-	/// <summary>The links of an application (J10): groups, incidents, parcels, properties, attachments, service requests, bonds and other applications.</summary>
+	/// <summary>The links of an application: groups, incidents, parcels, properties, attachments, service requests, bonds and other applications.</summary>
 	[Collection("db")]
 	public class LinkTests
 	{

@@ -13,7 +13,7 @@ using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
-	/// <summary>Jobs J6 and J7: posting payments across an application's fees, confirming, reversing and voiding them, waiving and recalculating fees; and the journal batch.</summary>
+	/// <summary>Posting payments across an application's fees, confirming, reversing and voiding them, waiving and recalculating fees; and the journal batch.</summary>
 	[Collection("db")]
 	public class PaymentTests
 	{

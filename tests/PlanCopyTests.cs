@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Welririx.CDR.Tests
 {
-	/// <summary>J15: plan copies, where each copy is, who holds it, its log and its links to reviews.</summary>
+	/// <summary>Plan copies, where each copy is, who holds it, its log and its links to reviews.</summary>
 	[Collection("db")]
 	public class PlanCopyTests
 	{

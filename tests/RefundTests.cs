@@ -11,7 +11,7 @@ using static Welririx.CDR.Tests.Setup;
 
 namespace Welririx.CDR.Tests
 {
-	/// <summary>J8: refunds of fees, overpayments and deposits, overpayment transfers and cleared deposits, on the ledger without the billing licence.</summary>
+	/// <summary>Refunds of fees, overpayments and deposits, overpayment transfers and cleared deposits, on the ledger without the billing licence.</summary>
 	[Collection("db")]
 	public class RefundTests
 	{
@@ -71,7 +71,7 @@ namespace Welririx.CDR.Tests
 			public void Dispose() { _values.Remove(CDRProductFamily.Building); }
 		}
 
-		// ---- the jobs ----
+		// ---- the refunds ----
 
 		[Fact]
 		public void RefundingAPaidFeeReversesItsPaymentAndTheFeeStatusFollows()
