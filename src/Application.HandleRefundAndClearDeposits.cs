@@ -279,7 +279,7 @@ namespace Welririx.CDR
 		private Result HandleRefund(RefundTransType RefundType, string sBudgetNo, IRefundTransaction oRefund,
             decimal dTotalTranAmt, IFeePayment oPayment, IFeeTransaction oTran, Welririx.CDR.BusinessLicense.ISupervisorApproval objApproval)
 		{
-            Result result = result = Result.Success;
+            Result result = Result.Success;
             result += this.HandleRefund(RefundType, CDRProductFamily.BusinessLicense, oRefund, sBudgetNo,
                 dTotalTranAmt, oPayment, oTran);
 
@@ -306,7 +306,7 @@ namespace Welririx.CDR
 		private Result HandleRefund(RefundTransType RefundType, string sBudgetNo, IRefundTransaction oRefund,
             decimal dTotalTranAmt, IFeePayment oPayment, IFeeTransaction oTran, Welririx.CDR.TradeLicense.ISupervisorApproval objApproval)
 		{
-            Result result = result = Result.Success;
+            Result result = Result.Success;
             result += this.HandleRefund(RefundType, CDRProductFamily.TradeLicense, oRefund, sBudgetNo,
                 dTotalTranAmt, oPayment, oTran);
 
@@ -331,7 +331,7 @@ namespace Welririx.CDR
         private Result HandleRefund(RefundTransType RefundType, string sBudgetNo, IRefundTransaction oRefund,
             decimal dTotalTranAmt, IFeePayment oPayment, IFeeTransaction oTran, Welririx.CDR.Building.ISupervisorApproval objApproval)
         {
-            Result result = result = Result.Success;
+            Result result = Result.Success;
             result += this.HandleRefund(RefundType, CDRProductFamily.Building, oRefund, sBudgetNo,
                 dTotalTranAmt, oPayment, oTran);
 
@@ -356,7 +356,7 @@ namespace Welririx.CDR
         private Result HandleRefund(RefundTransType RefundType, string sBudgetNo, IRefundTransaction oRefund,
             decimal dTotalTranAmt, IFeePayment oPayment, IFeeTransaction oTran, Welririx.CDR.Use.ISupervisorApproval objApproval)
         {
-            Result result = result = Result.Success;
+            Result result = Result.Success;
             result += this.HandleRefund(RefundType, CDRProductFamily.Use, oRefund, sBudgetNo,
                 dTotalTranAmt, oPayment, oTran);
 
@@ -381,7 +381,7 @@ namespace Welririx.CDR
         private Result HandleRefund(RefundTransType RefundType, string sBudgetNo, IRefundTransaction oRefund,
             decimal dTotalTranAmt, IFeePayment oPayment, IFeeTransaction oTran, Welririx.CDR.CodeEnforcement.ISupervisorApproval objApproval)
         {
-            Result result = result = Result.Success;
+            Result result = Result.Success;
             result += this.HandleRefund(RefundType, CDRProductFamily.CodeEnforcement, oRefund, sBudgetNo,
                 dTotalTranAmt, oPayment, oTran);
 
@@ -406,7 +406,7 @@ namespace Welririx.CDR
         private Result HandleRefund(RefundTransType RefundType, string sBudgetNo, IRefundTransaction oRefund,
             decimal dTotalTranAmt, IFeePayment oPayment, IFeeTransaction oTran, Welririx.CDR.Planning.ISupervisorApproval objApproval)
         {
-            Result result = result = Result.Success;
+            Result result = Result.Success;
             result += this.HandleRefund(RefundType, CDRProductFamily.Planning, oRefund, sBudgetNo,
                 dTotalTranAmt, oPayment, oTran);
 
@@ -431,7 +431,7 @@ namespace Welririx.CDR
 		private Result HandleRefund(RefundTransType RefundType, string sBudgetNo, IRefundTransaction oRefund,
 			decimal dTotalTranAmt, IFeePayment oPayment, IFeeTransaction oTran, Welririx.CDR.Project.ISupervisorApproval objApproval)
 		{
-            Result result = result = Result.Success;
+            Result result = Result.Success;
             result += this.HandleRefund(RefundType, CDRProductFamily.Project, oRefund, sBudgetNo,
                 dTotalTranAmt, oPayment, oTran);
 
