@@ -3,13 +3,15 @@ using System;
 namespace Welririx.CDR
 {
 	/// <summary>
-	/// What Application.GetAllBalances totals. The non-billing query (Application.RefundOverpaymentsAndGetAllBalances.cs) tests the key
-	/// bits, each adding one condition on a key of dwKeys: APTRNKey [0] application, APFeeKey [1] fee,
-	/// APPaymentKey [2] payment, FeeBillNo [3] bill number, APLicenseEndorsement [4] endorsement; plus
+	/// What Application.GetAllBalances totals. The non-billing query
+	/// (Application.RefundOverpaymentsAndGetAllBalances.cs) tests the key bits, each adding one
+	/// condition on a key of dwKeys: APTRNKey [0] application, APFeeKey [1] fee, APPaymentKey [2]
+	/// payment, FeeBillNo [3] bill number, APLicenseEndorsement [4] endorsement; plus
 	/// GetNonVoidedTransaction, DepositInitResubFees ([1] as initial deposit fee) and
-	/// ConsolidatedPermitFees (fee classes 2-4). The billing engine (Application.BillingBalancesAndDeletes.cs) tests its own
-	/// names, which its documentation gives the same numbers (2 a single fee, 64 the endorsement,
-	/// 128 the fee key given, 256 the case fees), so they are aliases here.
+	/// ConsolidatedPermitFees (fee classes 2-4). The billing engine
+	/// (Application.BillingBalancesAndDeletes.cs) tests its own names, which its documentation gives
+	/// the same numbers (2 a single fee, 64 the endorsement, 128 the fee key given, 256 the case
+	/// fees), so they are aliases here.
 	/// The names the callers pass are composed of the key bits that match the keys they fill
 	/// (for example a fee balance fills dwKeys[1], so FeeBalance = APFeeKey); without them the query
 	/// would have no condition and total every row. FeeTransaction passes (APFeeBalanceFlags)2 + 4:
