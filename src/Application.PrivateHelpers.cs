@@ -519,8 +519,8 @@ namespace Welririx.CDR {
                 IFeeTransaction newTrans = (IFeeTransaction)ServerApplication.NewComponent("Welririx.CDR.FeeTransaction", null, base.UserInfo);
                 if (newTrans != null)
                 {
-                    // This budget number is replaced by the fee's budget number further down, so
-                    // both entries are booked to the fee's budget.
+                    // The debit is booked to the budget number of the refunded payment rows; the
+                    // credit above goes to the fee's budget.
                     newTrans.BudgetNumber.Code = sBudgetNo;
 
                     //should always get refund trans number first, before doing transaction as need to record down the refund trans no
@@ -538,7 +538,7 @@ namespace Welririx.CDR {
                     newTrans.AssociatedPayment.PaymentKey = oPayment.PaymentKey;
                     newTrans.Fee.ApplicationFeeKey = oFee.ApplicationFeeKey;
                     newTrans.TransactionType = "FADJ";
-                    newTrans.BudgetNumber.Code = oFee.BudgetNumber.Code;
+                    newTrans.BudgetNumber.Code = sBudgetNo;
                     newTrans.CDRProductFamily = ProductFamily;
                     if (newTrans.Application.ApplicationKey <= 1)
                     {
