@@ -76,6 +76,9 @@ namespace Welririx.CDR
 			this.RefundStatus = RefundStatus.Open;
 			this.EscrowTransaction = objPayment.EscrowTransaction;
 						
+			// The escrow posting and the refund record are kept or rolled back together.
+			result += this.BeginTransaction("AddRefundTransaction");
+
 			//modify the original escrow acct - adds more refund amt to original (escrow acct) overpayment 
 			if (this.EscrowAccount.EscrowAccountKey > 1)
 			{
@@ -109,12 +112,14 @@ namespace Welririx.CDR
 			}
 
 
-			// The escrow posting runs outside the transaction opened by Add, so a failed Add
-			// leaves the escrow refund in place.
 			if (result.IsSuccess)
 			{
 				result = this.Add();
 			}
+			if (result.IsSuccess)
+				result += this.CommitTransaction("AddRefundTransaction");
+			else
+				result += this.RollBackTransaction("AddRefundTransaction");
 			return result;
 		}
 

@@ -113,6 +113,29 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
+		/// <summary>A refund record that cannot be saved (its payment names no application) leaves no refund posted to the escrow account.</summary>
+		[Fact]
+		public void ARefundRecordThatFailsPostsNothingToTheEscrowAccount()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				Resources.IEscrowAccount account = (Resources.IEscrowAccount)ServerApplication.NewComponent("Welririx.Resources.EscrowAccount", user);
+				Assert.True(account.Add().IsSuccess);
+				Resources.IEscrowTransaction paid = (Resources.IEscrowTransaction)ServerApplication.NewComponent("Welririx.Resources.EscrowTransaction", user);
+				paid.EscrowAccount = account; paid.TransactionAmount = 40; paid.TransactionType = Resources.EscrowTransactionType.Debit;
+				Assert.True(paid.AddTransaction().IsSuccess);
+				IFeePayment payment = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", user);
+				payment.PaymentMethod = ApplicationPaymentMethod.EscrowPayment; payment.PaymentAmount = 40;
+				payment.EscrowAccount = account; payment.EscrowTransaction = paid;
+				IRefundTransaction refund = (IRefundTransaction)ServerApplication.NewComponent("Welririx.CDR.RefundTransaction", user);
+
+				Assert.False(refund.AddRefundTransaction(payment).IsSuccess);
+
+				Assert.Equal(0L, _db.Scalar("select count(*) from resources.escrowtrn where trntype = 102 and escrowacctkey = " + account.EscrowAccountKey));
+				Assert.Equal(-40m, _db.Scalar("select balance from resources.escrowacct where escrowacctkey = " + account.EscrowAccountKey));
+			}
+		}
+
 		[Fact]
 		public void RefundingAnOverpaymentLeavesAnOrefRowAndClearsTheBalance()
 		{
