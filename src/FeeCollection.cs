@@ -34,9 +34,8 @@ namespace Welririx.CDR
         #region Manually Written Code
 
         /// <summary>
-        /// Returns only the Result of the query; the selected APFEEKEY rows in ds are not loaded
-        /// into this collection. Codes come from the inline comments, e.g. 7 is building, 4 is code
-        /// enforcement.
+        /// Loads into this collection the fees of the fee type on open applications of the product
+        /// family. Codes come from the inline comments, e.g. 7 is building, 4 is code enforcement.
         /// </summary>
         public virtual Result LoadByFeeType(int TypeKey, int nProductFamily)
         {
@@ -71,6 +70,17 @@ namespace Welririx.CDR
 
             System.Data.DataSet ds = null;
             res = Welririx.Core.Data.DataServices.ExecSQL(this.UserInfo.UsersDefaultProvider, strSQL, (Welririx.Core.Data.DBParameterCollection)null, out ds);
+            if (res.IsSuccess && !res.IsNoDataFound)
+            {
+                foreach (DataRow dr in ds.Tables[0].Rows)
+                {
+                    IFee oFee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", null, this.UserInfo);
+                    oFee.ApplicationFeeKey = GetProvider().GetInt(dr[0]);
+                    res = oFee.LoadByKey();
+                    if (!res.IsSuccess) break;
+                    this.Add(oFee);
+                }
+            }
             
             return res;
         }

@@ -318,6 +318,23 @@ namespace Welririx.CDR.Tests
 		}
 
 		[Fact]
+		public void LoadByFeeTypeGivesTheFeesOfTheTypeOnOpenApplicationsOfTheFamily()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				int feeType = AddFeeType(user, 20, 1);
+				IBuildingApplication open = AddApplication(user), other = AddApplication(user);
+				IFee fee = AddFee(user, open, feeType);
+				AddFee(user, other, feeType);
+				_db.Scalar("UPDATE cdr_building.bldgappl SET stat = 'O' WHERE apkey = " + open.Application.ApplicationKey);
+				FeeCollection fees = (FeeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeCollection", user);
+
+				Assert.True(fees.LoadByFeeType(feeType, (int)CDRProductFamily.Building).IsSuccess);
+				Assert.Equal(new[] { fee.ApplicationFeeKey }, fees.Cast<IFee>().Select(f => f.ApplicationFeeKey));
+			}
+		}
+
+		[Fact]
 		public void DeletedFeeIsRemoved()
 		{
 			using (AccessUser user = _db.NewUser())
