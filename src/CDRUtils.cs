@@ -2764,8 +2764,8 @@ namespace Welririx.CDR
             {
                 result += ValidateResponsibleAccountHolderConditions(cdrApplicantInfo);
 
-                // Both sub-checks emit 2290983 for "multiple". This test is true when the primary
-                // one raised it, so the combined warning is triggered by that check.
+                // The primary check gives 2290983 for "multiple" and the account-holder check
+                // 2290982; when both arise they become the combined 2290981.
                 if (result.HasCode(2290983) && result.HasCode(2290982))
                 {
                     result = new Result(2290981, ResultSeverity.Warning,
@@ -2867,10 +2867,9 @@ namespace Welririx.CDR
                     {
                         if (cdrApplicantInfo.IsModifiedApplicantRespAccountHolder.Value)
                         {
-                            // This uses the same code, 2290983, as the multiple-primary warning.
-                            // That shared code is what the merge test in
-                            // ValidatePrimaryAndResponsibleAccountHolderConditions looks for.
-                            result = new Result(2290983, ResultSeverity.Warning,
+                            // The merge test in ValidatePrimaryAndResponsibleAccountHolderConditions
+                            // looks for this code beside the multiple-primary 2290983.
+                            result = new Result(2290982, ResultSeverity.Warning,
                                 "An Application cannot have multipe Responsible Account Holders.");
                         }
                     }
