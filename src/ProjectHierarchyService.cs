@@ -51,8 +51,7 @@ namespace Welririx.CDR
         {
             ICDRProduct product = null; 
 
-            // Returns null for UnDefined or any unlisted family. LoadNode and LoadAllRelationships
-            // dereference the result without a null check.
+            // Returns null for UnDefined or any unlisted family.
             switch (prodFamily) 
             {
                 case  CDRProductFamily.Building:
@@ -162,7 +161,8 @@ namespace Welririx.CDR
 
             cdrProduct = GetCDRProductFactory( prodFamily, ApplicationNumber);
 
-            // Throws if the family produced no product.
+            // A family that produces no product has no node to load.
+            if (cdrProduct == null) return Result.NoDataFound;
             result = cdrProduct.LoadNodes();            
 
             return result;
@@ -182,6 +182,7 @@ namespace Welririx.CDR
             Result result = Result.Success;
 
             ICDRProduct cdrProduct = this.GetCDRProductFactory(prodFamily, ApplicationNumber);
+            if (cdrProduct == null) return Result.NoDataFound;
 
             // The links, children and extensions below are looked up by the node's key, so the
             // node must be found first.

@@ -282,6 +282,22 @@ namespace Welririx.CDR.Tests
 			}
 		}
 
+		[Fact]
+		public void AnUnknownFamilyGivesNoProduct()
+		{
+			using (AccessUser user = _db.NewUser())
+			{
+				ProjectHierarchyService service = new ProjectHierarchyService(user);
+				ICDRProduct product = new BuildingProduct();
+				Assert.True(service.LoadNode(CDRProductFamily.UnDefined, "HU-1", ref product).IsNoDataFound);
+				Assert.Null(product);
+				IList<ICDRProduct> products;
+				IList<IProjectHierarchyExtension> extensions;
+				Assert.True(LoadAll(user, CDRProductFamily.UnDefined, "HU-1", out products, out extensions).IsNoDataFound);
+				Assert.Empty(products);
+			}
+		}
+
 		/// <summary>New search criteria search every kind of transaction, with every licence flag off.</summary>
 		[Fact]
 		public void NewTransactionCriteriaSearchEveryKindWithLicenceFlagsOff()
