@@ -538,7 +538,6 @@ namespace Welririx.CDR {
                     newTrans.AssociatedPayment.PaymentKey = oPayment.PaymentKey;
                     newTrans.Fee.ApplicationFeeKey = oFee.ApplicationFeeKey;
                     newTrans.TransactionType = "FADJ";
-                    newTrans.BudgetNumber.Code = sBudgetNo;
                     newTrans.CDRProductFamily = ProductFamily;
                     if (newTrans.Application.ApplicationKey <= 1)
                     {
